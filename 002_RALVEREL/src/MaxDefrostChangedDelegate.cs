@@ -1,0 +1,4 @@
+/// <summary>
+/// Receives the max defrost status as an HvacEnum value.
+/// </summary>
+public delegate void MaxDefrostChangedDelegate(HvacEnum.STATUS_MaxDefrost status);

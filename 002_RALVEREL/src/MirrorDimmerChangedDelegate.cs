@@ -1,0 +1,4 @@
+/// <summary>
+/// Receives the mirror dimmer status as a VehicleSettingsEnum value.
+/// </summary>
+public delegate void MirrorDimmerChangedDelegate(VehicleSettingsEnum.STATUS_MirrorDimmer status);

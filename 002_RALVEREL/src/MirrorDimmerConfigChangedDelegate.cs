@@ -1,0 +1,6 @@
+using System.Runtime.InteropServices;
+
+/// <summary>
+/// The config pair is an enabled flag (one byte) and a raw configuration byte, in that order.
+/// </summary>
+public delegate void MirrorDimmerConfigChangedDelegate([MarshalAs(UnmanagedType.U1)] bool mirrorDimmerEnabled, byte mirrorDimmerConfiguration);

@@ -1,0 +1,4 @@
+/// <summary>
+/// Receives the paddle shifter status as a VehicleSettingsEnum value.
+/// </summary>
+public delegate void PaddleShiftersChangedDelegate(VehicleSettingsEnum.STATUS_PaddleShifters status);

@@ -1,0 +1,4 @@
+/// <summary>
+/// Receives the passive door unlock status as a VehicleSettingsEnum value.
+/// </summary>
+public delegate void PassiveDoorUnlockChangedDelegate(VehicleSettingsEnum.STATUS_PassiveDoorUnlock status);

@@ -1,0 +1,4 @@
+/// <summary>
+/// Receives the powertrain performance status as a VehicleSettingsEnum value.
+/// </summary>
+public delegate void PowerTrainPerformanceChangedDelegate(VehicleSettingsEnum.STATUS_PowerTrainPerformance status);

@@ -1,0 +1,4 @@
+/// <summary>
+/// Receives the pressure units status as a VehicleSettingsEnum value.
+/// </summary>
+public delegate void PressureUnitsChangedDelegate(VehicleSettingsEnum.STATUS_PressureUnits status);

@@ -1,0 +1,13 @@
+  using System;
+  using System.Runtime.InteropServices;
+
+  namespace RALVEREL.CanLib
+  {
+    /// <summary>
+    /// Enabled flag, marshalled as one byte, comes before the configuration byte.
+    /// </summary>
+    public delegate void ClimateControlModeConfigChangedDelegate
+      ([MarshalAs(UnmanagedType.U1)] Boolean climateControlModeEnabled
+      , Byte climateControlModeConfiguration
+      );
+  }

@@ -1,0 +1,9 @@
+  namespace RALVEREL.CanLib
+  {
+    /// <summary>
+    /// Carries only a status enum; no value travels with this notice.
+    /// </summary>
+    public delegate void CollisionWarningBezelButtonChangedDelegate
+      (VehicleControlsEnum.STATUS_CollisionWarningBezelButton status
+      );
+  }

@@ -1,0 +1,13 @@
+  using System;
+  using System.Runtime.InteropServices;
+
+  namespace RALVEREL.CanLib
+  {
+    /// <summary>
+    /// Enabled flag, marshalled as one byte, comes before the configuration byte.
+    /// </summary>
+    public delegate void DriveModeButtonConfigChangedDelegate
+      ([MarshalAs(UnmanagedType.U1)] Boolean driveModeButtonEnabled
+      , Byte driveModeButtonConfiguration
+      );
+  }

@@ -1,0 +1,13 @@
+  using System;
+
+  namespace RALVEREL.CanLib
+  {
+    /// <summary>
+    /// The current reading arrives as two Int32 parts, Msb before Lsb.
+    /// </summary>
+    public delegate void EngineCoolantTemperatureChangedDelegate
+      (VehicleStatusEnum.STATUS_EngineCoolantTemperature status
+      , Int32 currentValMsb
+      , Int32 currentValLsb
+      );
+  }

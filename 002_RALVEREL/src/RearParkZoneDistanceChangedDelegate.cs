@@ -1,0 +1,4 @@
+/// <summary>
+/// Six zone distances follow the status in fixed order, zone 1 to zone 6.
+/// </summary>
+public delegate void RearParkZoneDistanceChangedDelegate(VehicleStatusEnum.STATUS_RearParkZoneDistance status, int zone1CurrentDistance, int zone2CurrentDistance, int zone3CurrentDistance, int zone4CurrentDistance, int zone5CurrentDistance, int zone6CurrentDistance);

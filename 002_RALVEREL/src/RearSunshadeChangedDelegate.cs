@@ -1,0 +1,4 @@
+/// <summary>
+/// Parameterless notification; there is no state argument to read.
+/// </summary>
+public delegate void RearSunshadeChangedDelegate();

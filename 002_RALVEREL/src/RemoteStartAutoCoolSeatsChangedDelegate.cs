@@ -1,0 +1,4 @@
+/// <summary>
+/// Status enum only; values must match the native sender.
+/// </summary>
+public delegate void RemoteStartAutoCoolSeatsChangedDelegate(VehicleSettingsEnum.STATUS_RemoteStartAutoCoolSeats status);

@@ -1,0 +1,4 @@
+/// <summary>
+/// Status enum only, taken from VehicleSettingsEnum.
+/// </summary>
+public delegate void RemoteUnlockLightFeedbackChangedDelegate(VehicleSettingsEnum.STATUS_RemoteUnlockLightFeedback status);

@@ -1,0 +1,4 @@
+/// <summary>
+/// Settings status enum only; no numeric payload.
+/// </summary>
+public delegate void SpeedUnitsChangedDelegate(VehicleSettingsEnum.STATUS_SpeedUnits status);

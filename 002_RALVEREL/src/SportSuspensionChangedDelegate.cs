@@ -1,0 +1,4 @@
+/// <summary>
+/// Settings status enum only; no numeric data.
+/// </summary>
+public delegate void SportSuspensionChangedDelegate(VehicleSettingsEnum.STATUS_SportSuspension status);

@@ -1,0 +1,11 @@
+using System.Windows;
+
+namespace RadioPRO
+{
+    /// <summary>
+    /// The application class adds no behaviour of its own.
+    /// </summary>
+    public class App : Application
+    {
+    }
+}

@@ -1,0 +1,161 @@
+using RadioPRO.Utilities;
+using System.Collections.Generic;
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Documents;
+using System.Windows.Input;
+
+namespace RadioPRO.Controls.VehicleSettings
+{
+    /// <summary>
+    /// Interaction logic for VehicleRemoteStart.xaml
+    /// </summary>
+    public partial class VehicleRemoteStart : UserControl
+    {
+        /// <summary>
+        /// Source of the option list, current status and commands for this setting.
+        /// </summary>
+        private ClrGGPVehicleSettings m_vehSet;
+
+        private EnabledChangedDelegate m_enabledChanged;
+
+        private bool m_enabled;
+
+        private Logging log = new Logging("VehSetVehicleRemoteStart", Logging.LogLevel.ERROR);
+
+        public VehicleRemoteStart(ClrGGPVehicleSettings clrVehSet, EnabledChangedDelegate del = null)
+        {
+            InitializeComponent();
+
+            m_vehSet = clrVehSet;
+
+            m_vehSet.AddModuleBlockActiveChangedDelegate(ModuleBlockActiveChanged);
+            m_vehSet.AddVehicleRemoteStartChanged(VehicleRemoteStartChanged);
+            m_vehSet.AddVehicleRemoteStartConfigChanged(VehicleRemoteStartConfigChanged);
+            this.ui_setting.ui_combobox.userSelectionChanged += UserSelectionChanged;
+
+            SetupUI();
+            // Must follow SetupUI, which supplies the list the status is matched against.
+            VehicleRemoteStartUpdate_UI();
+
+            if (del != null)
+            {
+                m_enabledChanged += del;
+            }
+        }
+
+        /// <summary>
+        /// Lists only the Off/On choices the vehicle supports; the list may be empty.
+        /// </summary>
+        private void SetupUI()
+        {
+            List<KeyValuePair<int, string>> dropDownItems = new List<KeyValuePair<int, string>>();
+
+            if (m_vehSet.VehicleRemoteStartStatusOffAvailable())
+            {
+                dropDownItems.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_VehicleRemoteStart.VEHICLE_REMOTE_START_OFF_NV, "Off"));
+            }
+            if (m_vehSet.VehicleRemoteStartStatusOnAvailable())
+            {
+                dropDownItems.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_VehicleRemoteStart.VEHICLE_REMOTE_START_ON_NV, "On"));
+            }
+
+            this.ui_setting.ui_combobox.ItemsSource = dropDownItems;
+            // Visible only while the option is enabled and the module block is active.
+            this.Visibility = m_vehSet.VehicleRemoteStartEnabled() && m_vehSet.ModuleBlockActive() ? Visibility.Visible : Visibility.Collapsed;
+        }
+
+        public void VehicleRemoteStartChanged(VehicleSettingsEnum.STATUS_VehicleRemoteStart status)
+        {
+            // Marshals to the UI thread; dropped if no application dispatcher exists.
+            Application.Current?.Dispatcher?.Invoke(() => {
+                VehicleRemoteStartUpdate_UI();
+            });
+        }
+
+        /// <summary>
+        /// An unmatched status is logged and leaves the selection unchanged.
+        /// </summary>
+        private void VehicleRemoteStartUpdate_UI()
+        {
+            int val = (int)m_vehSet.VehicleRemoteStartStatus();
+            bool avail = m_vehSet.VehicleRemoteStartCmdAvail();
+
+            this.ui_setting.SetAvailable(avail);
+
+            bool found = false;
+            foreach (KeyValuePair<int, string> item in this.ui_setting.ui_combobox.ItemsSource)
+            {
+                if (item.Key == val)
+                {
+                    this.ui_setting.ui_combobox.SetSelectedItem(item);
+                    found = true;
+                    break;
+                }
+            }
+
+            if (!found)
+            {
+                log.warn(string.Format("VehicleRemoteStartUpdate_UI:: Value {0} not found in the dropdown list.", val));
+            }
+        }
+
+        public void VehicleRemoteStartConfigChanged(bool vehicleRemoteStartEnabled, byte vehicleRemoteStartConfiguration)
+        {
+            Application.Current?.Dispatcher?.Invoke(() => {
+                ConfigChanged_UI();
+            });
+        }
+
+        /// <summary>
+        /// Rebuilds choices, then notifies only when enabled-and-active flips. m_enabled starts
+        /// false.
+        /// </summary>
+        private void ConfigChanged_UI()
+        {
+            SetupUI();
+            bool en = m_vehSet.VehicleRemoteStartEnabled() && m_vehSet.ModuleBlockActive();
+            if (m_enabled != en)
+            {
+                m_enabled = en;
+                m_enabledChanged?.Invoke(m_enabled);
+            }
+        }
+
+        private void UserSelectionChanged(object selection)
+        {
+            if (selection == null)
+            {
+                log.warn("Selection is null");
+                return;
+            }
+
+            // Items always come from SetupUI as KeyValuePair<int, string>, so the unboxing holds.
+            KeyValuePair<int, string> item = (KeyValuePair<int, string>)selection;
+
+            int val = item.Key;
+
+            switch (val)
+            {
+                case (int)VehicleSettingsEnum.STATUS_VehicleRemoteStart.VEHICLE_REMOTE_START_OFF_NV:
+                    m_vehSet.cmd_VehicleRemoteStartOff();
+                    break;
+
+                case (int)VehicleSettingsEnum.STATUS_VehicleRemoteStart.VEHICLE_REMOTE_START_ON_NV:
+                    m_vehSet.cmd_VehicleRemoteStartOn();
+                    break;
+
+                default:
+                    log.warn(string.Format("No command for status {0} | {1}", val, item.Value));
+                    break;
+            }
+        }
+
+        private void ModuleBlockActiveChanged(bool moduleActive)
+        {
+            Application.Current?.Dispatcher?.Invoke(() => {
+                ConfigChanged_UI();
+            });
+        }
+    }
+}
