@@ -5,7 +5,7 @@ namespace RadioPRO
     /// <summary>
     /// The application class adds no behaviour of its own.
     /// </summary>
-    public class App : Application
+    public partial class App : Application
     {
     }
 }
