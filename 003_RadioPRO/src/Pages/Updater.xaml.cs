@@ -5,7 +5,7 @@ using System.Text;
 using System.Windows;
 using System.Windows.Controls;
 using Microsoft.Win32;
-using static Allevia.USB;
+using Allevia.USB;
 using static RadioPRO.FirmwareUpdater;
 
 namespace RadioPRO.Pages {

@@ -75,7 +75,11 @@ namespace Allevia.Emulate
                 default:
                     break;
             }
+            if (tx != null) UsbDevice.StandIn.Reply(tx);
         }
+
+        [System.Runtime.CompilerServices.ModuleInitializer]
+        internal static void Join() => UsbDevice.StandIn.AlleviaFrame = SendData;
 
         /// <summary>
         /// Returns null for any command other than 0x03 and 0x07.
