@@ -3,36 +3,6 @@ using System.Runtime.InteropServices;
 
 public unsafe partial class ClrGGPInfotainment : ClrCommon, IDisposable
 {
-	/// <summary>
-	/// Notification signatures. Value settings report their status together with the current value
-	/// as int. SurroundMode reports status alone, and each Config delegate carries only an
-	/// InfotainmentEnum.ModuleConfigState.
-	/// </summary>
-	public delegate void InfotainmentModuleBlockEnabledChangedDelegate();
-	/// <summary>
-	/// Only this delegate fixes Cdecl for calls from native code; the others use the platform
-	/// default if they are ever marshaled. Its Boolean parameter has no MarshalAs, so it is
-	/// marshaled as the default 4-byte Win32 BOOL, not as one byte.
-	/// </summary>
-	[UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-	public delegate void InfotainmentModuleBlockActiveChangedDelegate(Boolean val);
-	public delegate void VolumeChangedDelegate(InfotainmentEnum.STATUS_Volume Volumestate, int actualValue);
-	public delegate void VolumeConfigChangedDelegate(InfotainmentEnum.ModuleConfigState state);
-	public delegate void FadeChangedDelegate(InfotainmentEnum.STATUS_Fade Fadestate, int actualValue);
-	public delegate void FadeConfigChangedDelegate(InfotainmentEnum.ModuleConfigState state);
-	public delegate void BalanceChangedDelegate(InfotainmentEnum.STATUS_Balance Balancestate, int actualValue);
-	public delegate void BalanceConfigChangedDelegate(InfotainmentEnum.ModuleConfigState state);
-	public delegate void EqTrebleChangedDelegate(InfotainmentEnum.STATUS_EqTreble EqTreblestate, int actualValue);
-	public delegate void EqTrebleConfigChangedDelegate(InfotainmentEnum.ModuleConfigState state);
-	public delegate void EqMidrangeChangedDelegate(InfotainmentEnum.STATUS_EqMidrange EqMidrangestate, int actualValue);
-	public delegate void EqMidrangeConfigChangedDelegate(InfotainmentEnum.ModuleConfigState state);
-	public delegate void EqBassChangedDelegate(InfotainmentEnum.STATUS_EqBass EqBassstate, int actualValue);
-	public delegate void EqBassConfigChangedDelegate(InfotainmentEnum.ModuleConfigState state);
-	public delegate void SurroundModeChangedDelegate(InfotainmentEnum.STATUS_SurroundMode SurroundModestate);
-	public delegate void SurroundModeConfigChangedDelegate(InfotainmentEnum.ModuleConfigState state);
-	public delegate void SpeedCompensatedVolumeChangedDelegate(InfotainmentEnum.STATUS_SpeedCompensatedVolume SpeedCompensatedVolumestate, int actualValue);
-	public delegate void SpeedCompensatedVolumeConfigChangedDelegate(InfotainmentEnum.ModuleConfigState state);
-
 
 	// delegate instances must be stored in fields, params of native constructors are not enough
     public QGGPInfotainment* m_qggpinfotainment;

@@ -1,5 +1,4 @@
 using System;
-using ConsoleMessageDispatcher;
 
 public unsafe partial class ClrGGPInternalCameraControl : ClrCommon, IDisposable
 {

@@ -1,18 +1,3 @@
-using ggpwin32;
-using Qt.Core;
-using Qt.Core.types;
-using Qt3D.Core;
-using Qt3DExtras;
-using Qt3DInput;
-using Qt3DRender;
-using Qt3DRender.Extras;
-using Qt5Compat.GraphicalEffects;
-using Qt5Compat.GraphicalEffects.Private;
-using QtCharts;
-using QtCore;
-using QtQml;
-using QtQuick;
-using QtQuick.Window;
 using System;
 using System.Runtime.InteropServices;
 
@@ -23,7 +8,7 @@ using System.Runtime.InteropServices;
 /// amount to one value read from that object: chimes volume 12, real-time fade 80, toggle switch
 /// 120, auto start-stop memory 228, reverse output 268, SWC mode 308, radio input gain 348.
 /// </summary>
-public unsafe class ClrGGPIuo : ClrCommon, IDisposable
+public unsafe partial class ClrGGPIuo : ClrCommon, IDisposable
 {
   /// <summary>
   /// Raw pointer to the native object. It is never null-checked here; every member assumes it is

@@ -5,7 +5,7 @@ using System;
 /// that pointer and the module behind it without a check, so both must point to a live native
 /// object before any method here is called.
 /// </summary>
-public unsafe class ClrGGPTelematics : ClrCommon, IDisposable
+public unsafe partial class ClrGGPTelematics : ClrCommon, IDisposable
 {
 	//Attributes
 	public QGGPTelematics* m_qggptelematics;

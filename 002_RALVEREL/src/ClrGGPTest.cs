@@ -4,7 +4,7 @@ using System;
 /// Wraps the native test module reached through m_qggptest. Every member dereferences that pointer
 /// and m_testModule without a check, so both must be valid before any call.
 /// </summary>
-public unsafe class ClrGGPTest : ClrCommon, IDisposable
+public unsafe partial class ClrGGPTest : ClrCommon, IDisposable
 {
 	//Attributes
 	public QGGPTest* m_qggptest;

@@ -7,7 +7,7 @@ using System;
 /// members of a group add the same offset. Nothing in this class allocates or frees the native
 /// object, so the pointer must be valid for as long as any member can be called.
 /// </summary>
-public class ClrGGPVehicleControls : ClrCommon, IDisposable
+public partial class ClrGGPVehicleControls : ClrCommon, IDisposable
 {
     /// <summary>
     /// Must point at a live native object before any member runs, because every member dereferences

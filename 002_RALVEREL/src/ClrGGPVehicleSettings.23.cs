@@ -1,4 +1,3 @@
-using Q;
 using System;
 using System.Runtime.InteropServices;
 

@@ -4,11 +4,6 @@ using System.Runtime.InteropServices;
 
 public partial class ClrGGPVehicleSettings : ClrCommon, IDisposable
 {
-    /// <summary>
-    /// Native object this wrapper reads from. Every method below dereferences it without a null
-    /// check, so it must point at a live native object before any call.
-    /// </summary>
-    public unsafe QGGPVehicleSettings* m_qggpvehiclesettings;
 
 
     

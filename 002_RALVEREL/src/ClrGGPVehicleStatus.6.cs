@@ -1,6 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
-using static VehicleStatusEnum;
+using VehicleStatusEnum;
 
 #pragma warning disable 1591
 

@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 
-public partial class ClrRALVERELInternalCameraControl : ClrCommon, IDisposable
+public partial class ClrGGPInternalCameraControl : ClrCommon, IDisposable
 {
 	public unsafe void cmd_Output2SettingsSet(int Output2SettingsInitialSwitchPositionDelayTimeMsMsb, int Output2SettingsInitialSwitchPositionDelayTimeMsLsb, int Output2SettingsPostSwitchPositionDelayTimeMsMsb, int Output2SettingsPostSwitchPositionDelayTimeMsLsb, [MarshalAs(UnmanagedType.U1)] bool Output2SettingsReverseOutputWhenShowVideoActive, [MarshalAs(UnmanagedType.U1)] bool Output2SettingsReverseOutputWhenInitialSwitchPositionDelayActive, [MarshalAs(UnmanagedType.U1)] bool Output2SettingsReverseOutputWhenPostSwitchPositionDelayActive)
 	{

@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 
-public partial class ClrRALVERELVehicleStatus : ClrCommon, IDisposable
+public partial class ClrGGPVehicleStatus : ClrCommon, IDisposable
 {
 	/// <summary>
 	/// When marshalled, U1 makes the bool a single byte, as a C++ bool is, rather than the default

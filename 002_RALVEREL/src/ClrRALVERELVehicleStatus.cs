@@ -1,11 +1,8 @@
-using Ralverel.VI.VehicleStatus;
 using System;
 using System.Runtime.InteropServices;
 
-public partial class ClrRALVERELVehicleStatus : ClrCommon, IDisposable
+public partial class ClrGGPVehicleStatus : ClrCommon, IDisposable
 {
-    // MANDATORY, PUBLIC: Unmanaged VehicleStatus for this module
-    public unsafe QGGPVehicleStatus* m_qggpvehiclestatus;
 
     // MANDATORY, PUBLIC: Modules that adhere to the General VehicleStatus
     // implementation shall have Delegate Instances initialized on creation

@@ -1,126 +1,13 @@
 using System;
-using ProxiClient.Services;
 using System.Runtime.InteropServices;
 using System.Timers;
 
 
 
 //	Callback Override and Data Marshal Classes
-[UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-public delegate void HvacModuleBlockEnabledChangedDelegate(Int16 val);
-[UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-public delegate void HvacModuleBlockActiveChangedDelegate(Int16 val);
-[UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-public delegate void PowerChangedDelegate(uint StatusContext, uint Power, uint PowerNotification);
-[UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-public delegate void PowerConfigChangedDelegate(uint ConfigurationContext, uint Power, uint PowerConfigNotification);
-[UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-public delegate void RearPowerChangedDelegate(uint StatusContext, uint RearPower, uint RearPowerNotification);
-[UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-public delegate void RearPowerConfigChangedDelegate(uint ConfigurationContext, uint RearPower, uint RearPowerConfigNotification);
-[UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-public delegate void TemperatureChangedDelegate(uint StatusContext, uint Temperature, uint TemperatureAddHalfDegree, uint TemperatureNotification);
-[UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-public delegate void TemperatureConfigChangedDelegate(uint ConfigurationContext, uint TemperatureMaxF, uint TemperatureMinF, uint TemperatureMaxC, uint TemperatureMinC, uint Temperature, uint TemperatureConfigNotification);
-[UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-public delegate void DriverTemperatureChangedDelegate(uint StatusContext, uint DriverTemperatureCurrentTemperature, uint DriverTemperatureAddHalfDegree, uint DriverTemperatureNotification);
-[UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-public delegate void DriverTemperatureConfigChangedDelegate(uint ConfigurationContext, uint DriverTemperatureMaxTemperatureInF, uint DriverTemperatureMinTemperatureInF, uint DriverTemperatureMaxTemperatureInC, uint DriverTemperatureMinTemperatureInC, uint DriverTemperatureCurrentTemperature, uint DriverTemperatureConfigNotification);
-[UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-public delegate void PassengerTemperatureChangedDelegate(uint StatusContext, uint PassengerTemperatureCurrentTemperature, uint PassengerTemperatureAddHalfDegree, uint PassengerTemperatureNotification);
-[UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-public delegate void PassengerTemperatureConfigChangedDelegate(uint ConfigurationContext, uint PassengerTemperatureMaxTemperatureInF, uint PassengerTemperatureMinTemperatureInF, uint PassengerTemperatureMaxTemperatureInC, uint PassengerTemperatureMinTemperatureInC, uint PassengerTemperatureCurrentTemperature, uint PassengerTemperatureConfigNotification);
-[UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-public delegate void RearTemperatureChangedDelegate(uint StatusContext, uint RearTemperatureTemperature, uint RearTemperatureAddHalfDegree, uint RearTemperatureNotification);
-[UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-public delegate void RearTemperatureConfigChangedDelegate(uint ConfigurationContext, uint RearTemperatureTemperatureMaxF, uint RearTemperatureTemperatureMinF, uint RearTemperatureTemperatureMaxC, uint RearTemperatureTemperatureMinC, uint RearTemperatureTemperature, uint RearTemperatureConfigNotification);
-[UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-public delegate void FanModeChangedDelegate(uint StatusContext, uint FanMode, uint FanModeNotification);
-[UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-public delegate void FanModeConfigChangedDelegate(uint ConfigurationContext, uint FanMode, uint FanModeConfigNotification);
-[UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-public delegate void RearFanModeChangedDelegate(uint StatusContext, uint RearFanMode, uint RearFanModeNotification);
-[UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-public delegate void RearFanModeConfigChangedDelegate(uint ConfigurationContext, uint RearFanMode, uint RearFanModeConfigNotification);
-[UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-public delegate void FanSpeedChangedDelegate(uint StatusContext, uint FanSpeedCurrentFanSpeed, uint FanSpeed, uint FanSpeedNotification);
-[UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-public delegate void FanSpeedConfigChangedDelegate(uint ConfigurationContext, uint FanSpeedMinSpeed, uint FanSpeedMaxSpeed, uint FanSpeedCurrentFanSpeed, uint FanSpeed, uint FanSpeedConfigNotification);
-[UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-public delegate void RearFanSpeedChangedDelegate(uint StatusContext, uint RearFanSpeed, uint RearFanSpeedNotification);
-[UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-public delegate void RearFanSpeedConfigChangedDelegate(uint ConfigurationContext, uint RearFanSpeedMinVal, uint RearFanSpeedMaxVal, uint RearFanSpeed, uint RearFanSpeedConfigNotification);
-[UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-public delegate void AutoChangedDelegate(uint StatusContext, uint Auto, uint AutoNotification);
-[UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-public delegate void AutoConfigChangedDelegate(uint ConfigurationContext, uint Auto, uint AutoConfigNotification);
-[UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-public delegate void RearAutoClimateChangedDelegate(uint StatusContext, uint RearAutoClimate, uint RearAutoclimateNotification);
-[UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-public delegate void RearAutoClimateConfigChangedDelegate(uint ConfigurationContext, uint RearAutoClimate, uint RearAutoClimateConfigNotification);
-[UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-public delegate void AcChangedDelegate(uint StatusContext, uint Ac, uint AcNotification);
-[UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-public delegate void AcConfigChangedDelegate(uint ConfigurationContext, uint Ac, uint AcConfigNotification);
-[UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-public delegate void MaxAcChangedDelegate(uint StatusContext, uint MaxAc, uint MaxAcNotification);
-[UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-public delegate void MaxAcConfigChangedDelegate(uint ConfigurationContext, uint MaxAc, uint MaxAcConfigNotification);
-[UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-public delegate void RecirculateChangedDelegate(uint StatusContext, uint Recirculate, uint RecirculateNotification);
-[UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-public delegate void RecirculateConfigChangedDelegate(uint ConfigurationContext, uint Recirculate, uint RecirculateConfigNotification);
-[UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-public delegate void FrontDefrostChangedDelegate(uint StatusContext, uint FrontDefrost, uint FrontDefrostNotification);
-[UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-public delegate void FrontDefrostConfigChangedDelegate(uint ConfigurationContext, uint FrontDefrost, uint FrontDefrostConfigNotification);
-[UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-public delegate void RearDefrostChangedDelegate(uint StatusContext, uint RearDefrost, uint RearDefrostNotification);
-[UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-public delegate void RearDefrostConfigChangedDelegate(uint ConfigurationContext, uint RearDefrost, uint RearDefrostConfigNotification);
-[UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-public delegate void SyncTemperatureChangedDelegate(uint StatusContext, uint SyncTemperature, uint SyncTemperatureNotification);
-[UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-public delegate void SyncTemperatureConfigChangedDelegate(uint ConfigurationContext, uint SyncTemperature, uint SyncTemperatureConfigNotification);
-[UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-public delegate void RearSyncTemperatureChangedDelegate(uint StatusContext, uint RearSyncTemperature, uint RearSyncTemperatureNotification);
-[UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-public delegate void RearSyncTemperatureConfigChangedDelegate(uint ConfigurationContext, uint RearSyncTemperature, uint RearSyncTemperatureConfigNotification);
-[UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-public delegate void RearZoneLockChangedDelegate(uint StatusContext, uint RearZoneLock, uint RearZoneLockNotification);
-[UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-public delegate void RearZoneLockConfigChangedDelegate(uint ConfigurationContext, uint RearZoneLock, uint RearZoneLockConfigNotification);
-[UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-public delegate void HeatedWheelChangedDelegate(uint StatusContext, uint HeatedWheel, uint HeatedWheelNotification);
-[UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-public delegate void HeatedWheelConfigChangedDelegate(uint ConfigurationContext, uint HeatedWheel, uint HeatedWheelConfigNotification);
-[UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-public delegate void HeatedDriverSeatChangedDelegate(uint StatusContext, uint HeatedDriverSeatMinVal, uint HeatedDriverSeatMaxVal, uint HeatedDriverSeat, uint HeatedDriverseatNotification);
-[UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-public delegate void HeatedDriverSeatConfigChangedDelegate(uint ConfigurationContext, uint HeatedDriverSeatMinVal, uint HeatedDriverSeatMaxVal, uint HeatedDriverSeat, uint HeatedDriverSeatConfigNotification);
-[UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-public delegate void HeatedPassengerSeatChangedDelegate(uint StatusContext, uint HeatedPassengerSeatMinVal, uint HeatedPassengerSeatMaxVal, uint HeatedPassengerSeat, uint HeatedPassengerseatNotification);
-[UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-public delegate void HeatedPassengerSeatConfigChangedDelegate(uint ConfigurationContext, uint HeatedPassengerSeatMinVal, uint HeatedPassengerSeatMaxVal, uint HeatedPassengerSeat, uint HeatedPassengerSeatConfigNotification);
-[UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-public delegate void VentilatedDriverSeatChangedDelegate(uint StatusContext, uint VentilatedDriverSeatMinVal, uint VentilatedDriverSeatMaxVal, uint VentilatedDriverSeat, uint VentilatedDriverseatNotification);
-[UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-public delegate void VentilatedDriverSeatConfigChangedDelegate(uint ConfigurationContext, uint VentilatedDriverSeatMinVal, uint VentilatedDriverSeatMaxVal, uint VentilatedDriverSeat, uint VentilatedDriverSeatConfigNotification);
-[UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-public delegate void VentilatedPassengerSeatChangedDelegate(uint StatusContext, uint VentilatedPassengerSeatMinVal, uint VentilatedPassengerSeatMaxVal, uint VentilatedPassengerSeat, uint VentilatedPassengerseatNotification);
-[UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-public delegate void VentilatedPassengerSeatConfigChangedDelegate(uint ConfigurationContext, uint VentilatedPassengerSeatMinVal, uint VentilatedPassengerSeatMaxVal, uint VentilatedPassengerSeat, uint VentilatedPassengerSeatConfigNotification);
-[UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-public delegate void DualZoneChangedDelegate(uint StatusContext, uint DualZone, uint DualZoneNotification);
-[UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-public delegate void DualZoneConfigChangedDelegate(uint ConfigurationContext, uint DualZone, uint DualZoneConfigNotification);
-[UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-public delegate void MaxDefrostChangedDelegate(uint StatusContext, uint MaxDefrost, uint MaxDefrostNotification);
-[UnmanagedFunctionPointer(CallingConvention.Cdecl)]
-public delegate void MaxDefrostConfigChangedDelegate(uint ConfigurationContext, uint MaxDefrost, uint MaxDefrostConfigNotification);
 
 //	Base Proxi Hvac module wrapper class
-public class ClrGGPHvac : ClrCommon, IDisposable
+public partial class ClrGGPHvac : ClrCommon, IDisposable
 {
 	unsafe public QGGPHvac* m_qggphvac;
 	// Callback Instances

@@ -451,21 +451,11 @@ public delegate void CameraSettingsCam1Out1ConfigChangedDelegate(
 /// Delivers the whole HvacConfig at once rather than one feature at a time.
 /// </summary>
 public delegate void ConfigChangedDelegate(HvacConfig cfg);
-public delegate void FanSpeedChangedDelegate(HvacEnum.STATUS_FanSpeed status);
 /// <summary>
 /// The climate callbacks from here on use I1 (a signed byte) for their bools instead of U1. Both
 /// are one byte wide.
 /// </summary>
-public delegate void FanSpeedConfigChangedDelegate(
-                    [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
-                    bool FanSpeedEnabled, 
-                    byte FanSpeedConfiguration);
 
-public delegate void FrontDefrostChangedDelegate(HvacEnum.STATUS_FrontDefrost status);
-public delegate void FrontDefrostConfigChangedDelegate(
-                    [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
-                    bool FrontDefrostEnabled, 
-                    byte FrontDefrostConfiguration);
 
 /// <summary>
 /// Only seat1Heated and seat2Heated carry an explicit MarshalAs attribute. The cooled flags use
@@ -493,11 +483,6 @@ public delegate void PenlightConfigChangedDelegate(
                     int MinValue,
                     int MaxValue);
 
-public delegate void RearDefrostChangedDelegate(HvacEnum.STATUS_RearDefrost status);
-public delegate void RearDefrostConfigChangedDelegate(
-                    [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
-                    bool RearDefrostEnabled,
-                    byte RearDefrostConfiguration);
 
 public delegate void SyncChangedDelegate(HvacEnum.STATUS_Sync status);
 public delegate void SyncConfigChangedDelegate(
@@ -558,7 +543,6 @@ public delegate void TempTestConfigChangedDelegate(
 /// <summary>
 /// This bool has no MarshalAs attribute, so it uses default bool marshalling.
 /// </summary>
-public delegate void TemperatureUnitsChangedDelegate(bool unitsFahrenheit);
 
 public delegate void UpperRearDefogChangedDelegate(HvacEnum.STATUS_UpperRearDefog status);
 public delegate void UpperRearDefogConfigChangedDelegate(

@@ -1,7 +1,5 @@
 using System;
 
-namespace DORBENO
-{
 	public unsafe partial class ClrGGPInternalCameraControl : ClrCommon, System.IDisposable	
 	{
         /// <summary>
@@ -868,4 +866,3 @@ namespace DORBENO
     
         }
 	}
-}

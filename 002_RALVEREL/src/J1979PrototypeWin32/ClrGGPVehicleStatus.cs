@@ -1,7 +1,5 @@
 using System;
 
-namespace J1979PrototypeWin32
-{
     public unsafe partial class ClrGGPVehicleStatus : ClrCommon, IDisposable
     {
         // native J1979 bank 0 object held inside the vehicle status
@@ -749,4 +747,3 @@ namespace J1979PrototypeWin32
 
         
     }
-}

@@ -1,13 +1,11 @@
 using System;
 
-namespace DriverUIUniversalClient.DriverUIClient
-{
     /// <summary>
     /// Managed wrapper around a native QGGPMaster. Each method passes the native pttr pointer, plus
     /// a fixed block offset, to one Module1 function, then keeps this instance alive until that
     /// call has returned.
     /// </summary>
-    public unsafe class ClrGGPMaster : ClrCommon, IDisposable
+    public unsafe partial class ClrGGPMaster : ClrCommon, IDisposable
     {
         /// <summary>
         /// Must point to a live QGGPMaster before any method runs. No method checks it for null,
@@ -739,4 +737,3 @@ namespace DriverUIUniversalClient.DriverUIClient
             GC.SuppressFinalize(this);
         }
     }
-}

@@ -2,8 +2,6 @@ using System;
 
 using System.Runtime.InteropServices;
 
-namespace SELRINIA.ggpwin32
-{    
     public partial class ClrGGPInternalCameraControl : ClrCommon, System.IDisposable
     {
         #region Set Assignment Methods
@@ -253,4 +251,3 @@ namespace SELRINIA.ggpwin32
         #endregion
 
     }
-}
