@@ -10,6 +10,7 @@ namespace RadioPRO.Tests.Usb
     /// <summary>
     /// UsbComm against the stand-in device (RADIOPRO_USB_STANDIN=1), which starts as the application.
     /// </summary>
+    [Collection(UsbCollection.Name)]
     public class UsbCommTests : IDisposable
     {
         private readonly BlockingCollection<byte> changes = new BlockingCollection<byte>();
