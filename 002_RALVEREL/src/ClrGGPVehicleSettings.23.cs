@@ -8,8 +8,7 @@ public partial class ClrGGPVehicleSettings : ClrCommon,IDisposable
     /// directly into VehicleSettingsEnum.STATUS_SportMode. Any value the native side produces comes
     /// through, even one with no named member.
     /// </summary>
-    [DllImport(ClrApplicationV3.QtDLL)]
-    internal unsafe static extern VehicleSettingsEnum.STATUS_SportMode flz(int _this);
+    internal unsafe static VehicleSettingsEnum.STATUS_SportMode flz(int _this, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => ggpWin32.NativeEngine.Call<VehicleSettingsEnum.STATUS_SportMode>(m, _this);
 
     /// <summary>
     /// Return the status of Sport Mode
@@ -30,8 +29,7 @@ public partial class ClrGGPVehicleSettings : ClrCommon,IDisposable
         return returnValue;
     }
     
-    [DllImport(ClrApplicationV3.QtDLL)]
-    internal unsafe static extern void ggl(int _this);
+    internal unsafe static void ggl(int _this, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { ggpWin32.NativeEngine.Call<object>(m, _this); }
     
     /// <summary>
     /// Executes the vehicle command Sport Mode Off
@@ -45,8 +43,7 @@ public partial class ClrGGPVehicleSettings : ClrCommon,IDisposable
         System.GC.KeepAlive(this);
     }
     
-    [DllImport(ClrApplicationV3.QtDLL)]
-    internal unsafe static extern void ggm(int _this);
+    internal unsafe static void ggm(int _this, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { ggpWin32.NativeEngine.Call<object>(m, _this); }
     
     /// <summary>
     /// Executes the vehicle command Sport Mode On
@@ -58,8 +55,7 @@ public partial class ClrGGPVehicleSettings : ClrCommon,IDisposable
         System.GC.KeepAlive(this);
     }
     
-    [DllImport(ClrApplicationV3.QtDLL)]
-    internal unsafe static extern void ggn(int _this);
+    internal unsafe static void ggn(int _this, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { ggpWin32.NativeEngine.Call<object>(m, _this); }
     
     /// <summary>
     /// Executes the vehicle command Sport Mode Auto
@@ -71,8 +67,7 @@ public partial class ClrGGPVehicleSettings : ClrCommon,IDisposable
         System.GC.KeepAlive(this);
     }
     
-    [DllImport(ClrApplicationV3.QtDLL)]
-    internal unsafe static extern void ggo(int _this);
+    internal unsafe static void ggo(int _this, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { ggpWin32.NativeEngine.Call<object>(m, _this); }
     
     /// <summary>
     /// Executes the vehicle command Sport Mode Sport
@@ -84,8 +79,7 @@ public partial class ClrGGPVehicleSettings : ClrCommon,IDisposable
         System.GC.KeepAlive(this);
     }
     
-    [DllImport(ClrApplicationV3.QtDLL)]
-    internal unsafe static extern void ggp(int _this);
+    internal unsafe static void ggp(int _this, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { ggpWin32.NativeEngine.Call<object>(m, _this); }
     
     /// <summary>
     /// Executes the vehicle command Sport Mode Tour
@@ -97,8 +91,7 @@ public partial class ClrGGPVehicleSettings : ClrCommon,IDisposable
         System.GC.KeepAlive(this);
     }
     
-    [DllImport(ClrApplicationV3.QtDLL)]
-    internal unsafe static extern void ggq(int _this);
+    internal unsafe static void ggq(int _this, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { ggpWin32.NativeEngine.Call<object>(m, _this); }
     
     /// <summary>
     /// Executes the vehicle command Sport Mode Track
@@ -110,8 +103,7 @@ public partial class ClrGGPVehicleSettings : ClrCommon,IDisposable
         System.GC.KeepAlive(this);
     }
     
-    [DllImport(ClrApplicationV3.QtDLL)]
-    internal unsafe static extern void ggr(int _this);
+    internal unsafe static void ggr(int _this, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { ggpWin32.NativeEngine.Call<object>(m, _this); }
     
     /// <summary>
     /// Executes the vehicle command Sport Mode Eco
@@ -123,8 +115,7 @@ public partial class ClrGGPVehicleSettings : ClrCommon,IDisposable
         System.GC.KeepAlive(this);
     }
     
-    [DllImport(ClrApplicationV3.QtDLL)]
-    internal unsafe static extern void ggs(int _this);
+    internal unsafe static void ggs(int _this, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { ggpWin32.NativeEngine.Call<object>(m, _this); }
     
     /// <summary>
     /// Executes the vehicle command Sport Mode City
@@ -136,9 +127,8 @@ public partial class ClrGGPVehicleSettings : ClrCommon,IDisposable
         System.GC.KeepAlive(this);
     }
     
-    [DllImport(ClrApplicationV3.QtDLL)]
     [return: MarshalAs(UnmanagedType.I1)]
-    internal unsafe static extern bool ggj(int _this, SportMode.STATUS_SportMode val);
+    internal unsafe static bool ggj(int _this, SportMode.STATUS_SportMode val, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => ggpWin32.NativeEngine.Call<bool>(m, _this, val);
     
     /// <summary>
     /// Set the status of Sport Mode
@@ -155,8 +145,7 @@ public partial class ClrGGPVehicleSettings : ClrCommon,IDisposable
         return returnValue;
     }
     
-    [DllImport(ClrApplicationV3.QtDLL)]
-    internal unsafe static extern void ggk(int _this, SportMode.STATUS_SportMode val);
+    internal unsafe static void ggk(int _this, SportMode.STATUS_SportMode val, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { ggpWin32.NativeEngine.Call<object>(m, _this, val); }
     
     /// <summary>
     /// Makes a Sport Mode status change request to the vehicle, but does not guarrantee it will be processed.
@@ -170,9 +159,8 @@ public partial class ClrGGPVehicleSettings : ClrCommon,IDisposable
         System.GC.KeepAlive(this);
     }
     
-    [DllImport(ClrApplicationV3.QtDLL)]
     [return: MarshalAs(UnmanagedType.I1)]
-    internal unsafe static extern bool fnk(int _this);
+    internal unsafe static bool fnk(int _this, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => ggpWin32.NativeEngine.Call<bool>(m, _this);
     
     /// <summary>
     /// If Sport Steering is enabled
@@ -188,9 +176,8 @@ public partial class ClrGGPVehicleSettings : ClrCommon,IDisposable
         return returnValue;
     }
     
-    [DllImport(ClrApplicationV3.QtDLL)]
     [return: MarshalAs(UnmanagedType.I1)]
-    internal unsafe static extern bool fnl(int _this);
+    internal unsafe static bool fnl(int _this, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => ggpWin32.NativeEngine.Call<bool>(m, _this);
     
     /// <summary>
     /// If vehicle supports the command Sport Steering
@@ -203,8 +190,7 @@ public partial class ClrGGPVehicleSettings : ClrCommon,IDisposable
         return returnValue;
     }
     
-    [DllImport(ClrApplicationV3.QtDLL)]
-    internal unsafe static extern byte fnm(int _this);
+    internal unsafe static byte fnm(int _this, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => ggpWin32.NativeEngine.Call<byte>(m, _this);
     
     /// <summary>
     /// bit field config value of Sport Steering
@@ -219,9 +205,8 @@ public partial class ClrGGPVehicleSettings : ClrCommon,IDisposable
         return returnValue;
     }
     
-    [DllImport(ClrApplicationV3.QtDLL)]
     [return: MarshalAs(UnmanagedType.I1)]
-    internal unsafe static extern bool fmu(int _this);
+    internal unsafe static bool fmu(int _this, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => ggpWin32.NativeEngine.Call<bool>(m, _this);
     
     /// <summary>
     /// The Cmd*Available queries report whether a given steering command can be sent. The
@@ -237,9 +222,8 @@ public partial class ClrGGPVehicleSettings : ClrCommon,IDisposable
         return returnValue;
     }
     
-    [DllImport(ClrApplicationV3.QtDLL)]
     [return: MarshalAs(UnmanagedType.I1)]
-    internal unsafe static extern bool fmv(int _this);
+    internal unsafe static bool fmv(int _this, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => ggpWin32.NativeEngine.Call<bool>(m, _this);
     
     [return: MarshalAs(UnmanagedType.U1)]
     public unsafe bool SportSteeringCmdOnAvailable()
@@ -249,9 +233,8 @@ public partial class ClrGGPVehicleSettings : ClrCommon,IDisposable
         return returnValue;
     }
     
-    [DllImport(ClrApplicationV3.QtDLL)]
     [return: MarshalAs(UnmanagedType.I1)]
-    internal unsafe static extern bool fmw(int _this);
+    internal unsafe static bool fmw(int _this, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => ggpWin32.NativeEngine.Call<bool>(m, _this);
     
     [return: MarshalAs(UnmanagedType.U1)]
     public unsafe bool SportSteeringCmdAutoAvailable()
@@ -261,9 +244,8 @@ public partial class ClrGGPVehicleSettings : ClrCommon,IDisposable
         return returnValue;
     }
     
-    [DllImport(ClrApplicationV3.QtDLL)]
     [return: MarshalAs(UnmanagedType.I1)]
-    internal unsafe static extern bool fmx(int _this);
+    internal unsafe static bool fmx(int _this, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => ggpWin32.NativeEngine.Call<bool>(m, _this);
     
     [return: MarshalAs(UnmanagedType.U1)]
     public unsafe bool SportSteeringCmdSportAvailable()
@@ -273,9 +255,8 @@ public partial class ClrGGPVehicleSettings : ClrCommon,IDisposable
         return returnValue;
     }
     
-    [DllImport(ClrApplicationV3.QtDLL)]
     [return: MarshalAs(UnmanagedType.I1)]
-    internal unsafe static extern bool fmy(int _this);
+    internal unsafe static bool fmy(int _this, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => ggpWin32.NativeEngine.Call<bool>(m, _this);
     
     [return: MarshalAs(UnmanagedType.U1)]
     public unsafe bool SportSteeringCmdTourAvailable()
@@ -285,9 +266,8 @@ public partial class ClrGGPVehicleSettings : ClrCommon,IDisposable
         return returnValue;
     }
     
-    [DllImport(ClrApplicationV3.QtDLL)]
     [return: MarshalAs(UnmanagedType.I1)]
-    internal unsafe static extern bool fmz(int _this);
+    internal unsafe static bool fmz(int _this, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => ggpWin32.NativeEngine.Call<bool>(m, _this);
     
     [return: MarshalAs(UnmanagedType.U1)]
     public unsafe bool SportSteeringCmdTrackAvailable()
@@ -297,9 +277,8 @@ public partial class ClrGGPVehicleSettings : ClrCommon,IDisposable
         return returnValue;
     }
     
-    [DllImport(ClrApplicationV3.QtDLL)]
     [return: MarshalAs(UnmanagedType.I1)]
-    internal unsafe static extern bool fna(int _this);
+    internal unsafe static bool fna(int _this, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => ggpWin32.NativeEngine.Call<bool>(m, _this);
     
     [return: MarshalAs(UnmanagedType.U1)]
     public unsafe bool SportSteeringCmdEcoAvailable()
@@ -309,9 +288,8 @@ public partial class ClrGGPVehicleSettings : ClrCommon,IDisposable
         return returnValue;
     }
     
-    [DllImport(ClrApplicationV3.QtDLL)]
     [return: MarshalAs(UnmanagedType.I1)]
-    internal unsafe static extern bool fnb(int _this);
+    internal unsafe static bool fnb(int _this, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => ggpWin32.NativeEngine.Call<bool>(m, _this);
     
     [return: MarshalAs(UnmanagedType.U1)]
     public unsafe bool SportSteeringCmdCityAvailable()
@@ -321,9 +299,8 @@ public partial class ClrGGPVehicleSettings : ClrCommon,IDisposable
         return returnValue;
     }
     
-    [DllImport(ClrApplicationV3.QtDLL)]
     [return: MarshalAs(UnmanagedType.I1)]
-    internal unsafe static extern bool fnc(int _this);
+    internal unsafe static bool fnc(int _this, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => ggpWin32.NativeEngine.Call<bool>(m, _this);
     
     /// <summary>
     /// The Status*Available queries start here. They describe which states the vehicle can report,
@@ -337,9 +314,8 @@ public partial class ClrGGPVehicleSettings : ClrCommon,IDisposable
         return returnValue;
     }
     
-    [DllImport(ClrApplicationV3.QtDLL)]
     [return: MarshalAs(UnmanagedType.I1)]
-    internal unsafe static extern bool fnd(int _this);
+    internal unsafe static bool fnd(int _this, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => ggpWin32.NativeEngine.Call<bool>(m, _this);
     
     [return: MarshalAs(UnmanagedType.U1)]
     public unsafe bool SportSteeringStatusOnAvailable()
@@ -349,9 +325,8 @@ public partial class ClrGGPVehicleSettings : ClrCommon,IDisposable
         return returnValue;
     }
     
-    [DllImport(ClrApplicationV3.QtDLL)]
     [return: MarshalAs(UnmanagedType.I1)]
-    internal unsafe static extern bool fne(int _this);
+    internal unsafe static bool fne(int _this, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => ggpWin32.NativeEngine.Call<bool>(m, _this);
     
     [return: MarshalAs(UnmanagedType.U1)]
     public unsafe bool SportSteeringStatusAutoAvailable()
@@ -361,9 +336,8 @@ public partial class ClrGGPVehicleSettings : ClrCommon,IDisposable
         return returnValue;
     }
     
-    [DllImport(ClrApplicationV3.QtDLL)]
     [return: MarshalAs(UnmanagedType.I1)]
-    internal unsafe static extern bool fnf(int _this);
+    internal unsafe static bool fnf(int _this, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => ggpWin32.NativeEngine.Call<bool>(m, _this);
     
     [return: MarshalAs(UnmanagedType.U1)]
     public unsafe bool SportSteeringStatusSportAvailable()
@@ -373,9 +347,8 @@ public partial class ClrGGPVehicleSettings : ClrCommon,IDisposable
         return returnValue;
     }
     
-    [DllImport(ClrApplicationV3.QtDLL)]
     [return: MarshalAs(UnmanagedType.I1)]
-    internal unsafe static extern bool fng(int _this);
+    internal unsafe static bool fng(int _this, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => ggpWin32.NativeEngine.Call<bool>(m, _this);
     
     [return: MarshalAs(UnmanagedType.U1)]
     public unsafe bool SportSteeringStatusTourAvailable()
@@ -385,9 +358,8 @@ public partial class ClrGGPVehicleSettings : ClrCommon,IDisposable
         return returnValue;
     }
     
-    [DllImport(ClrApplicationV3.QtDLL)]
     [return: MarshalAs(UnmanagedType.I1)]
-    internal unsafe static extern bool fnh(int _this);
+    internal unsafe static bool fnh(int _this, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => ggpWin32.NativeEngine.Call<bool>(m, _this);
     
     [return: MarshalAs(UnmanagedType.U1)]
     public unsafe bool SportSteeringStatusTrackAvailable()
@@ -397,9 +369,8 @@ public partial class ClrGGPVehicleSettings : ClrCommon,IDisposable
         return returnValue;
     }
     
-    [DllImport(ClrApplicationV3.QtDLL)]
     [return: MarshalAs(UnmanagedType.I1)]
-    internal unsafe static extern bool fni(int _this);
+    internal unsafe static bool fni(int _this, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => ggpWin32.NativeEngine.Call<bool>(m, _this);
     
     [return: MarshalAs(UnmanagedType.U1)]
     public unsafe bool SportSteeringStatusEcoAvailable()
@@ -409,9 +380,8 @@ public partial class ClrGGPVehicleSettings : ClrCommon,IDisposable
         return returnValue;
     }
     
-    [DllImport(ClrApplicationV3.QtDLL)]
     [return: MarshalAs(UnmanagedType.I1)]
-    internal unsafe static extern bool fnj(int _this);
+    internal unsafe static bool fnj(int _this, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => ggpWin32.NativeEngine.Call<bool>(m, _this);
     
     [return: MarshalAs(UnmanagedType.U1)]
     public unsafe bool SportSteeringStatusCityAvailable()
@@ -421,8 +391,7 @@ public partial class ClrGGPVehicleSettings : ClrCommon,IDisposable
         return returnValue;
     }
     
-    [DllImport(ClrApplicationV3.QtDLL)]
-    internal unsafe static extern VehicleSettingsEnum.STATUS_SportSteering fmt(int _this);
+    internal unsafe static VehicleSettingsEnum.STATUS_SportSteering fmt(int _this, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => ggpWin32.NativeEngine.Call<VehicleSettingsEnum.STATUS_SportSteering>(m, _this);
     
     /// <summary>
     /// Return the status of Sport Steering
@@ -436,8 +405,7 @@ public partial class ClrGGPVehicleSettings : ClrCommon,IDisposable
         return returnValue;
     }
     
-    [DllImport(ClrApplicationV3.QtDLL)]
-    internal unsafe static extern void gzc(int _this);
+    internal unsafe static void gzc(int _this, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { ggpWin32.NativeEngine.Call<object>(m, _this); }
     
     /// <summary>
     /// Executes the vehicle command Sport Steering Off
@@ -451,8 +419,7 @@ public partial class ClrGGPVehicleSettings : ClrCommon,IDisposable
         System.GC.KeepAlive(this);
     }
     
-    [DllImport(ClrApplicationV3.QtDLL)]
-    internal unsafe static extern void gzd(int _this);
+    internal unsafe static void gzd(int _this, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { ggpWin32.NativeEngine.Call<object>(m, _this); }
     
     /// <summary>
     /// Executes the vehicle command Sport Steering On
@@ -463,8 +430,7 @@ public partial class ClrGGPVehicleSettings : ClrCommon,IDisposable
         System.GC.KeepAlive(this);
     }
     
-    [DllImport(ClrApplicationV3.QtDLL)]
-    internal unsafe static extern void gze(int _this);
+    internal unsafe static void gze(int _this, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { ggpWin32.NativeEngine.Call<object>(m, _this); }
     
     /// <summary>
     /// Executes the vehicle command Sport Steering Auto
@@ -475,8 +441,7 @@ public partial class ClrGGPVehicleSettings : ClrCommon,IDisposable
         System.GC.KeepAlive(this);
     }
     
-    [DllImport(ClrApplicationV3.QtDLL)]
-    internal unsafe static extern void gzf(int _this);
+    internal unsafe static void gzf(int _this, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { ggpWin32.NativeEngine.Call<object>(m, _this); }
     
     /// <summary>
     /// Executes the vehicle command Sport Steering Sport
@@ -487,8 +452,7 @@ public partial class ClrGGPVehicleSettings : ClrCommon,IDisposable
         System.GC.KeepAlive(this);
     }
     
-    [DllImport(ClrApplicationV3.QtDLL)]
-    internal unsafe static extern void gzg(int _this);
+    internal unsafe static void gzg(int _this, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { ggpWin32.NativeEngine.Call<object>(m, _this); }
     
     /// <summary>
     /// Executes the vehicle command Sport Steering Tour
@@ -499,8 +463,7 @@ public partial class ClrGGPVehicleSettings : ClrCommon,IDisposable
         System.GC.KeepAlive(this);
     }
     
-    [DllImport(ClrApplicationV3.QtDLL)]
-    internal unsafe static extern void gzh(int _this);
+    internal unsafe static void gzh(int _this, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { ggpWin32.NativeEngine.Call<object>(m, _this); }
     
     /// <summary>
     /// Executes the vehicle command Sport Steering Track
@@ -511,8 +474,7 @@ public partial class ClrGGPVehicleSettings : ClrCommon,IDisposable
         System.GC.KeepAlive(this);
     }
     
-    [DllImport(ClrApplicationV3.QtDLL)]
-    internal unsafe static extern void gzi(int _this);
+    internal unsafe static void gzi(int _this, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { ggpWin32.NativeEngine.Call<object>(m, _this); }
     
     /// <summary>
     /// Executes the vehicle command Sport Steering Eco
@@ -523,8 +485,7 @@ public partial class ClrGGPVehicleSettings : ClrCommon,IDisposable
         System.GC.KeepAlive(this);
     }
     
-    [DllImport(ClrApplicationV3.QtDLL)]
-    internal unsafe static extern void gzj(int _this);
+    internal unsafe static void gzj(int _this, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { ggpWin32.NativeEngine.Call<object>(m, _this); }
     
     /// <summary>
     /// Executes the vehicle command Sport Steering City
@@ -535,9 +496,8 @@ public partial class ClrGGPVehicleSettings : ClrCommon,IDisposable
         System.GC.KeepAlive(this);
     }
     
-    [DllImport(ClrApplicationV3.QtDLL)]
     [return: MarshalAs(UnmanagedType.I1)]
-    internal unsafe static extern bool gza(int _this, SportSteering.STATUS_SportSteering val);
+    internal unsafe static bool gza(int _this, SportSteering.STATUS_SportSteering val, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => ggpWin32.NativeEngine.Call<bool>(m, _this, val);
     
     /// <summary>
     /// Set the status of Sport Steering
@@ -552,8 +512,7 @@ public partial class ClrGGPVehicleSettings : ClrCommon,IDisposable
         return returnValue;
     }
     
-    [DllImport(ClrApplicationV3.QtDLL)]
-    internal unsafe static extern void gzb(int _this, SportSteering.STATUS_SportSteering val);
+    internal unsafe static void gzb(int _this, SportSteering.STATUS_SportSteering val, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { ggpWin32.NativeEngine.Call<object>(m, _this, val); }
     
     /// <summary>
     /// Makes a Sport Steering status change request to the vehicle, but does not guarrantee it will be processed.
@@ -566,9 +525,8 @@ public partial class ClrGGPVehicleSettings : ClrCommon,IDisposable
         System.GC.KeepAlive(this);
     }
     
-    [DllImport(ClrApplicationV3.QtDLL)]
     [return: MarshalAs(UnmanagedType.I1)]
-    internal unsafe static extern bool foa(int _this);
+    internal unsafe static bool foa(int _this, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => ggpWin32.NativeEngine.Call<bool>(m, _this);
     
     /// <summary>
     /// If Sport Suspension is enabled
@@ -583,9 +541,8 @@ public partial class ClrGGPVehicleSettings : ClrCommon,IDisposable
         return returnValue;
     }
     
-    [DllImport(ClrApplicationV3.QtDLL)]
     [return: MarshalAs(UnmanagedType.I1)]
-    internal unsafe static extern bool fob(int _this);
+    internal unsafe static bool fob(int _this, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => ggpWin32.NativeEngine.Call<bool>(m, _this);
     
     /// <summary>
     /// If vehicle supports the command Sport Suspension
@@ -598,8 +555,7 @@ public partial class ClrGGPVehicleSettings : ClrCommon,IDisposable
         return returnValue;
     }
     
-    [DllImport(ClrApplicationV3.QtDLL)]
-    internal unsafe static extern byte foc(int _this);
+    internal unsafe static byte foc(int _this, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => ggpWin32.NativeEngine.Call<byte>(m, _this);
     
     /// <summary>
     /// bit field config value of Sport Suspension
@@ -612,9 +568,8 @@ public partial class ClrGGPVehicleSettings : ClrCommon,IDisposable
         return returnValue;
     }
     
-    [DllImport(ClrApplicationV3.QtDLL)]
     [return: MarshalAs(UnmanagedType.I1)]
-    internal unsafe static extern bool fno(int _this);
+    internal unsafe static bool fno(int _this, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => ggpWin32.NativeEngine.Call<bool>(m, _this);
     
     /// <summary>
     /// The suspension Cmd*Available queries begin here. The shown set covers Off, On, Auto, Sport,
@@ -628,9 +583,8 @@ public partial class ClrGGPVehicleSettings : ClrCommon,IDisposable
         return returnValue;
     }
     
-    [DllImport(ClrApplicationV3.QtDLL)]
     [return: MarshalAs(UnmanagedType.I1)]
-    internal unsafe static extern bool fnp(int _this);
+    internal unsafe static bool fnp(int _this, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => ggpWin32.NativeEngine.Call<bool>(m, _this);
     
     [return: MarshalAs(UnmanagedType.U1)]
     public unsafe bool SportSuspensionCmdOnAvailable()
@@ -640,9 +594,8 @@ public partial class ClrGGPVehicleSettings : ClrCommon,IDisposable
         return returnValue;
     }
     
-    [DllImport(ClrApplicationV3.QtDLL)]
     [return: MarshalAs(UnmanagedType.I1)]
-    internal unsafe static extern bool fnq(int _this);
+    internal unsafe static bool fnq(int _this, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => ggpWin32.NativeEngine.Call<bool>(m, _this);
     
     [return: MarshalAs(UnmanagedType.U1)]
     public unsafe bool SportSuspensionCmdAutoAvailable()
@@ -652,9 +605,8 @@ public partial class ClrGGPVehicleSettings : ClrCommon,IDisposable
         return returnValue;
     }
     
-    [DllImport(ClrApplicationV3.QtDLL)]
     [return: MarshalAs(UnmanagedType.I1)]
-    internal unsafe static extern bool fnr(int _this);
+    internal unsafe static bool fnr(int _this, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => ggpWin32.NativeEngine.Call<bool>(m, _this);
     
     [return: MarshalAs(UnmanagedType.U1)]
     public unsafe bool SportSuspensionCmdSportAvailable()
@@ -664,9 +616,8 @@ public partial class ClrGGPVehicleSettings : ClrCommon,IDisposable
         return returnValue;
     }
     
-    [DllImport(ClrApplicationV3.QtDLL)]
     [return: MarshalAs(UnmanagedType.I1)]
-    internal unsafe static extern bool fns(int _this);
+    internal unsafe static bool fns(int _this, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => ggpWin32.NativeEngine.Call<bool>(m, _this);
     
     [return: MarshalAs(UnmanagedType.U1)]
     public unsafe bool SportSuspensionCmdTourAvailable()
@@ -676,9 +627,8 @@ public partial class ClrGGPVehicleSettings : ClrCommon,IDisposable
         return returnValue;
     }
     
-    [DllImport(ClrApplicationV3.QtDLL)]
     [return: MarshalAs(UnmanagedType.I1)]
-    internal unsafe static extern bool fnt(int _this);
+    internal unsafe static bool fnt(int _this, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => ggpWin32.NativeEngine.Call<bool>(m, _this);
     
     [return: MarshalAs(UnmanagedType.U1)]
     public unsafe bool SportSuspensionCmdTrackAvailable()
@@ -688,9 +638,8 @@ public partial class ClrGGPVehicleSettings : ClrCommon,IDisposable
         return returnValue;
     }
     
-    [DllImport(ClrApplicationV3.QtDLL)]
     [return: MarshalAs(UnmanagedType.I1)]
-    internal unsafe static extern bool fnu(int _this);
+    internal unsafe static bool fnu(int _this, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => ggpWin32.NativeEngine.Call<bool>(m, _this);
     
     /// <summary>
     /// The suspension Status*Available queries begin here, covering the same six states as the
@@ -704,9 +653,8 @@ public partial class ClrGGPVehicleSettings : ClrCommon,IDisposable
         return returnValue;
     }
     
-    [DllImport(ClrApplicationV3.QtDLL)]
     [return: MarshalAs(UnmanagedType.I1)]
-    internal unsafe static extern bool fnv(int _this);
+    internal unsafe static bool fnv(int _this, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => ggpWin32.NativeEngine.Call<bool>(m, _this);
     
     [return: MarshalAs(UnmanagedType.U1)]
     public unsafe bool SportSuspensionStatusOnAvailable()
@@ -716,9 +664,8 @@ public partial class ClrGGPVehicleSettings : ClrCommon,IDisposable
         return returnValue;
     }
     
-    [DllImport(ClrApplicationV3.QtDLL)]
     [return: MarshalAs(UnmanagedType.I1)]
-    internal unsafe static extern bool fnw(int _this);
+    internal unsafe static bool fnw(int _this, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => ggpWin32.NativeEngine.Call<bool>(m, _this);
     
     [return: MarshalAs(UnmanagedType.U1)]
     public unsafe bool SportSuspensionStatusAutoAvailable()
@@ -728,9 +675,8 @@ public partial class ClrGGPVehicleSettings : ClrCommon,IDisposable
         return returnValue;
     }
     
-    [DllImport(ClrApplicationV3.QtDLL)]
     [return: MarshalAs(UnmanagedType.I1)]
-    internal unsafe static extern bool fnx(int _this);
+    internal unsafe static bool fnx(int _this, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => ggpWin32.NativeEngine.Call<bool>(m, _this);
     
     [return: MarshalAs(UnmanagedType.U1)]
     public unsafe bool SportSuspensionStatusSportAvailable()
@@ -740,9 +686,8 @@ public partial class ClrGGPVehicleSettings : ClrCommon,IDisposable
         return returnValue;
     }
     
-    [DllImport(ClrApplicationV3.QtDLL)]
     [return: MarshalAs(UnmanagedType.I1)]
-    internal unsafe static extern bool fny(int _this);
+    internal unsafe static bool fny(int _this, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => ggpWin32.NativeEngine.Call<bool>(m, _this);
     
     [return: MarshalAs(UnmanagedType.U1)]
     public unsafe bool SportSuspensionStatusTourAvailable()
@@ -752,9 +697,8 @@ public partial class ClrGGPVehicleSettings : ClrCommon,IDisposable
         return returnValue;
     }
     
-    [DllImport(ClrApplicationV3.QtDLL)]
     [return: MarshalAs(UnmanagedType.I1)]
-    internal unsafe static extern bool fnz(int _this);
+    internal unsafe static bool fnz(int _this, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => ggpWin32.NativeEngine.Call<bool>(m, _this);
     
     [return: MarshalAs(UnmanagedType.U1)]
     public unsafe bool SportSuspensionStatusTrackAvailable()
@@ -764,8 +708,7 @@ public partial class ClrGGPVehicleSettings : ClrCommon,IDisposable
         return returnValue;
     }
     
-    [DllImport(ClrApplicationV3.QtDLL)]
-    internal unsafe static extern VehicleSettingsEnum.STATUS_SportSuspension fnn(int _this);
+    internal unsafe static VehicleSettingsEnum.STATUS_SportSuspension fnn(int _this, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => ggpWin32.NativeEngine.Call<VehicleSettingsEnum.STATUS_SportSuspension>(m, _this);
     
     /// <summary>
     /// Return the status of Sport Suspension
@@ -779,8 +722,7 @@ public partial class ClrGGPVehicleSettings : ClrCommon,IDisposable
         return returnValue;
     }
     
-    [DllImport(ClrApplicationV3.QtDLL)]
-    internal unsafe static extern void gej(int _this);
+    internal unsafe static void gej(int _this, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { ggpWin32.NativeEngine.Call<object>(m, _this); }
     
     /// <summary>
     /// Executes the vehicle command Sport Suspension Off
@@ -793,8 +735,7 @@ public partial class ClrGGPVehicleSettings : ClrCommon,IDisposable
         System.GC.KeepAlive(this);
     }
     
-    [DllImport(ClrApplicationV3.QtDLL)]
-    internal unsafe static extern void gek(int _this);
+    internal unsafe static void gek(int _this, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { ggpWin32.NativeEngine.Call<object>(m, _this); }
     
     /// <summary>
     /// Executes the vehicle command Sport Suspension On
@@ -805,8 +746,7 @@ public partial class ClrGGPVehicleSettings : ClrCommon,IDisposable
         System.GC.KeepAlive(this);
     }
     
-    [DllImport(ClrApplicationV3.QtDLL)]
-    internal unsafe static extern void gel(int _this);
+    internal unsafe static void gel(int _this, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { ggpWin32.NativeEngine.Call<object>(m, _this); }
     
     /// <summary>
     /// Executes the vehicle command Sport Suspension Auto
@@ -817,8 +757,7 @@ public partial class ClrGGPVehicleSettings : ClrCommon,IDisposable
         System.GC.KeepAlive(this);
     }
     
-    [DllImport(ClrApplicationV3.QtDLL)]
-    internal unsafe static extern void gem(int _this);
+    internal unsafe static void gem(int _this, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { ggpWin32.NativeEngine.Call<object>(m, _this); }
     
     /// <summary>
     /// Executes the vehicle command Sport Suspension Sport
@@ -829,8 +768,7 @@ public partial class ClrGGPVehicleSettings : ClrCommon,IDisposable
         System.GC.KeepAlive(this);
     }
     
-    [DllImport(ClrApplicationV3.QtDLL)]
-    internal unsafe static extern void gen(int _this);
+    internal unsafe static void gen(int _this, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { ggpWin32.NativeEngine.Call<object>(m, _this); }
     
     /// <summary>
     /// Executes the vehicle command Sport Suspension Tour
@@ -841,8 +779,7 @@ public partial class ClrGGPVehicleSettings : ClrCommon,IDisposable
         System.GC.KeepAlive(this);
     }
     
-    [DllImport(ClrApplicationV3.QtDLL)]
-    internal unsafe static extern void geo(int _this);
+    internal unsafe static void geo(int _this, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { ggpWin32.NativeEngine.Call<object>(m, _this); }
     
     /// <summary>
     /// Executes the vehicle command Sport Suspension Track
@@ -853,9 +790,8 @@ public partial class ClrGGPVehicleSettings : ClrCommon,IDisposable
         System.GC.KeepAlive(this);
     }
     
-    [DllImport(ClrApplicationV3.QtDLL)]
     [return: MarshalAs(UnmanagedType.I1)]
-    internal unsafe static extern bool geh(int _this, SportSuspension.STATUS_SportSuspension val);
+    internal unsafe static bool geh(int _this, SportSuspension.STATUS_SportSuspension val, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => ggpWin32.NativeEngine.Call<bool>(m, _this, val);
     
     /// <summary>
     /// Set the status of Sport Suspension
@@ -870,8 +806,7 @@ public partial class ClrGGPVehicleSettings : ClrCommon,IDisposable
         return returnValue;
     }
     
-    [DllImport(ClrApplicationV3.QtDLL)]
-    internal unsafe static extern void gei(int _this, SportSuspension.STATUS_SportSuspension val);
+    internal unsafe static void gei(int _this, SportSuspension.STATUS_SportSuspension val, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { ggpWin32.NativeEngine.Call<object>(m, _this, val); }
     
     /// <summary>
     /// Makes a Sport Suspension status change request to the vehicle, but does not guarrantee it will be processed.
@@ -883,9 +818,8 @@ public partial class ClrGGPVehicleSettings : ClrCommon,IDisposable
         System.GC.KeepAlive(this);
     }
     
-    [DllImport(ClrApplicationV3.QtDLL)]
     [return: MarshalAs(UnmanagedType.I1)]
-    internal unsafe static extern bool fpb(int _this);
+    internal unsafe static bool fpb(int _this, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => ggpWin32.NativeEngine.Call<bool>(m, _this);
     
     /// <summary>
     /// If Sport Traction is enabled
@@ -900,9 +834,8 @@ public partial class ClrGGPVehicleSettings : ClrCommon,IDisposable
         return returnValue;
     }
     
-    [DllImport(ClrApplicationV3.QtDLL)]
     [return: MarshalAs(UnmanagedType.I1)]
-    internal unsafe static extern bool fpc(int _this);
+    internal unsafe static bool fpc(int _this, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => ggpWin32.NativeEngine.Call<bool>(m, _this);
     
     /// <summary>
     /// If vehicle supports the command Sport Traction
@@ -915,8 +848,7 @@ public partial class ClrGGPVehicleSettings : ClrCommon,IDisposable
         return returnValue;
     }
     
-    [DllImport(ClrApplicationV3.QtDLL)]
-    internal unsafe static extern byte fpd(int _this);
+    internal unsafe static byte fpd(int _this, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => ggpWin32.NativeEngine.Call<byte>(m, _this);
     
     /// <summary>
     /// bit field config value of Sport Traction
@@ -929,9 +861,8 @@ public partial class ClrGGPVehicleSettings : ClrCommon,IDisposable
         return returnValue;
     }
     
-    [DllImport(ClrApplicationV3.QtDLL)]
     [return: MarshalAs(UnmanagedType.I1)]
-    internal unsafe static extern bool foe(int _this);
+    internal unsafe static bool foe(int _this, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => ggpWin32.NativeEngine.Call<bool>(m, _this);
     
     /// <summary>
     /// The traction Cmd*Available queries begin here. They cover more modes than the other groups:
@@ -945,9 +876,8 @@ public partial class ClrGGPVehicleSettings : ClrCommon,IDisposable
         return returnValue;
     }
     
-    [DllImport(ClrApplicationV3.QtDLL)]
     [return: MarshalAs(UnmanagedType.I1)]
-    internal unsafe static extern bool fof(int _this);
+    internal unsafe static bool fof(int _this, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => ggpWin32.NativeEngine.Call<bool>(m, _this);
     
     [return: MarshalAs(UnmanagedType.U1)]
     public unsafe bool SportTractionCmdOnAvailable()
@@ -957,9 +887,8 @@ public partial class ClrGGPVehicleSettings : ClrCommon,IDisposable
         return returnValue;
     }
     
-    [DllImport(ClrApplicationV3.QtDLL)]
     [return: MarshalAs(UnmanagedType.I1)]
-    internal unsafe static extern bool fog(int _this);
+    internal unsafe static bool fog(int _this, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => ggpWin32.NativeEngine.Call<bool>(m, _this);
     
     [return: MarshalAs(UnmanagedType.U1)]
     public unsafe bool SportTractionCmdSportAvailable()
@@ -969,9 +898,8 @@ public partial class ClrGGPVehicleSettings : ClrCommon,IDisposable
         return returnValue;
     }
     
-    [DllImport(ClrApplicationV3.QtDLL)]
     [return: MarshalAs(UnmanagedType.I1)]
-    internal unsafe static extern bool foh(int _this);
+    internal unsafe static bool foh(int _this, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => ggpWin32.NativeEngine.Call<bool>(m, _this);
     
     [return: MarshalAs(UnmanagedType.U1)]
     public unsafe bool SportTractionCmdTourAvailable()
@@ -981,9 +909,8 @@ public partial class ClrGGPVehicleSettings : ClrCommon,IDisposable
         return returnValue;
     }
     
-    [DllImport(ClrApplicationV3.QtDLL)]
     [return: MarshalAs(UnmanagedType.I1)]
-    internal unsafe static extern bool foi(int _this);
+    internal unsafe static bool foi(int _this, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => ggpWin32.NativeEngine.Call<bool>(m, _this);
     
     [return: MarshalAs(UnmanagedType.U1)]
     public unsafe bool SportTractionCmdTrackAvailable()
@@ -993,9 +920,8 @@ public partial class ClrGGPVehicleSettings : ClrCommon,IDisposable
         return returnValue;
     }
     
-    [DllImport(ClrApplicationV3.QtDLL)]
     [return: MarshalAs(UnmanagedType.I1)]
-    internal unsafe static extern bool foj(int _this);
+    internal unsafe static bool foj(int _this, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => ggpWin32.NativeEngine.Call<bool>(m, _this);
     
     [return: MarshalAs(UnmanagedType.U1)]
     public unsafe bool SportTractionCmdSnowIceAvailable()
@@ -1005,9 +931,8 @@ public partial class ClrGGPVehicleSettings : ClrCommon,IDisposable
         return returnValue;
     }
     
-    [DllImport(ClrApplicationV3.QtDLL)]
     [return: MarshalAs(UnmanagedType.I1)]
-    internal unsafe static extern bool fok(int _this);
+    internal unsafe static bool fok(int _this, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => ggpWin32.NativeEngine.Call<bool>(m, _this);
     
     [return: MarshalAs(UnmanagedType.U1)]
     public unsafe bool SportTractionCmdOffRoadAvailable()
@@ -1017,9 +942,8 @@ public partial class ClrGGPVehicleSettings : ClrCommon,IDisposable
         return returnValue;
     }
     
-    [DllImport(ClrApplicationV3.QtDLL)]
     [return: MarshalAs(UnmanagedType.I1)]
-    internal unsafe static extern bool fol(int _this);
+    internal unsafe static bool fol(int _this, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => ggpWin32.NativeEngine.Call<bool>(m, _this);
     
     [return: MarshalAs(UnmanagedType.U1)]
     public unsafe bool SportTractionCmdAwdAvailable()
@@ -1029,9 +953,8 @@ public partial class ClrGGPVehicleSettings : ClrCommon,IDisposable
         return returnValue;
     }
     
-    [DllImport(ClrApplicationV3.QtDLL)]
     [return: MarshalAs(UnmanagedType.I1)]
-    internal unsafe static extern bool fom(int _this);
+    internal unsafe static bool fom(int _this, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => ggpWin32.NativeEngine.Call<bool>(m, _this);
     
     [return: MarshalAs(UnmanagedType.U1)]
     public unsafe bool SportTractionCmdTerrainAvailable()
@@ -1041,9 +964,8 @@ public partial class ClrGGPVehicleSettings : ClrCommon,IDisposable
         return returnValue;
     }
     
-    [DllImport(ClrApplicationV3.QtDLL)]
     [return: MarshalAs(UnmanagedType.I1)]
-    internal unsafe static extern bool fon(int _this);
+    internal unsafe static bool fon(int _this, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => ggpWin32.NativeEngine.Call<bool>(m, _this);
     
     [return: MarshalAs(UnmanagedType.U1)]
     public unsafe bool SportTractionCmdZ_ModeAvailable()
@@ -1053,9 +975,8 @@ public partial class ClrGGPVehicleSettings : ClrCommon,IDisposable
         return returnValue;
     }
     
-    [DllImport(ClrApplicationV3.QtDLL)]
     [return: MarshalAs(UnmanagedType.I1)]
-    internal unsafe static extern bool foo(int _this);
+    internal unsafe static bool foo(int _this, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => ggpWin32.NativeEngine.Call<bool>(m, _this);
     
     [return: MarshalAs(UnmanagedType.U1)]
     public unsafe bool SportTractionCmdTowHaulAvailable()
@@ -1065,9 +986,8 @@ public partial class ClrGGPVehicleSettings : ClrCommon,IDisposable
         return returnValue;
     }
     
-    [DllImport(ClrApplicationV3.QtDLL)]
     [return: MarshalAs(UnmanagedType.I1)]
-    internal unsafe static extern bool fop(int _this);
+    internal unsafe static bool fop(int _this, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => ggpWin32.NativeEngine.Call<bool>(m, _this);
     
     /// <summary>
     /// The traction Status*Available queries begin here, covering the same modes as the commands.
@@ -1080,9 +1000,8 @@ public partial class ClrGGPVehicleSettings : ClrCommon,IDisposable
         return returnValue;
     }
     
-    [DllImport(ClrApplicationV3.QtDLL)]
     [return: MarshalAs(UnmanagedType.I1)]
-    internal unsafe static extern bool foq(int _this);
+    internal unsafe static bool foq(int _this, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => ggpWin32.NativeEngine.Call<bool>(m, _this);
     
     [return: MarshalAs(UnmanagedType.U1)]
     public unsafe bool SportTractionStatusOnAvailable()
@@ -1092,9 +1011,8 @@ public partial class ClrGGPVehicleSettings : ClrCommon,IDisposable
         return returnValue;
     }
     
-    [DllImport(ClrApplicationV3.QtDLL)]
     [return: MarshalAs(UnmanagedType.I1)]
-    internal unsafe static extern bool fos(int _this);
+    internal unsafe static bool fos(int _this, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => ggpWin32.NativeEngine.Call<bool>(m, _this);
     
     [return: MarshalAs(UnmanagedType.U1)]
     public unsafe bool SportTractionStatusSportAvailable()
@@ -1104,9 +1022,8 @@ public partial class ClrGGPVehicleSettings : ClrCommon,IDisposable
         return returnValue;
     }
     
-    [DllImport(ClrApplicationV3.QtDLL)]
     [return: MarshalAs(UnmanagedType.I1)]
-    internal unsafe static extern bool fot(int _this);
+    internal unsafe static bool fot(int _this, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => ggpWin32.NativeEngine.Call<bool>(m, _this);
     
     [return: MarshalAs(UnmanagedType.U1)]
     public unsafe bool SportTractionStatusTourAvailable()
@@ -1116,9 +1033,8 @@ public partial class ClrGGPVehicleSettings : ClrCommon,IDisposable
         return returnValue;
     }
     
-    [DllImport(ClrApplicationV3.QtDLL)]
     [return: MarshalAs(UnmanagedType.I1)]
-    internal unsafe static extern bool fou(int _this);
+    internal unsafe static bool fou(int _this, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => ggpWin32.NativeEngine.Call<bool>(m, _this);
     
     [return: MarshalAs(UnmanagedType.U1)]
     public unsafe bool SportTractionStatusTrackAvailable()
@@ -1128,9 +1044,8 @@ public partial class ClrGGPVehicleSettings : ClrCommon,IDisposable
         return returnValue;
     }
     
-    [DllImport(ClrApplicationV3.QtDLL)]
     [return: MarshalAs(UnmanagedType.I1)]
-    internal unsafe static extern bool fov(int _this);
+    internal unsafe static bool fov(int _this, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => ggpWin32.NativeEngine.Call<bool>(m, _this);
     
     [return: MarshalAs(UnmanagedType.U1)]
     public unsafe bool SportTractionStatusSnowIceAvailable()
@@ -1140,9 +1055,8 @@ public partial class ClrGGPVehicleSettings : ClrCommon,IDisposable
         return returnValue;
     }
     
-    [DllImport(ClrApplicationV3.QtDLL)]
     [return: MarshalAs(UnmanagedType.I1)]
-    internal unsafe static extern bool fow(int _this);
+    internal unsafe static bool fow(int _this, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => ggpWin32.NativeEngine.Call<bool>(m, _this);
     
     [return: MarshalAs(UnmanagedType.U1)]
     public unsafe bool SportTractionStatusOffRoadAvailable()
@@ -1152,9 +1066,8 @@ public partial class ClrGGPVehicleSettings : ClrCommon,IDisposable
         return returnValue;
     }
     
-    [DllImport(ClrApplicationV3.QtDLL)]
     [return: MarshalAs(UnmanagedType.I1)]
-    internal unsafe static extern bool fox(int _this);
+    internal unsafe static bool fox(int _this, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => ggpWin32.NativeEngine.Call<bool>(m, _this);
     
     [return: MarshalAs(UnmanagedType.U1)]
     public unsafe bool SportTractionStatusAwdAvailable()
@@ -1164,9 +1077,8 @@ public partial class ClrGGPVehicleSettings : ClrCommon,IDisposable
         return returnValue;
     }
     
-    [DllImport(ClrApplicationV3.QtDLL)]
     [return: MarshalAs(UnmanagedType.I1)]
-    internal unsafe static extern bool foy(int _this);
+    internal unsafe static bool foy(int _this, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => ggpWin32.NativeEngine.Call<bool>(m, _this);
     
     [return: MarshalAs(UnmanagedType.U1)]
     public unsafe bool SportTractionStatusTerrainAvailable()
@@ -1176,9 +1088,8 @@ public partial class ClrGGPVehicleSettings : ClrCommon,IDisposable
         return returnValue;
     }
     
-    [DllImport(ClrApplicationV3.QtDLL)]
     [return: MarshalAs(UnmanagedType.I1)]
-    internal unsafe static extern bool foz(int _this);
+    internal unsafe static bool foz(int _this, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => ggpWin32.NativeEngine.Call<bool>(m, _this);
     
     [return: MarshalAs(UnmanagedType.U1)]
     public unsafe bool SportTractionStatusZ_ModeAvailable()
@@ -1188,9 +1099,8 @@ public partial class ClrGGPVehicleSettings : ClrCommon,IDisposable
         return returnValue;
     }
     
-    [DllImport(ClrApplicationV3.QtDLL)]
     [return: MarshalAs(UnmanagedType.I1)]
-    internal unsafe static extern bool fpa(int _this);
+    internal unsafe static bool fpa(int _this, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => ggpWin32.NativeEngine.Call<bool>(m, _this);
     
     [return: MarshalAs(UnmanagedType.U1)]
     public unsafe bool SportTractionStatusTowHaulAvailable()
@@ -1200,8 +1110,7 @@ public partial class ClrGGPVehicleSettings : ClrCommon,IDisposable
         return returnValue;
     }
     
-    [DllImport(ClrApplicationV3.QtDLL)]
-    internal unsafe static extern VehicleSettingsEnum.STATUS_SportTraction fod(int _this);
+    internal unsafe static VehicleSettingsEnum.STATUS_SportTraction fod(int _this, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => ggpWin32.NativeEngine.Call<VehicleSettingsEnum.STATUS_SportTraction>(m, _this);
     
     /// <summary>
     /// Return the status of Sport Traction
@@ -1215,8 +1124,7 @@ public partial class ClrGGPVehicleSettings : ClrCommon,IDisposable
         return returnValue;
     }
     
-    [DllImport(ClrApplicationV3.QtDLL)]
-    internal unsafe static extern void gzx(int _this);
+    internal unsafe static void gzx(int _this, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { ggpWin32.NativeEngine.Call<object>(m, _this); }
     
     /// <summary>
     /// Executes the vehicle command Sport Traction Off
@@ -1229,8 +1137,7 @@ public partial class ClrGGPVehicleSettings : ClrCommon,IDisposable
         System.GC.KeepAlive(this);
     }
     
-    [DllImport(ClrApplicationV3.QtDLL)]
-    internal unsafe static extern void gzy(int _this);
+    internal unsafe static void gzy(int _this, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { ggpWin32.NativeEngine.Call<object>(m, _this); }
     
     /// <summary>
     /// Executes the vehicle command Sport Traction On
@@ -1241,8 +1148,7 @@ public partial class ClrGGPVehicleSettings : ClrCommon,IDisposable
         System.GC.KeepAlive(this);
     }
     
-    [DllImport(ClrApplicationV3.QtDLL)]
-    internal unsafe static extern void gzz(int _this);
+    internal unsafe static void gzz(int _this, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { ggpWin32.NativeEngine.Call<object>(m, _this); }
     
     /// <summary>
     /// Executes the vehicle command Sport Traction Sport
@@ -1253,8 +1159,7 @@ public partial class ClrGGPVehicleSettings : ClrCommon,IDisposable
         System.GC.KeepAlive(this);
     }
     
-    [DllImport(ClrApplicationV3.QtDLL)]
-    internal unsafe static extern void haa(int _this);
+    internal unsafe static void haa(int _this, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { ggpWin32.NativeEngine.Call<object>(m, _this); }
     
     /// <summary>
     /// Executes the vehicle command Sport Traction Tour
@@ -1265,8 +1170,7 @@ public partial class ClrGGPVehicleSettings : ClrCommon,IDisposable
         System.GC.KeepAlive(this);
     }
     
-    [DllImport(ClrApplicationV3.QtDLL)]
-    internal unsafe static extern void hab(int _this);
+    internal unsafe static void hab(int _this, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { ggpWin32.NativeEngine.Call<object>(m, _this); }
     
     /// <summary>
     /// Executes the vehicle command Sport Traction Track
@@ -1277,8 +1181,7 @@ public partial class ClrGGPVehicleSettings : ClrCommon,IDisposable
         System.GC.KeepAlive(this);
     }
     
-    [DllImport(ClrApplicationV3.QtDLL)]
-    internal unsafe static extern void hac(int _this);
+    internal unsafe static void hac(int _this, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { ggpWin32.NativeEngine.Call<object>(m, _this); }
     
     /// <summary>
     /// Executes the vehicle command Sport Traction Snow/Ice
@@ -1289,8 +1192,7 @@ public partial class ClrGGPVehicleSettings : ClrCommon,IDisposable
         System.GC.KeepAlive(this);
     }
     
-    [DllImport(ClrApplicationV3.QtDLL)]
-    internal unsafe static extern void had(int _this);
+    internal unsafe static void had(int _this, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { ggpWin32.NativeEngine.Call<object>(m, _this); }
     
     /// <summary>
     /// Executes the vehicle command Sport Traction Off-Road
@@ -1301,8 +1203,7 @@ public partial class ClrGGPVehicleSettings : ClrCommon,IDisposable
         System.GC.KeepAlive(this);
     }
     
-    [DllImport(ClrApplicationV3.QtDLL)]
-    internal unsafe static extern void hae(int _this);
+    internal unsafe static void hae(int _this, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { ggpWin32.NativeEngine.Call<object>(m, _this); }
     
     /// <summary>
     /// Executes the vehicle command Sport Traction AWD
@@ -1313,8 +1214,7 @@ public partial class ClrGGPVehicleSettings : ClrCommon,IDisposable
         System.GC.KeepAlive(this);
     }
     
-    [DllImport(ClrApplicationV3.QtDLL)]
-    internal unsafe static extern void haf(int _this);
+    internal unsafe static void haf(int _this, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { ggpWin32.NativeEngine.Call<object>(m, _this); }
     
     /// <summary>
     /// Executes the vehicle command Sport Traction Terrain
@@ -1325,8 +1225,7 @@ public partial class ClrGGPVehicleSettings : ClrCommon,IDisposable
         System.GC.KeepAlive(this);
     }
     
-    [DllImport(ClrApplicationV3.QtDLL)]
-    internal unsafe static extern void hag(int _this);
+    internal unsafe static void hag(int _this, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { ggpWin32.NativeEngine.Call<object>(m, _this); }
     
     /// <summary>
     /// Executes the vehicle command Sport Traction Z-Mode
@@ -1337,8 +1236,7 @@ public partial class ClrGGPVehicleSettings : ClrCommon,IDisposable
         System.GC.KeepAlive(this);
     }
     
-    [DllImport(ClrApplicationV3.QtDLL)]
-    internal unsafe static extern void hah(int _this);
+    internal unsafe static void hah(int _this, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { ggpWin32.NativeEngine.Call<object>(m, _this); }
     
     /// <summary>
     /// Executes the vehicle command Sport Traction Tow/Haul
@@ -1349,9 +1247,8 @@ public partial class ClrGGPVehicleSettings : ClrCommon,IDisposable
         System.GC.KeepAlive(this);
     }
     
-    [DllImport(ClrApplicationV3.QtDLL)]
     [return: MarshalAs(UnmanagedType.I1)]
-    internal unsafe static extern bool gzv(int _this, SportTraction.STATUS_SportTraction val);
+    internal unsafe static bool gzv(int _this, SportTraction.STATUS_SportTraction val, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => ggpWin32.NativeEngine.Call<bool>(m, _this, val);
     
     /// <summary>
     /// Set the status of Sport Traction
@@ -1366,8 +1263,7 @@ public partial class ClrGGPVehicleSettings : ClrCommon,IDisposable
         return returnValue;
     }
     
-    [DllImport(ClrApplicationV3.QtDLL)]
-    internal unsafe static extern void gzw(int _this, SportTraction.STATUS_SportTraction val);
+    internal unsafe static void gzw(int _this, SportTraction.STATUS_SportTraction val, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { ggpWin32.NativeEngine.Call<object>(m, _this, val); }
     
     /// <summary>
     /// Makes a Sport Traction status change request to the vehicle, but does not guarrantee it will be processed.
@@ -1379,9 +1275,8 @@ public partial class ClrGGPVehicleSettings : ClrCommon,IDisposable
         System.GC.KeepAlive(this);
     }
     
-    [DllImport(ClrApplicationV3.QtDLL)]
     [return: MarshalAs(UnmanagedType.I1)]
-    internal unsafe static extern bool fpl(int _this);
+    internal unsafe static bool fpl(int _this, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => ggpWin32.NativeEngine.Call<bool>(m, _this);
     
     /// <summary>
     /// If Temperature Zone at Start is enabled
