@@ -843,107 +843,107 @@ public static unsafe partial class GGPNative
     public static bool InternalCameraControl_ModuleBlockEnabled(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
     public static void InternalCameraControl_RequestAllSubmoduleConfig(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
     public static void InternalCameraControl_RequestAllSubmoduleStatus(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
-    public static void jqueueqggpvehiclestatus_acceleration_bestgforce_whole_val(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1); }
-    public static void jqueueqggpvehiclestatus_acceleration_currentgforce_decimal_val(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1); }
-    public static void jqueueqggpvehiclestatus_acceleration_currentgforce_whole_val(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1); }
+    public static void jqueueqggpvehiclestatus_acceleration_bestgforce_whole_val(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
+    public static void jqueueqggpvehiclestatus_acceleration_currentgforce_decimal_val(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
+    public static void jqueueqggpvehiclestatus_acceleration_currentgforce_whole_val(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
     public static void jqueueqggpvehiclestatus_acceleration_status(int p0, global::Acceleration.STATUS_Acceleration p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
-    public static void jqueueqggpvehiclestatus_brakingdistance60_0mph_bestdistft_lsb(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1); }
-    public static void jqueueqggpvehiclestatus_brakingdistance60_0mph_bestdistft_msb(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1); }
-    public static void jqueueqggpvehiclestatus_brakingdistance60_0mph_currentlymeasuring(int p0, bool p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1); }
-    public static void jqueueqggpvehiclestatus_brakingdistance60_0mph_lastdistft_lsb(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1); }
-    public static void jqueueqggpvehiclestatus_brakingdistance60_0mph_lastdistft_msb(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1); }
+    public static void jqueueqggpvehiclestatus_brakingdistance60_0mph_bestdistft_lsb(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
+    public static void jqueueqggpvehiclestatus_brakingdistance60_0mph_bestdistft_msb(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
+    public static void jqueueqggpvehiclestatus_brakingdistance60_0mph_currentlymeasuring(int p0, bool p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
+    public static void jqueueqggpvehiclestatus_brakingdistance60_0mph_lastdistft_lsb(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
+    public static void jqueueqggpvehiclestatus_brakingdistance60_0mph_lastdistft_msb(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
     public static void jqueueqggpvehiclestatus_brakingdistance60_0mph_status(int p0, global::BrakingDistance60_0Mph.STATUS_BrakingDistance60_0Mph p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
-    public static void jqueueqggpvehiclestatus_engineoiltemperature_currentval_lsb(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1); }
-    public static void jqueueqggpvehiclestatus_engineoiltemperature_currentval_msb(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1); }
+    public static void jqueueqggpvehiclestatus_engineoiltemperature_currentval_lsb(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
+    public static void jqueueqggpvehiclestatus_engineoiltemperature_currentval_msb(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
     public static void jqueueqggpvehiclestatus_engineoiltemperature_status(int p0, global::EngineOilTemperature.STATUS_EngineOilTemperature p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
-    public static void jqueueqggpvehiclestatus_transmissiontemperature_currenttemperature_lsb(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1); }
-    public static void jqueueqggpvehiclestatus_transmissiontemperature_currenttemperature_msb(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1); }
+    public static void jqueueqggpvehiclestatus_transmissiontemperature_currenttemperature_lsb(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
+    public static void jqueueqggpvehiclestatus_transmissiontemperature_currenttemperature_msb(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
     public static void jqueueqggpvehiclestatus_transmissiontemperature_status(int p0, global::TransmissionTemperature.STATUS_TransmissionTemperature p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
-    public static bool jsetqggpvehiclestatus_acceleration_bestgforce_decimal_val(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0, p1);
-    public static bool jsetqggpvehiclestatus_acceleration_bestgforce_whole_val(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0, p1);
-    public static bool jsetqggpvehiclestatus_acceleration_currentgforce_decimal_val(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0, p1);
-    public static bool jsetqggpvehiclestatus_acceleration_currentgforce_whole_val(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0, p1);
+    public static bool jsetqggpvehiclestatus_acceleration_bestgforce_decimal_val(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
+    public static bool jsetqggpvehiclestatus_acceleration_bestgforce_whole_val(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
+    public static bool jsetqggpvehiclestatus_acceleration_currentgforce_decimal_val(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
+    public static bool jsetqggpvehiclestatus_acceleration_currentgforce_whole_val(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
     public static bool jsetqggpvehiclestatus_acceleration_status(int p0, global::Acceleration.STATUS_Acceleration p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
-    public static bool jsetqggpvehiclestatus_brakingdistance60_0mph_bestdistft_lsb(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0, p1);
-    public static bool jsetqggpvehiclestatus_brakingdistance60_0mph_bestdistft_msb(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0, p1);
-    public static bool jsetqggpvehiclestatus_brakingdistance60_0mph_currentlymeasuring(int p0, bool p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0, p1);
-    public static bool jsetqggpvehiclestatus_brakingdistance60_0mph_lastdistft_lsb(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0, p1);
-    public static bool jsetqggpvehiclestatus_brakingdistance60_0mph_lastdistft_msb(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0, p1);
+    public static bool jsetqggpvehiclestatus_brakingdistance60_0mph_bestdistft_lsb(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
+    public static bool jsetqggpvehiclestatus_brakingdistance60_0mph_bestdistft_msb(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
+    public static bool jsetqggpvehiclestatus_brakingdistance60_0mph_currentlymeasuring(int p0, bool p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
+    public static bool jsetqggpvehiclestatus_brakingdistance60_0mph_lastdistft_lsb(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
+    public static bool jsetqggpvehiclestatus_brakingdistance60_0mph_lastdistft_msb(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
     public static bool jsetqggpvehiclestatus_brakingdistance60_0mph_status(int p0, global::BrakingDistance60_0Mph.STATUS_BrakingDistance60_0Mph p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
-    public static bool jsetqggpvehiclestatus_engineoiltemperature_currentval_lsb(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0, p1);
-    public static bool jsetqggpvehiclestatus_engineoiltemperature_currentval_msb(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0, p1);
+    public static bool jsetqggpvehiclestatus_engineoiltemperature_currentval_lsb(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
+    public static bool jsetqggpvehiclestatus_engineoiltemperature_currentval_msb(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
     public static bool jsetqggpvehiclestatus_engineoiltemperature_status(int p0, global::EngineOilTemperature.STATUS_EngineOilTemperature p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
-    public static bool jsetqggpvehiclestatus_transmissiontemperature_currenttemperature_lsb(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0, p1);
-    public static bool jsetqggpvehiclestatus_transmissiontemperature_currenttemperature_msb(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0, p1);
+    public static bool jsetqggpvehiclestatus_transmissiontemperature_currenttemperature_lsb(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
+    public static bool jsetqggpvehiclestatus_transmissiontemperature_currenttemperature_msb(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
     public static bool jsetqggpvehiclestatus_transmissiontemperature_status(int p0, global::TransmissionTemperature.STATUS_TransmissionTemperature p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
-    public static byte qggpvehiclestatus_acceleration_bestgforce_decimal_val(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, 0, p0);
-    public static byte qggpvehiclestatus_acceleration_bestgforce_whole_val(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, 0, p0);
-    public static bool qggpvehiclestatus_acceleration_cmd_avail(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static void qggpvehiclestatus_acceleration_cmd_reset(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0); }
-    public static bool qggpvehiclestatus_acceleration_cmd_reset_available(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool qggpvehiclestatus_acceleration_cmd_statusOff_available(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool qggpvehiclestatus_acceleration_cmd_statusOnInGForce_available(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static byte qggpvehiclestatus_acceleration_configuration(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, 0, p0);
-    public static byte qggpvehiclestatus_acceleration_currentgforce_decimal_val(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, 0, p0);
-    public static byte qggpvehiclestatus_acceleration_currentgforce_whole_val(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, 0, p0);
-    public static bool qggpvehiclestatus_acceleration_enabled(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static byte qggpvehiclestatus_acceleration_gforce_whole_maxValue(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, 0, p0);
-    public static int qggpvehiclestatus_acceleration_status(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static byte qggpvehiclestatus_brakingdistance60_0mph_bestDistFt_lsb(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, 0, p0);
-    public static byte qggpvehiclestatus_brakingdistance60_0mph_bestDistFt_msb(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, 0, p0);
-    public static bool qggpvehiclestatus_brakingdistance60_0mph_cmd_avail(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static void qggpvehiclestatus_brakingdistance60_0mph_cmd_reset(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0); }
-    public static bool qggpvehiclestatus_brakingdistance60_0mph_cmd_reset_available(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool qggpvehiclestatus_brakingdistance60_0mph_cmd_statusOff_available(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool qggpvehiclestatus_brakingdistance60_0mph_cmd_statusOn_available(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static byte qggpvehiclestatus_brakingdistance60_0mph_configuration(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, 0, p0);
-    public static bool qggpvehiclestatus_brakingdistance60_0mph_currentlyMeasuring(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool qggpvehiclestatus_brakingdistance60_0mph_enabled(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static byte qggpvehiclestatus_brakingdistance60_0mph_lastDistFt_lsb(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, 0, p0);
-    public static byte qggpvehiclestatus_brakingdistance60_0mph_lastDistFt_msb(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, 0, p0);
-    public static int qggpvehiclestatus_brakingdistance60_0mph_status(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static bool qggpvehiclestatus_engineoiltemperature_cmd_avail(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static void qggpvehiclestatus_engineoiltemperature_cmd_off(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0); }
-    public static bool qggpvehiclestatus_engineoiltemperature_cmd_off_available(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static void qggpvehiclestatus_engineoiltemperature_cmd_setc(int p0, byte p1, byte p2, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1, p2); }
-    public static void qggpvehiclestatus_engineoiltemperature_cmd_setf(int p0, byte p1, byte p2, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1, p2); }
-    public static bool qggpvehiclestatus_engineoiltemperature_cmd_setInC_available(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool qggpvehiclestatus_engineoiltemperature_cmd_setInF_available(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool qggpvehiclestatus_engineoiltemperature_cmd_statusOff_available(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool qggpvehiclestatus_engineoiltemperature_cmd_statusOnInC_available(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool qggpvehiclestatus_engineoiltemperature_cmd_statusOnInF_available(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static byte qggpvehiclestatus_engineoiltemperature_configuration(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, 0, p0);
-    public static byte qggpvehiclestatus_engineoiltemperature_currentVal_lsb(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, 0, p0);
-    public static byte qggpvehiclestatus_engineoiltemperature_currentVal_msb(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, 0, p0);
-    public static bool qggpvehiclestatus_engineoiltemperature_enabled(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static byte qggpvehiclestatus_engineoiltemperature_maxVal_C_lsb(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, 0, p0);
-    public static byte qggpvehiclestatus_engineoiltemperature_maxVal_C_msb(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, 0, p0);
-    public static byte qggpvehiclestatus_engineoiltemperature_maxVal_F_lsb(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, 0, p0);
-    public static byte qggpvehiclestatus_engineoiltemperature_maxVal_F_msb(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, 0, p0);
-    public static byte qggpvehiclestatus_engineoiltemperature_minVal_C_lsb(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, 0, p0);
-    public static byte qggpvehiclestatus_engineoiltemperature_minVal_C_msb(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, 0, p0);
-    public static byte qggpvehiclestatus_engineoiltemperature_minVal_F_lsb(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, 0, p0);
-    public static byte qggpvehiclestatus_engineoiltemperature_minVal_F_msb(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, 0, p0);
-    public static int qggpvehiclestatus_engineoiltemperature_status(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static void qggpvehiclestatus_transmissiontemperature_cmd_setc(int p0, byte p1, byte p2, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1, p2); }
-    public static void qggpvehiclestatus_transmissiontemperature_cmd_setf(int p0, byte p1, byte p2, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1, p2); }
-    public static bool qggpvehiclestatus_transmissiontemperature_cmd_setInC_available(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool qggpvehiclestatus_transmissiontemperature_cmd_setInF_available(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool qggpvehiclestatus_transmissiontemperature_cmd_statusOff_available(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool qggpvehiclestatus_transmissiontemperature_cmd_statusOnInC_available(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool qggpvehiclestatus_transmissiontemperature_cmd_statusOnInF_available(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static byte qggpvehiclestatus_transmissiontemperature_configuration(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, 0, p0);
-    public static byte qggpvehiclestatus_transmissiontemperature_currentTemperature_lsb(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, 0, p0);
-    public static byte qggpvehiclestatus_transmissiontemperature_currentTemperature_msb(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, 0, p0);
-    public static byte qggpvehiclestatus_transmissiontemperature_maxVal_C_lsb(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, 0, p0);
-    public static byte qggpvehiclestatus_transmissiontemperature_maxVal_C_msb(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, 0, p0);
-    public static byte qggpvehiclestatus_transmissiontemperature_maxVal_F_lsb(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, 0, p0);
-    public static byte qggpvehiclestatus_transmissiontemperature_maxVal_F_msb(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, 0, p0);
-    public static byte qggpvehiclestatus_transmissiontemperature_minVal_C_lsb(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, 0, p0);
-    public static byte qggpvehiclestatus_transmissiontemperature_minVal_C_msb(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, 0, p0);
-    public static byte qggpvehiclestatus_transmissiontemperature_minVal_F_lsb(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, 0, p0);
-    public static byte qggpvehiclestatus_transmissiontemperature_minVal_F_msb(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, 0, p0);
-    public static int qggpvehiclestatus_transmissiontemperature_status(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
+    public static byte qggpvehiclestatus_acceleration_bestgforce_decimal_val(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, (nint)p0);
+    public static byte qggpvehiclestatus_acceleration_bestgforce_whole_val(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, (nint)p0);
+    public static bool qggpvehiclestatus_acceleration_cmd_avail(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static void qggpvehiclestatus_acceleration_cmd_reset(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
+    public static bool qggpvehiclestatus_acceleration_cmd_reset_available(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool qggpvehiclestatus_acceleration_cmd_statusOff_available(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool qggpvehiclestatus_acceleration_cmd_statusOnInGForce_available(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static byte qggpvehiclestatus_acceleration_configuration(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, (nint)p0);
+    public static byte qggpvehiclestatus_acceleration_currentgforce_decimal_val(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, (nint)p0);
+    public static byte qggpvehiclestatus_acceleration_currentgforce_whole_val(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, (nint)p0);
+    public static bool qggpvehiclestatus_acceleration_enabled(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static byte qggpvehiclestatus_acceleration_gforce_whole_maxValue(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, (nint)p0);
+    public static int qggpvehiclestatus_acceleration_status(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static byte qggpvehiclestatus_brakingdistance60_0mph_bestDistFt_lsb(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, (nint)p0);
+    public static byte qggpvehiclestatus_brakingdistance60_0mph_bestDistFt_msb(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, (nint)p0);
+    public static bool qggpvehiclestatus_brakingdistance60_0mph_cmd_avail(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static void qggpvehiclestatus_brakingdistance60_0mph_cmd_reset(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
+    public static bool qggpvehiclestatus_brakingdistance60_0mph_cmd_reset_available(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool qggpvehiclestatus_brakingdistance60_0mph_cmd_statusOff_available(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool qggpvehiclestatus_brakingdistance60_0mph_cmd_statusOn_available(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static byte qggpvehiclestatus_brakingdistance60_0mph_configuration(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, (nint)p0);
+    public static bool qggpvehiclestatus_brakingdistance60_0mph_currentlyMeasuring(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool qggpvehiclestatus_brakingdistance60_0mph_enabled(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static byte qggpvehiclestatus_brakingdistance60_0mph_lastDistFt_lsb(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, (nint)p0);
+    public static byte qggpvehiclestatus_brakingdistance60_0mph_lastDistFt_msb(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, (nint)p0);
+    public static int qggpvehiclestatus_brakingdistance60_0mph_status(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static bool qggpvehiclestatus_engineoiltemperature_cmd_avail(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static void qggpvehiclestatus_engineoiltemperature_cmd_off(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
+    public static bool qggpvehiclestatus_engineoiltemperature_cmd_off_available(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static void qggpvehiclestatus_engineoiltemperature_cmd_setc(int p0, byte p1, byte p2, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1, p2); }
+    public static void qggpvehiclestatus_engineoiltemperature_cmd_setf(int p0, byte p1, byte p2, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1, p2); }
+    public static bool qggpvehiclestatus_engineoiltemperature_cmd_setInC_available(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool qggpvehiclestatus_engineoiltemperature_cmd_setInF_available(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool qggpvehiclestatus_engineoiltemperature_cmd_statusOff_available(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool qggpvehiclestatus_engineoiltemperature_cmd_statusOnInC_available(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool qggpvehiclestatus_engineoiltemperature_cmd_statusOnInF_available(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static byte qggpvehiclestatus_engineoiltemperature_configuration(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, (nint)p0);
+    public static byte qggpvehiclestatus_engineoiltemperature_currentVal_lsb(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, (nint)p0);
+    public static byte qggpvehiclestatus_engineoiltemperature_currentVal_msb(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, (nint)p0);
+    public static bool qggpvehiclestatus_engineoiltemperature_enabled(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static byte qggpvehiclestatus_engineoiltemperature_maxVal_C_lsb(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, (nint)p0);
+    public static byte qggpvehiclestatus_engineoiltemperature_maxVal_C_msb(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, (nint)p0);
+    public static byte qggpvehiclestatus_engineoiltemperature_maxVal_F_lsb(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, (nint)p0);
+    public static byte qggpvehiclestatus_engineoiltemperature_maxVal_F_msb(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, (nint)p0);
+    public static byte qggpvehiclestatus_engineoiltemperature_minVal_C_lsb(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, (nint)p0);
+    public static byte qggpvehiclestatus_engineoiltemperature_minVal_C_msb(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, (nint)p0);
+    public static byte qggpvehiclestatus_engineoiltemperature_minVal_F_lsb(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, (nint)p0);
+    public static byte qggpvehiclestatus_engineoiltemperature_minVal_F_msb(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, (nint)p0);
+    public static int qggpvehiclestatus_engineoiltemperature_status(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static void qggpvehiclestatus_transmissiontemperature_cmd_setc(int p0, byte p1, byte p2, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1, p2); }
+    public static void qggpvehiclestatus_transmissiontemperature_cmd_setf(int p0, byte p1, byte p2, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1, p2); }
+    public static bool qggpvehiclestatus_transmissiontemperature_cmd_setInC_available(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool qggpvehiclestatus_transmissiontemperature_cmd_setInF_available(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool qggpvehiclestatus_transmissiontemperature_cmd_statusOff_available(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool qggpvehiclestatus_transmissiontemperature_cmd_statusOnInC_available(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool qggpvehiclestatus_transmissiontemperature_cmd_statusOnInF_available(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static byte qggpvehiclestatus_transmissiontemperature_configuration(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, (nint)p0);
+    public static byte qggpvehiclestatus_transmissiontemperature_currentTemperature_lsb(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, (nint)p0);
+    public static byte qggpvehiclestatus_transmissiontemperature_currentTemperature_msb(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, (nint)p0);
+    public static byte qggpvehiclestatus_transmissiontemperature_maxVal_C_lsb(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, (nint)p0);
+    public static byte qggpvehiclestatus_transmissiontemperature_maxVal_C_msb(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, (nint)p0);
+    public static byte qggpvehiclestatus_transmissiontemperature_maxVal_F_lsb(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, (nint)p0);
+    public static byte qggpvehiclestatus_transmissiontemperature_maxVal_F_msb(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, (nint)p0);
+    public static byte qggpvehiclestatus_transmissiontemperature_minVal_C_lsb(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, (nint)p0);
+    public static byte qggpvehiclestatus_transmissiontemperature_minVal_C_msb(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, (nint)p0);
+    public static byte qggpvehiclestatus_transmissiontemperature_minVal_F_lsb(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, (nint)p0);
+    public static byte qggpvehiclestatus_transmissiontemperature_minVal_F_msb(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, (nint)p0);
+    public static int qggpvehiclestatus_transmissiontemperature_status(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
 }
 
 public static unsafe partial class GGPVEHICLESTATUS
@@ -1244,57 +1244,57 @@ public static unsafe partial class ggpwin32Native
 
 public static unsafe partial class Module1
 {
-    public static int awe(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static int awf(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static int awg(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static bool awh(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool awi(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static int awj(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static int awk(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static int awl(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static int awm(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static int awn(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static int awo(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static int awp(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static int awq(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static int awr(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static int aws(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static int awt(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static int awu(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static int awv(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static int aww(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static int awx(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static int awy(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static int awz(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static int axa(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static int axb(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static int axc(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static int axd(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static int axe(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static int axf(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static int axg(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static int axh(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static int axi(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static bool axj(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool axk(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool axl(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool axm(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool axn(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool axo(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool axp(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool axq(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool axr(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool axs(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool axt(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool axu(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool axv(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool axw(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool axx(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool axy(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool axz(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool aya(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool ayb(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static byte ayc(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, 0, p0);
+    public static int awe(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static int awf(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static int awg(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static bool awh(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool awi(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static int awj(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static int awk(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static int awl(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static int awm(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static int awn(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static int awo(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static int awp(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static int awq(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static int awr(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static int aws(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static int awt(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static int awu(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static int awv(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static int aww(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static int awx(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static int awy(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static int awz(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static int axa(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static int axb(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static int axc(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static int axd(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static int axe(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static int axf(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static int axg(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static int axh(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static int axi(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static bool axj(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool axk(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool axl(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool axm(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool axn(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool axo(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool axp(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool axq(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool axr(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool axs(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool axt(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool axu(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool axv(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool axw(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool axx(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool axy(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool axz(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool aya(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool ayb(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static byte ayc(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, (nint)p0);
     public static int ayk(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
     public static bool ays(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
     public static bool ayt(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
@@ -1345,7 +1345,7 @@ public static unsafe partial class Module1
     public static bool baq(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
     public static bool bar(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
     public static byte bas(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, (nint)p0);
-    public static int bat(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
+    public static int bat(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
     public static byte BatteryVoltageControl_getCurrentDecimalValue(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, (nint)p0);
     public static byte BatteryVoltageControl_getCurrentWholeValue(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, (nint)p0);
     public static byte BatteryVoltageControl_getMaxWholeValue(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, (nint)p0);
@@ -1354,56 +1354,56 @@ public static unsafe partial class Module1
     public static bool BatteryVoltageControl_isStatus_OnAvail(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
     public static bool BatteryVoltageControl_setCurrentDecimalValue(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
     public static bool BatteryVoltageControl_setCurrentWholeValue(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
-    public static int bau(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static int bav(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static bool baw(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool bax(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static int bay(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static int baz(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static int bba(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static int bbb(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static int bbc(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static int bbd(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static int bbe(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static int bbf(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static int bbg(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static int bbh(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static int bbi(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static int bbj(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static int bbk(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static int bbl(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static int bbm(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static int bbn(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static int bbo(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static int bbp(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static int bbq(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static int bbr(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static int bbs(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static int bbt(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static int bbu(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static int bbv(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static int bbw(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static int bbx(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static bool bby(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool bbz(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool bca(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool bcb(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool bcc(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool bcd(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool bce(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool bcf(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool bcg(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool bch(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool bci(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool bcj(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool bck(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool bcl(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool bcm(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool bcn(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool bco(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool bcp(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool bcq(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static byte bcr(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, 0, p0);
+    public static int bau(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static int bav(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static bool baw(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool bax(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static int bay(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static int baz(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static int bba(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static int bbb(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static int bbc(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static int bbd(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static int bbe(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static int bbf(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static int bbg(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static int bbh(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static int bbi(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static int bbj(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static int bbk(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static int bbl(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static int bbm(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static int bbn(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static int bbo(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static int bbp(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static int bbq(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static int bbr(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static int bbs(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static int bbt(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static int bbu(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static int bbv(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static int bbw(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static int bbx(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static bool bby(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool bbz(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool bca(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool bcb(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool bcc(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool bcd(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool bce(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool bcf(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool bcg(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool bch(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool bci(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool bcj(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool bck(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool bcl(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool bcm(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool bcn(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool bco(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool bcp(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool bcq(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static byte bcr(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, (nint)p0);
     public static int bcs(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
     public static int bct(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
     public static int bcu(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
@@ -1585,8 +1585,8 @@ public static unsafe partial class Module1
     public static bool bol(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
     public static void bom(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
     public static void bon(int p0, bool p1, bool p2, global::CameraSettingsCam2Out1.Enum_CameraAssignment p3, global::CameraSettingsCam2Out1.Enum_GearTriggerMode p4, byte p5, byte p6, byte p7, byte p8, global::CameraSettingsCam2Out1.Enum_TurnSignalTriggerMode p9, byte p10, byte p11, byte p12, byte p13, global::CameraSettingsCam2Out1.Enum_SpeedTriggerMode p14, byte p15, byte p16, byte p17, byte p18, global::CameraSettingsCam2Out1.Enum_SwAngleTriggerMode p19, byte p20, byte p21, byte p22, byte p23, byte p24, byte p25, global::CameraSettingsCam2Out1.Enum_ParkSensorTriggerMode p26, byte p27, byte p28, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1, p2, p3, p4, p5, p6, p7, p8, p9, p10, p11, p12, p13, p14, p15, p16, p17, p18, p19, p20, p21, p22, p23, p24, p25, p26, p27, p28); }
-    public static void boo(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0); }
-    public static void bop(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0); }
+    public static void boo(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
+    public static void bop(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
     public static void boq(int p0, bool p1, bool p2, global::CameraSettingsCam2Out1.Enum_CameraAssignment p3, global::CameraSettingsCam2Out1.Enum_GearTriggerMode p4, byte p5, byte p6, byte p7, byte p8, global::CameraSettingsCam2Out1.Enum_TurnSignalTriggerMode p9, byte p10, byte p11, byte p12, byte p13, global::CameraSettingsCam2Out1.Enum_SpeedTriggerMode p14, byte p15, byte p16, byte p17, byte p18, global::CameraSettingsCam2Out1.Enum_SwAngleTriggerMode p19, byte p20, byte p21, byte p22, byte p23, byte p24, byte p25, global::CameraSettingsCam2Out1.Enum_ParkSensorTriggerMode p26, byte p27, byte p28, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1, p2, p3, p4, p5, p6, p7, p8, p9, p10, p11, p12, p13, p14, p15, p16, p17, p18, p19, p20, p21, p22, p23, p24, p25, p26, p27, p28); }
     public static void bor(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
     public static void bos(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
@@ -1600,11 +1600,11 @@ public static unsafe partial class Module1
     public static void bpa(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
     public static void bpb(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
     public static void bri(int p0, bool p1, bool p2, global::CameraSettingsCam1Out1.Enum_CameraAssignment p3, global::CameraSettingsCam1Out1.Enum_GearTriggerMode p4, byte p5, byte p6, byte p7, byte p8, global::CameraSettingsCam1Out1.Enum_TurnSignalTriggerMode p9, byte p10, byte p11, byte p12, byte p13, global::CameraSettingsCam1Out1.Enum_SpeedTriggerMode p14, byte p15, byte p16, byte p17, byte p18, global::CameraSettingsCam1Out1.Enum_SwAngleTriggerMode p19, byte p20, byte p21, byte p22, byte p23, byte p24, byte p25, global::CameraSettingsCam1Out1.Enum_ParkSensorTriggerMode p26, byte p27, byte p28, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1, p2, p3, p4, p5, p6, p7, p8, p9, p10, p11, p12, p13, p14, p15, p16, p17, p18, p19, p20, p21, p22, p23, p24, p25, p26, p27, p28); }
-    public static void brj(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0); }
-    public static void brk(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0); }
+    public static void brj(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
+    public static void brk(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
     public static void brl(int p0, bool p1, bool p2, global::CameraSettingsCam1Out1.Enum_CameraAssignment p3, global::CameraSettingsCam1Out1.Enum_GearTriggerMode p4, byte p5, byte p6, byte p7, byte p8, global::CameraSettingsCam1Out1.Enum_TurnSignalTriggerMode p9, byte p10, byte p11, byte p12, byte p13, global::CameraSettingsCam1Out1.Enum_SpeedTriggerMode p14, byte p15, byte p16, byte p17, byte p18, global::CameraSettingsCam1Out1.Enum_SwAngleTriggerMode p19, byte p20, byte p21, byte p22, byte p23, byte p24, byte p25, global::CameraSettingsCam1Out1.Enum_ParkSensorTriggerMode p26, byte p27, byte p28, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1, p2, p3, p4, p5, p6, p7, p8, p9, p10, p11, p12, p13, p14, p15, p16, p17, p18, p19, p20, p21, p22, p23, p24, p25, p26, p27, p28); }
-    public static void brm(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0); }
-    public static void brn(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0); }
+    public static void brm(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
+    public static void brn(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
     public static bool brx(int p0, global::CameraSettingsCam3Out1.STATUS_CameraSettingsCam3Out1 p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
     public static void bry(int p0, global::CameraSettingsCam3Out1.STATUS_CameraSettingsCam3Out1 p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
     public static bool brz(int p0, bool p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
@@ -1680,22 +1680,22 @@ public static unsafe partial class Module1
     public static void bur(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
     public static bool bwf(int p0, global::Output2Settings.STATUS_Output2Settings p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
     public static void bwg(int p0, global::Output2Settings.STATUS_Output2Settings p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
-    public static bool bwh(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0, p1);
-    public static void bwi(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1); }
-    public static bool bwj(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0, p1);
-    public static void bwk(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1); }
-    public static bool bwl(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0, p1);
-    public static void bwm(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1); }
-    public static bool bwn(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0, p1);
-    public static void bwo(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1); }
-    public static bool bwp(int p0, bool p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0, p1);
-    public static void bwq(int p0, bool p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1); }
-    public static bool bwr(int p0, bool p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0, p1);
-    public static void bws(int p0, bool p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1); }
-    public static bool bwt(int p0, bool p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0, p1);
-    public static void bwu(int p0, bool p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1); }
-    public static void bwv(int p0, byte p1, byte p2, byte p3, byte p4, bool p5, bool p6, bool p7, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1, p2, p3, p4, p5, p6, p7); }
-    public static void bww(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0); }
+    public static bool bwh(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
+    public static void bwi(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
+    public static bool bwj(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
+    public static void bwk(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
+    public static bool bwl(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
+    public static void bwm(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
+    public static bool bwn(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
+    public static void bwo(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
+    public static bool bwp(int p0, bool p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
+    public static void bwq(int p0, bool p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
+    public static bool bwr(int p0, bool p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
+    public static void bws(int p0, bool p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
+    public static bool bwt(int p0, bool p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
+    public static void bwu(int p0, bool p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
+    public static void bwv(int p0, byte p1, byte p2, byte p3, byte p4, bool p5, bool p6, bool p7, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1, p2, p3, p4, p5, p6, p7); }
+    public static void bww(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
     public static bool bzs(int p0, global::DigitalCameraSettings.STATUS_DigitalCameraSettings p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
     public static void bzt(int p0, global::DigitalCameraSettings.STATUS_DigitalCameraSettings p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
     public static bool bzu(int p0, bool p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
@@ -1770,10 +1770,10 @@ public static unsafe partial class Module1
     public static void cet(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
     public static bool ceu(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
     public static void cev(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
-    public static bool cfo(int p0, bool p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0, p1);
-    public static void cfp(int p0, bool p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1); }
-    public static bool cfq(int p0, bool p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0, p1);
-    public static void cfr(int p0, bool p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1); }
+    public static bool cfo(int p0, bool p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
+    public static void cfp(int p0, bool p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
+    public static bool cfq(int p0, bool p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
+    public static void cfr(int p0, bool p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
     public static bool cfu(int p0, global::CameraSettingsCam5Out1.STATUS_CameraSettingsCam5Out1 p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
     public static void cfv(int p0, global::CameraSettingsCam5Out1.STATUS_CameraSettingsCam5Out1 p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
     public static bool cfw(int p0, bool p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
@@ -1993,73 +1993,73 @@ public static unsafe partial class Module1
     public static void cpt(int p0, global::RealTimeFade.STATUS_RealTimeFade p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
     public static void cpu(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
     public static void cpv(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
-    public static bool cpx(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool cpy(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool cpz(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool cqa(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool cqb(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool cqc(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool cqd(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool cqe(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool cqf(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool cqg(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool cqh(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool cqi(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool cqj(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool cqk(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool cql(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool cqm(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool cqn(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool cqo(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool cqp(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool cqq(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool cqr(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool cqs(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool cqt(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool cqu(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool cqv(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool cqw(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool cqx(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool cqy(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool cqz(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool cra(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool crb(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool crc(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool crd(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool cre(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool crf(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static byte crg(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, 0, p0);
-    public static bool crh(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool cri(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool crj(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool crk(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool crl(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool crm(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static byte crn(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, 0, p0);
-    public static byte cro(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, 0, p0);
-    public static byte crp(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, 0, p0);
-    public static byte crq(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, 0, p0);
-    public static byte crr(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, 0, p0);
-    public static byte crs(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, 0, p0);
-    public static byte crt(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, 0, p0);
-    public static byte cru(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, 0, p0);
-    public static byte crv(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, 0, p0);
-    public static byte crw(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, 0, p0);
-    public static bool cry(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool crz(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static byte csa(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, 0, p0);
-    public static bool csb(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool csc(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool csd(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool cse(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static byte csf(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, 0, p0);
-    public static bool csg(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool csh(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static void css(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0); }
-    public static void cst(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0); }
-    public static void csu(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0); }
-    public static void csv(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0); }
-    public static void csw(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0); }
+    public static bool cpx(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool cpy(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool cpz(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool cqa(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool cqb(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool cqc(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool cqd(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool cqe(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool cqf(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool cqg(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool cqh(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool cqi(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool cqj(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool cqk(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool cql(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool cqm(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool cqn(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool cqo(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool cqp(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool cqq(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool cqr(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool cqs(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool cqt(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool cqu(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool cqv(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool cqw(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool cqx(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool cqy(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool cqz(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool cra(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool crb(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool crc(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool crd(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool cre(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool crf(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static byte crg(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, (nint)p0);
+    public static bool crh(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool cri(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool crj(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool crk(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool crl(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool crm(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static byte crn(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, (nint)p0);
+    public static byte cro(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, (nint)p0);
+    public static byte crp(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, (nint)p0);
+    public static byte crq(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, (nint)p0);
+    public static byte crr(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, (nint)p0);
+    public static byte crs(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, (nint)p0);
+    public static byte crt(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, (nint)p0);
+    public static byte cru(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, (nint)p0);
+    public static byte crv(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, (nint)p0);
+    public static byte crw(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, (nint)p0);
+    public static bool cry(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool crz(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static byte csa(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, (nint)p0);
+    public static bool csb(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool csc(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool csd(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool cse(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static byte csf(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, (nint)p0);
+    public static bool csg(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool csh(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static void css(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
+    public static void cst(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
+    public static void csu(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
+    public static void csv(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
+    public static void csw(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
     public static bool cwd(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
     public static bool cwe(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
     public static bool cwf(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
@@ -2488,11 +2488,11 @@ public static unsafe partial class Module1
     public static void dnv(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
     public static void dnw(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
     public static int dnx(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
-    public static bool dny(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool dnz(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool doa(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool dob(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool doc(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
+    public static bool dny(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool dnz(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool doa(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool dob(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool doc(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
     public static bool dod(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
     public static bool doe(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
     public static bool dof(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
@@ -2506,10 +2506,10 @@ public static unsafe partial class Module1
     public static bool don(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
     public static bool doo(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
     public static bool dop(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
-    public static bool doq(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool dor(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static void dorbeno(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0); }
-    public static byte dos(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, 0, p0);
+    public static bool doq(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool dor(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static void dorbeno(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
+    public static byte dos(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, (nint)p0);
     public static int dot(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
     public static bool dou(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
     public static bool dov(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
@@ -3161,8 +3161,8 @@ public static unsafe partial class Module1
     public static bool fez(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
     public static bool ffa(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
     public static byte ffb(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, (nint)p0);
-    public static int ffc(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static int ffd(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
+    public static int ffc(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static int ffd(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
     public static bool ffe(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
     public static bool fff(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
     public static bool ffg(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
@@ -3170,127 +3170,127 @@ public static unsafe partial class Module1
     public static bool ffi(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
     public static bool ffj(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
     public static byte ffk(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, (nint)p0);
-    public static int ffl(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static bool ffm(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool ffn(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool ffo(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool ffp(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool ffq(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool ffr(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static byte ffs(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, 0, p0);
-    public static int fft(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static bool ffu(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool ffv(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool ffw(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool ffx(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool ffy(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool ffz(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static byte fga(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, 0, p0);
-    public static int fgb(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static bool fgc(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool fgd(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool fge(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool fgf(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool fgg(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool fgh(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static byte fgi(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, 0, p0);
-    public static int fgj(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static bool fgk(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool fgl(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool fgm(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool fgn(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool fgo(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool fgp(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static byte fgq(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, 0, p0);
-    public static int fgr(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static bool fgs(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool fgt(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool fgu(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool fgv(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool fgw(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool fgx(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool fgy(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool fgz(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static byte fha(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, 0, p0);
-    public static int fhb(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static bool fhc(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool fhd(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool fhe(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool fhf(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool fhg(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool fhh(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static byte fhi(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, 0, p0);
-    public static int fhj(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static bool fhk(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool fhl(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool fhm(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool fhn(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool fho(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool fhp(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool fhq(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool fhr(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool fhs(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool fht(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static byte fhu(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, 0, p0);
-    public static int fhv(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static bool fhw(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool fhx(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool fhy(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool fhz(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool fia(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool fib(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static byte fic(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, 0, p0);
-    public static int fid(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static bool fie(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool fif(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool fig(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool fih(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool fii(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool fij(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool fik(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool fil(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool fim(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool fin(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static byte fio(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, 0, p0);
-    public static int fip(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static bool fiq(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool fir(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool fis(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool fit(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool fiu(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool fiv(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static byte fiw(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, 0, p0);
-    public static int fix(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static bool fiy(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool fiz(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool fja(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool fjb(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool fjc(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool fjd(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool fje(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool fjf(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool fjg(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool fjh(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static byte fji(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, 0, p0);
-    public static int fjj(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static bool fjk(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool fjl(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool fjm(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool fjn(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool fjo(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool fjp(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool fjq(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool fjr(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool fjs(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool fjt(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static byte fju(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, 0, p0);
-    public static bool fjw(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool fjx(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool fjy(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool fjz(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool fka(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool fkb(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static byte fkc(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, 0, p0);
+    public static int ffl(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static bool ffm(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool ffn(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool ffo(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool ffp(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool ffq(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool ffr(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static byte ffs(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, (nint)p0);
+    public static int fft(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static bool ffu(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool ffv(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool ffw(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool ffx(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool ffy(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool ffz(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static byte fga(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, (nint)p0);
+    public static int fgb(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static bool fgc(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool fgd(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool fge(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool fgf(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool fgg(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool fgh(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static byte fgi(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, (nint)p0);
+    public static int fgj(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static bool fgk(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool fgl(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool fgm(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool fgn(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool fgo(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool fgp(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static byte fgq(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, (nint)p0);
+    public static int fgr(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static bool fgs(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool fgt(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool fgu(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool fgv(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool fgw(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool fgx(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool fgy(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool fgz(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static byte fha(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, (nint)p0);
+    public static int fhb(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static bool fhc(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool fhd(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool fhe(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool fhf(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool fhg(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool fhh(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static byte fhi(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, (nint)p0);
+    public static int fhj(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static bool fhk(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool fhl(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool fhm(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool fhn(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool fho(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool fhp(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool fhq(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool fhr(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool fhs(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool fht(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static byte fhu(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, (nint)p0);
+    public static int fhv(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static bool fhw(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool fhx(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool fhy(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool fhz(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool fia(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool fib(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static byte fic(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, (nint)p0);
+    public static int fid(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static bool fie(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool fif(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool fig(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool fih(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool fii(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool fij(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool fik(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool fil(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool fim(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool fin(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static byte fio(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, (nint)p0);
+    public static int fip(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static bool fiq(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool fir(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool fis(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool fit(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool fiu(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool fiv(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static byte fiw(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, (nint)p0);
+    public static int fix(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static bool fiy(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool fiz(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool fja(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool fjb(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool fjc(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool fjd(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool fje(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool fjf(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool fjg(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool fjh(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static byte fji(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, (nint)p0);
+    public static int fjj(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static bool fjk(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool fjl(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool fjm(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool fjn(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool fjo(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool fjp(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool fjq(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool fjr(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool fjs(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool fjt(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static byte fju(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, (nint)p0);
+    public static bool fjw(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool fjx(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool fjy(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool fjz(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool fka(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool fkb(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static byte fkc(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, (nint)p0);
     public static int fpe(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
     public static bool fpf(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
     public static bool fpg(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
@@ -3332,8 +3332,8 @@ public static unsafe partial class Module1
     public static bool fqr(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
     public static bool fqs(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
     public static byte fqt(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, (nint)p0);
-    public static bool fqu(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool fqv(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
+    public static bool fqu(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool fqv(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
     public static bool gbx(int p0, global::LightingLhdRhd.STATUS_LightingLhdRhd p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
     public static void gby(int p0, global::LightingLhdRhd.STATUS_LightingLhdRhd p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
     public static void gbz(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
@@ -3422,8 +3422,8 @@ public static unsafe partial class Module1
     public static void gft(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
     public static bool ggy(int p0, global::RemoteMirrorFolding.STATUS_RemoteMirrorFolding p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
     public static void ggz(int p0, global::RemoteMirrorFolding.STATUS_RemoteMirrorFolding p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
-    public static void gha(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0); }
-    public static void ghb(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0); }
+    public static void gha(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
+    public static void ghb(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
     public static bool ghc(global::QGGPVehicleSettings_qvehiclesettings_fuelSaverDisplayInCluster* p0, global::FuelSaverDisplayInCluster.STATUS_FuelSaverDisplayInCluster p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
     public static void ghd(global::QGGPVehicleSettings_qvehiclesettings_fuelSaverDisplayInCluster* p0, global::FuelSaverDisplayInCluster.STATUS_FuelSaverDisplayInCluster p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
     public static void ghe(global::QGGPVehicleSettings_qvehiclesettings_fuelSaverDisplayInCluster* p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
@@ -3482,14 +3482,14 @@ public static unsafe partial class Module1
     public static void gjo(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
     public static bool gjt(int p0, global::RearCrossTrafficAlert.STATUS_RearCrossTrafficAlert p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
     public static void gju(int p0, global::RearCrossTrafficAlert.STATUS_RearCrossTrafficAlert p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
-    public static void gjv(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0); }
-    public static void gjw(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0); }
+    public static void gjv(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
+    public static void gjw(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
     public static bool gjx(int p0, global::RemoteDoorUnlock.STATUS_RemoteDoorUnlock p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
     public static void gjy(int p0, global::RemoteDoorUnlock.STATUS_RemoteDoorUnlock p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
-    public static void gjz(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0); }
-    public static void gka(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0); }
-    public static void gkb(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0); }
-    public static void gkc(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0); }
+    public static void gjz(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
+    public static void gka(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
+    public static void gkb(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
+    public static void gkc(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
     public static bool gkh(int p0, global::DaytimeTailLights.STATUS_DaytimeTailLights p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
     public static void gki(int p0, global::DaytimeTailLights.STATUS_DaytimeTailLights p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
     public static void gkj(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
@@ -3532,13 +3532,13 @@ public static unsafe partial class Module1
     public static void gmn(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
     public static bool gmo(int p0, global::RemoteLockFeedback.STATUS_RemoteLockFeedback p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
     public static void gmp(int p0, global::RemoteLockFeedback.STATUS_RemoteLockFeedback p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
-    public static void gmq(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0); }
-    public static void gmr(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0); }
-    public static void gms(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0); }
+    public static void gmq(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
+    public static void gmr(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
+    public static void gms(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
     public static bool gmu(int p0, global::RearSeatReminder.STATUS_RearSeatReminder p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
     public static void gmv(int p0, global::RearSeatReminder.STATUS_RearSeatReminder p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
-    public static void gmw(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0); }
-    public static void gmx(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0); }
+    public static void gmw(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
+    public static void gmx(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
     public static bool gnt(global::QGGPVehicleSettings_qvehiclesettings_consumptionUnits* p0, global::ConsumptionUnits.STATUS_ConsumptionUnits p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
     public static void gnu(global::QGGPVehicleSettings_qvehiclesettings_consumptionUnits* p0, global::ConsumptionUnits.STATUS_ConsumptionUnits p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
     public static void gnv(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
@@ -3570,10 +3570,10 @@ public static unsafe partial class Module1
     public static void gpd(global::QGGPVehicleSettings_qvehiclesettings_doorsOffEngineOffPowerDelay* p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
     public static bool gpi(int p0, global::RemoteStartAutoHeatSeats.STATUS_RemoteStartAutoHeatSeats p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
     public static void gpj(int p0, global::RemoteStartAutoHeatSeats.STATUS_RemoteStartAutoHeatSeats p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
-    public static void gpk(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0); }
-    public static void gpl(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0); }
-    public static void gpm(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0); }
-    public static void gpn(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0); }
+    public static void gpk(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
+    public static void gpl(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
+    public static void gpm(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
+    public static void gpn(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
     public static bool gqc(int p0, global::EngineSoundManagement.STATUS_EngineSoundManagement p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
     public static void gqd(int p0, global::EngineSoundManagement.STATUS_EngineSoundManagement p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
     public static void gqe(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
@@ -3588,16 +3588,16 @@ public static unsafe partial class Module1
     public static void gqn(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
     public static bool gqo(int p0, global::PollutionControl.STATUS_PollutionControl p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
     public static void gqp(int p0, global::PollutionControl.STATUS_PollutionControl p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
-    public static void gqq(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0); }
-    public static void gqr(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0); }
+    public static void gqq(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
+    public static void gqr(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
     public static bool gqs(int p0, global::EnhancedParkAides.STATUS_EnhancedParkAides p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
     public static void gqt(int p0, global::EnhancedParkAides.STATUS_EnhancedParkAides p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
     public static void gqu(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
     public static void gqv(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
     public static void gqw(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
-    public static void grb(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0); }
-    public static void grc(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0); }
-    public static void grd(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0); }
+    public static void grb(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
+    public static void grc(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
+    public static void grd(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
     public static bool gre(int p0, global::CollisionPreparation.STATUS_CollisionPreparation p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
     public static void grf(int p0, global::CollisionPreparation.STATUS_CollisionPreparation p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
     public static void grg(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
@@ -3620,20 +3620,20 @@ public static unsafe partial class Module1
     public static void gsh(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
     public static bool gsi(int p0, global::PersonalizationByDriver.STATUS_PersonalizationByDriver p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
     public static void gsj(int p0, global::PersonalizationByDriver.STATUS_PersonalizationByDriver p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
-    public static bool gsk(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0, p1);
-    public static void gsl(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1); }
-    public static void gsm(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0); }
-    public static void gsn(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0); }
+    public static bool gsk(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
+    public static void gsl(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
+    public static void gsm(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
+    public static void gsn(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
     public static bool gso(int p0, global::RemoteStartAutoCoolSeats.STATUS_RemoteStartAutoCoolSeats p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
     public static void gsp(int p0, global::RemoteStartAutoCoolSeats.STATUS_RemoteStartAutoCoolSeats p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
-    public static void gsq(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0); }
-    public static void gsr(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0); }
-    public static void gss(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0); }
-    public static void gst(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0); }
+    public static void gsq(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
+    public static void gsr(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
+    public static void gss(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
+    public static void gst(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
     public static bool gsu(int p0, global::RemoteLeftInVehicleAlert.STATUS_RemoteLeftInVehicleAlert p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
     public static void gsv(int p0, global::RemoteLeftInVehicleAlert.STATUS_RemoteLeftInVehicleAlert p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
-    public static void gsw(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0); }
-    public static void gsx(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0); }
+    public static void gsw(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
+    public static void gsx(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
     public static bool gsy(int p0, global::RainSensingWipers.STATUS_RainSensingWipers p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
     public static void gsz(int p0, global::RainSensingWipers.STATUS_RainSensingWipers p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
     public static void gta(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
@@ -3716,8 +3716,8 @@ public static unsafe partial class Module1
     public static void gyb(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
     public static bool gyc(int p0, global::RemoteControlPersonalizing.STATUS_RemoteControlPersonalizing p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
     public static void gyd(int p0, global::RemoteControlPersonalizing.STATUS_RemoteControlPersonalizing p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
-    public static void gye(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0); }
-    public static void gyf(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0); }
+    public static void gye(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
+    public static void gyf(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
     public static bool gyk(int p0, global::VehicleRemoteStart.STATUS_VehicleRemoteStart p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
     public static void gyl(int p0, global::VehicleRemoteStart.STATUS_VehicleRemoteStart p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
     public static void gym(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
@@ -3756,13 +3756,13 @@ public static unsafe partial class Module1
     public static void hdi(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
     public static bool hdt(int p0, global::PowerTrainPerformance.STATUS_PowerTrainPerformance p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
     public static void hdu(int p0, global::PowerTrainPerformance.STATUS_PowerTrainPerformance p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
-    public static void hdv(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0); }
-    public static void hdw(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0); }
+    public static void hdv(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
+    public static void hdw(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
     public static bool heg(int p0, global::RearTemperatureZone.STATUS_RearTemperatureZone p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
     public static void heh(int p0, global::RearTemperatureZone.STATUS_RearTemperatureZone p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
-    public static void hei(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0); }
-    public static void hej(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0); }
-    public static void hek(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0); }
+    public static void hei(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
+    public static void hej(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
+    public static void hek(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
     public static int hel(global::QGGPVehicleStatus_m_qvehiclestatus_m_qkeyposition* p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
     public static bool hem(global::QGGPVehicleStatus_m_qvehiclestatus_m_qkeyposition* p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
     public static bool hen(global::QGGPVehicleStatus_m_qvehiclestatus_m_qkeyposition* p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
@@ -3895,277 +3895,277 @@ public static unsafe partial class Module1
     public static bool hni(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
     public static bool hnj(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
     public static byte hnk(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, (nint)p0);
-    public static int hnl(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static bool hnm(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool hnn(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool hno(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool hnp(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool hnq(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static int hnr(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static int hns(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static int hnt(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static int hnu(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static int hnv(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static int hnw(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static int hnx(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static bool hny(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool hnz(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool hoa(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool hob(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool hoc(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool hod(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool hoe(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static byte hof(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, 0, p0);
-    public static int hog(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static int hoh(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static int hoi(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static int hoj(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static int hok(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static int hol(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static int hom(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static int hon(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static int hoo(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static int hop(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static int hoq(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static int hor(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static int hos(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static bool hot(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool hou(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool hov(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool how(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool hox(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool hoy(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool hoz(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool hpa(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool hpb(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool hpc(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool hpd(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool hpe(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool hpf(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool hpg(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool hph(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static byte hpi(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, 0, p0);
-    public static int hpj(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static int hpk(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static int hpl(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static int hpm(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static int hpn(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static int hpo(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static int hpp(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static int hpq(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static int hpr(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static int hps(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static int hpt(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static int hpu(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static int hpv(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static bool hpw(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool hpx(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool hpy(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool hpz(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool hqa(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool hqb(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool hqc(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool hqd(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool hqe(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static byte hqf(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, 0, p0);
-    public static int hqg(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static int hqh(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static int hqi(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static int hqj(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static int hqk(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static int hql(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static int hqm(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static int hqn(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static int hqo(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static int hqp(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static int hqq(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static int hqr(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static int hqs(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static bool hqt(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool hqu(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool hqv(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool hqw(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool hqx(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool hqy(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool hqz(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool hra(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool hrb(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool hrc(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool hrd(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool hre(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool hrf(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool hrg(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static byte hrh(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, 0, p0);
-    public static int hsx(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static byte hsy(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, 0, p0);
-    public static bool hsz(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool hta(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool htb(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static byte htc(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, 0, p0);
-    public static bool htd(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool hte(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool htf(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool htg(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool hth(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool hti(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static byte htj(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, 0, p0);
-    public static int htk(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static byte htl(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, 0, p0);
-    public static byte htm(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, 0, p0);
-    public static byte htn(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, 0, p0);
-    public static byte hto(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, 0, p0);
-    public static byte htp(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, 0, p0);
-    public static byte htq(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, 0, p0);
-    public static byte htr(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, 0, p0);
-    public static byte hts(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, 0, p0);
-    public static bool htt(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool htu(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool htv(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool htw(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool htx(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool hty(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool htz(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool hua(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool hub(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool huc(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static byte hud(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, 0, p0);
-    public static int hue(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static byte huf(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, 0, p0);
-    public static byte hug(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, 0, p0);
-    public static byte huh(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, 0, p0);
-    public static byte hui(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, 0, p0);
-    public static byte huj(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, 0, p0);
-    public static bool huk(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool hul(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool hum(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool hun(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool huo(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool hup(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool huq(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool hur(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static byte hus(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, 0, p0);
-    public static int hyw(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static bool hyx(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool hyy(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool hyz(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool hza(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool hzb(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool hzc(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool hzd(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool hze(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool hzf(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool hzg(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool hzh(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool hzi(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool hzj(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool hzk(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static byte hzl(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, 0, p0);
-    public static int hzm(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static int hzn(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static bool hzo(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool hzp(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool hzq(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static int hzr(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static bool hzs(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool hzt(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool hzu(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static int hzv(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static int hzw(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static bool hzx(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool hzy(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool hzz(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool iaa(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool iab(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool iac(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool iad(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool iae(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static byte iaf(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, 0, p0);
-    public static bool iai(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool iak(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool iam(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool iao(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool iaq(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool ias(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool iau(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool iaw(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool iaz(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool ibb(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool ibd(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool ibg(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool ibj(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool ibm(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool ibo(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool ibq(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool icg(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool ich(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool ici(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool icj(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool ick(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool icl(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool icm(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool icn(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static byte ico(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, 0, p0);
-    public static int ihr(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static byte ihs(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, 0, p0);
-    public static byte iht(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, 0, p0);
-    public static bool ihu(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool ihv(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool ihw(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool ihx(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool ihy(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool ihz(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool iia(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool iib(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool iic(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static byte iid(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, 0, p0);
-    public static int iie(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static bool iif(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool iig(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool iih(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool iii(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool iij(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool iik(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool iil(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool iim(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static byte iin(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, 0, p0);
-    public static int iio(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static bool iip(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool iiq(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool iir(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool iis(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool iit(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool iiu(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static byte iiv(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, 0, p0);
-    public static int iiw(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static bool iix(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool iiy(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool iiz(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool ija(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool ijb(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool ijc(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static byte ijd(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, 0, p0);
-    public static int ije(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static bool ijf(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool ijg(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool ijh(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool iji(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static byte ijj(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, 0, p0);
-    public static int ijk(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static byte ijl(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, 0, p0);
-    public static byte ijm(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, 0, p0);
-    public static byte ijn(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, 0, p0);
-    public static byte ijo(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, 0, p0);
-    public static byte ijp(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, 0, p0);
-    public static byte ijq(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, 0, p0);
-    public static bool ijr(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool ijs(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool ijt(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool iju(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool ijv(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool ijw(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool ijx(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool ijy(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static byte ijz(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, 0, p0);
+    public static int hnl(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static bool hnm(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool hnn(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool hno(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool hnp(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool hnq(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static int hnr(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static int hns(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static int hnt(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static int hnu(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static int hnv(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static int hnw(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static int hnx(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static bool hny(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool hnz(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool hoa(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool hob(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool hoc(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool hod(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool hoe(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static byte hof(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, (nint)p0);
+    public static int hog(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static int hoh(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static int hoi(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static int hoj(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static int hok(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static int hol(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static int hom(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static int hon(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static int hoo(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static int hop(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static int hoq(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static int hor(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static int hos(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static bool hot(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool hou(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool hov(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool how(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool hox(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool hoy(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool hoz(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool hpa(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool hpb(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool hpc(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool hpd(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool hpe(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool hpf(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool hpg(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool hph(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static byte hpi(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, (nint)p0);
+    public static int hpj(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static int hpk(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static int hpl(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static int hpm(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static int hpn(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static int hpo(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static int hpp(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static int hpq(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static int hpr(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static int hps(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static int hpt(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static int hpu(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static int hpv(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static bool hpw(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool hpx(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool hpy(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool hpz(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool hqa(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool hqb(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool hqc(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool hqd(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool hqe(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static byte hqf(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, (nint)p0);
+    public static int hqg(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static int hqh(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static int hqi(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static int hqj(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static int hqk(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static int hql(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static int hqm(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static int hqn(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static int hqo(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static int hqp(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static int hqq(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static int hqr(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static int hqs(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static bool hqt(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool hqu(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool hqv(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool hqw(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool hqx(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool hqy(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool hqz(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool hra(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool hrb(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool hrc(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool hrd(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool hre(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool hrf(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool hrg(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static byte hrh(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, (nint)p0);
+    public static int hsx(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static byte hsy(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, (nint)p0);
+    public static bool hsz(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool hta(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool htb(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static byte htc(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, (nint)p0);
+    public static bool htd(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool hte(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool htf(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool htg(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool hth(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool hti(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static byte htj(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, (nint)p0);
+    public static int htk(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static byte htl(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, (nint)p0);
+    public static byte htm(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, (nint)p0);
+    public static byte htn(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, (nint)p0);
+    public static byte hto(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, (nint)p0);
+    public static byte htp(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, (nint)p0);
+    public static byte htq(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, (nint)p0);
+    public static byte htr(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, (nint)p0);
+    public static byte hts(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, (nint)p0);
+    public static bool htt(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool htu(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool htv(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool htw(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool htx(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool hty(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool htz(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool hua(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool hub(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool huc(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static byte hud(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, (nint)p0);
+    public static int hue(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static byte huf(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, (nint)p0);
+    public static byte hug(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, (nint)p0);
+    public static byte huh(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, (nint)p0);
+    public static byte hui(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, (nint)p0);
+    public static byte huj(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, (nint)p0);
+    public static bool huk(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool hul(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool hum(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool hun(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool huo(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool hup(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool huq(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool hur(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static byte hus(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, (nint)p0);
+    public static int hyw(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static bool hyx(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool hyy(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool hyz(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool hza(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool hzb(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool hzc(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool hzd(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool hze(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool hzf(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool hzg(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool hzh(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool hzi(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool hzj(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool hzk(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static byte hzl(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, (nint)p0);
+    public static int hzm(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static int hzn(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static bool hzo(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool hzp(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool hzq(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static int hzr(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static bool hzs(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool hzt(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool hzu(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static int hzv(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static int hzw(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static bool hzx(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool hzy(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool hzz(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool iaa(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool iab(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool iac(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool iad(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool iae(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static byte iaf(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, (nint)p0);
+    public static bool iai(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool iak(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool iam(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool iao(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool iaq(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool ias(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool iau(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool iaw(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool iaz(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool ibb(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool ibd(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool ibg(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool ibj(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool ibm(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool ibo(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool ibq(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool icg(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool ich(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool ici(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool icj(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool ick(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool icl(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool icm(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool icn(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static byte ico(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, (nint)p0);
+    public static int ihr(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static byte ihs(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, (nint)p0);
+    public static byte iht(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, (nint)p0);
+    public static bool ihu(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool ihv(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool ihw(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool ihx(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool ihy(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool ihz(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool iia(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool iib(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool iic(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static byte iid(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, (nint)p0);
+    public static int iie(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static bool iif(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool iig(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool iih(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool iii(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool iij(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool iik(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool iil(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool iim(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static byte iin(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, (nint)p0);
+    public static int iio(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static bool iip(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool iiq(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool iir(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool iis(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool iit(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool iiu(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static byte iiv(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, (nint)p0);
+    public static int iiw(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static bool iix(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool iiy(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool iiz(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool ija(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool ijb(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool ijc(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static byte ijd(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, (nint)p0);
+    public static int ije(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static bool ijf(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool ijg(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool ijh(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool iji(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static byte ijj(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, (nint)p0);
+    public static int ijk(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static byte ijl(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, (nint)p0);
+    public static byte ijm(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, (nint)p0);
+    public static byte ijn(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, (nint)p0);
+    public static byte ijo(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, (nint)p0);
+    public static byte ijp(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, (nint)p0);
+    public static byte ijq(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, (nint)p0);
+    public static bool ijr(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool ijs(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool ijt(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool iju(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool ijv(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool ijw(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool ijx(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool ijy(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static byte ijz(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, (nint)p0);
     public static int ika(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
     public static byte ikb(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, (nint)p0);
     public static byte ikc(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, (nint)p0);
@@ -4218,80 +4218,80 @@ public static unsafe partial class Module1
     public static byte ilx(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, (nint)p0);
     public static bool ily(global::QGGPVehicleStatus_m_qvehiclestatus* p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
     public static bool ilz(global::QGGPVehicleStatus_m_qvehiclestatus* p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
-    public static bool iqp(int p0, bool p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0, p1);
-    public static void iqq(int p0, bool p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1); }
-    public static bool iqr(int p0, bool p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0, p1);
-    public static void iqs(int p0, bool p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1); }
+    public static bool iqp(int p0, bool p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
+    public static void iqq(int p0, bool p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
+    public static bool iqr(int p0, bool p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
+    public static void iqs(int p0, bool p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
     public static bool iqt(int p0, global::PitchAndRoll.STATUS_PitchAndRoll p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
     public static void iqu(int p0, global::PitchAndRoll.STATUS_PitchAndRoll p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
-    public static bool iqv(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0, p1);
-    public static void iqw(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1); }
-    public static bool iqx(int p0, bool p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0, p1);
-    public static void iqy(int p0, bool p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1); }
-    public static bool iqz(int p0, bool p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0, p1);
-    public static void ira(int p0, bool p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1); }
-    public static bool irb(int p0, bool p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0, p1);
-    public static void irc(int p0, bool p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1); }
-    public static bool ird(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0, p1);
-    public static void ire(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1); }
-    public static bool irf(int p0, bool p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0, p1);
-    public static void irg(int p0, bool p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1); }
-    public static bool irh(int p0, bool p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0, p1);
-    public static void iri(int p0, bool p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1); }
-    public static bool irj(int p0, bool p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0, p1);
-    public static void irk(int p0, bool p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1); }
-    public static void irl(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0); }
-    public static void irm(int p0, byte p1, bool p2, bool p3, bool p4, byte p5, bool p6, bool p7, bool p8, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1, p2, p3, p4, p5, p6, p7, p8); }
+    public static bool iqv(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
+    public static void iqw(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
+    public static bool iqx(int p0, bool p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
+    public static void iqy(int p0, bool p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
+    public static bool iqz(int p0, bool p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
+    public static void ira(int p0, bool p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
+    public static bool irb(int p0, bool p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
+    public static void irc(int p0, bool p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
+    public static bool ird(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
+    public static void ire(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
+    public static bool irf(int p0, bool p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
+    public static void irg(int p0, bool p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
+    public static bool irh(int p0, bool p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
+    public static void iri(int p0, bool p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
+    public static bool irj(int p0, bool p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
+    public static void irk(int p0, bool p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
+    public static void irl(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
+    public static void irm(int p0, byte p1, bool p2, bool p3, bool p4, byte p5, bool p6, bool p7, bool p8, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1, p2, p3, p4, p5, p6, p7, p8); }
     public static bool iry(int p0, global::EngineOilPressure.STATUS_EngineOilPressure p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
     public static void irz(int p0, global::EngineOilPressure.STATUS_EngineOilPressure p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
-    public static bool isa(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0, p1);
-    public static void isb(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1); }
-    public static void ise(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0); }
-    public static void isf(int p0, byte p1, byte p2, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1, p2); }
-    public static void isg(int p0, byte p1, byte p2, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1, p2); }
+    public static bool isa(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
+    public static void isb(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
+    public static void ise(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
+    public static void isf(int p0, byte p1, byte p2, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1, p2); }
+    public static void isg(int p0, byte p1, byte p2, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1, p2); }
     public static bool ish(int p0, global::RearAxleLock.STATUS_RearAxleLock p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
     public static void isi(int p0, global::RearAxleLock.STATUS_RearAxleLock p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
-    public static void isj(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0); }
-    public static void isk(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0); }
+    public static void isj(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
+    public static void isk(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
     public static bool iss(int p0, global::FrontParkSenseZoneDistance.STATUS_FrontParkSenseZoneDistance p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
     public static void ist(int p0, global::FrontParkSenseZoneDistance.STATUS_FrontParkSenseZoneDistance p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
-    public static bool isu(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0, p1);
-    public static void isv(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1); }
-    public static bool isw(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0, p1);
-    public static void isx(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1); }
-    public static bool isy(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0, p1);
-    public static void isz(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1); }
-    public static bool ita(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0, p1);
-    public static void itb(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1); }
-    public static bool itc(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0, p1);
-    public static void itd(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1); }
-    public static bool ite(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0, p1);
-    public static void itf(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1); }
-    public static void itg(int p0, byte p1, byte p2, byte p3, byte p4, byte p5, byte p6, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1, p2, p3, p4, p5, p6); }
+    public static bool isu(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
+    public static void isv(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
+    public static bool isw(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
+    public static void isx(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
+    public static bool isy(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
+    public static void isz(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
+    public static bool ita(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
+    public static void itb(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
+    public static bool itc(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
+    public static void itd(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
+    public static bool ite(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
+    public static void itf(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
+    public static void itg(int p0, byte p1, byte p2, byte p3, byte p4, byte p5, byte p6, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1, p2, p3, p4, p5, p6); }
     public static void ith(global::QGGPVehicleStatus_m_qvehiclestatus* p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
     public static void iti(global::QGGPVehicleStatus_m_qvehiclestatus* p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
     public static void itj(global::QGGPVehicleStatus_m_qvehiclestatus* p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
     public static bool itk(int p0, global::RearParkZoneDistance.STATUS_RearParkZoneDistance p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
     public static void itl(int p0, global::RearParkZoneDistance.STATUS_RearParkZoneDistance p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
-    public static bool itm(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0, p1);
-    public static void itn(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1); }
-    public static bool ito(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0, p1);
-    public static void itp(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1); }
-    public static bool itq(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0, p1);
-    public static void itr(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1); }
-    public static bool its(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0, p1);
-    public static void itt(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1); }
-    public static bool itu(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0, p1);
-    public static void itv(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1); }
-    public static bool itw(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0, p1);
-    public static void itx(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1); }
-    public static void ity(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0); }
-    public static void itz(int p0, byte p1, byte p2, byte p3, byte p4, byte p5, byte p6, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1, p2, p3, p4, p5, p6); }
-    public static void iua(int p0, byte p1, byte p2, byte p3, byte p4, byte p5, byte p6, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1, p2, p3, p4, p5, p6); }
-    public static void iub(int p0, byte p1, byte p2, byte p3, byte p4, byte p5, byte p6, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1, p2, p3, p4, p5, p6); }
-    public static void iuc(int p0, byte p1, byte p2, byte p3, byte p4, byte p5, byte p6, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1, p2, p3, p4, p5, p6); }
-    public static void iud(int p0, byte p1, byte p2, byte p3, byte p4, byte p5, byte p6, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1, p2, p3, p4, p5, p6); }
-    public static void iue(int p0, byte p1, byte p2, byte p3, byte p4, byte p5, byte p6, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1, p2, p3, p4, p5, p6); }
+    public static bool itm(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
+    public static void itn(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
+    public static bool ito(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
+    public static void itp(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
+    public static bool itq(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
+    public static void itr(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
+    public static bool its(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
+    public static void itt(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
+    public static bool itu(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
+    public static void itv(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
+    public static bool itw(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
+    public static void itx(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
+    public static void ity(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
+    public static void itz(int p0, byte p1, byte p2, byte p3, byte p4, byte p5, byte p6, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1, p2, p3, p4, p5, p6); }
+    public static void iua(int p0, byte p1, byte p2, byte p3, byte p4, byte p5, byte p6, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1, p2, p3, p4, p5, p6); }
+    public static void iub(int p0, byte p1, byte p2, byte p3, byte p4, byte p5, byte p6, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1, p2, p3, p4, p5, p6); }
+    public static void iuc(int p0, byte p1, byte p2, byte p3, byte p4, byte p5, byte p6, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1, p2, p3, p4, p5, p6); }
+    public static void iud(int p0, byte p1, byte p2, byte p3, byte p4, byte p5, byte p6, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1, p2, p3, p4, p5, p6); }
+    public static void iue(int p0, byte p1, byte p2, byte p3, byte p4, byte p5, byte p6, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1, p2, p3, p4, p5, p6); }
     public static bool iuf(int p0, global::SwcButton.STATUS_SwcButton p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
     public static void iug(int p0, global::SwcButton.STATUS_SwcButton p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
     public static bool iuh(int p0, bool p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
@@ -4328,24 +4328,24 @@ public static unsafe partial class Module1
     public static bool iwg(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
     public static void iwh(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
     public static bool iwi(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
-    public static void iwj(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1); }
-    public static bool iwk(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0, p1);
-    public static void iwl(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1); }
-    public static bool iwm(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0, p1);
-    public static void iwn(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1); }
-    public static bool iwo(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0, p1);
-    public static void iwp(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1); }
+    public static void iwj(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
+    public static bool iwk(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
+    public static void iwl(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
+    public static bool iwm(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
+    public static void iwn(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
+    public static bool iwo(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
+    public static void iwp(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
     public static void iwq(int p0, bool p1, bool p2, bool p3, bool p4, byte p5, byte p6, byte p7, byte p8, byte p9, byte p10, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1, p2, p3, p4, p5, p6, p7, p8, p9, p10); }
-    public static bool iwt(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0, p1);
-    public static void iwu(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1); }
-    public static bool iwv(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0, p1);
-    public static void iww(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1); }
-    public static bool iwx(int p0, bool p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0, p1);
-    public static void iwy(int p0, bool p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1); }
-    public static bool iwz(int p0, bool p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0, p1);
-    public static void ixa(int p0, bool p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1); }
-    public static bool ixb(int p0, bool p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0, p1);
-    public static void ixc(int p0, bool p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1); }
+    public static bool iwt(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
+    public static void iwu(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
+    public static bool iwv(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
+    public static void iww(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
+    public static bool iwx(int p0, bool p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
+    public static void iwy(int p0, bool p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
+    public static bool iwz(int p0, bool p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
+    public static void ixa(int p0, bool p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
+    public static bool ixb(int p0, bool p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
+    public static void ixc(int p0, bool p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
     public static bool ixz(int p0, global::OffRoadPlus.STATUS_OffRoadPlus p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
     public static void iya(int p0, global::OffRoadPlus.STATUS_OffRoadPlus p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
     public static bool iyb(int p0, global::EnginePower.STATUS_EnginePower p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
@@ -4354,9 +4354,9 @@ public static unsafe partial class Module1
     public static void iye(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
     public static bool iyf(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
     public static void iyg(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
-    public static void iyh(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0); }
-    public static void iyi(int p0, byte p1, byte p2, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1, p2); }
-    public static void iyj(int p0, byte p1, byte p2, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1, p2); }
+    public static void iyh(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
+    public static void iyi(int p0, byte p1, byte p2, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1, p2); }
+    public static void iyj(int p0, byte p1, byte p2, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1, p2); }
     public static bool iym(int p0, global::OeDiagnosticTool.STATUS_OeDiagnosticTool p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
     public static void iyn(int p0, global::OeDiagnosticTool.STATUS_OeDiagnosticTool p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
     public static bool iyo(global::QGGPVehicleStatus_m_qvehiclestatus_m_qparkingbrake* p0, global::Ralverel.VI.VehicleStatus.Parkingbrake.STATUS_Parkingbrake p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
@@ -4428,18 +4428,18 @@ public static unsafe partial class Module1
     public static void jbm(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
     public static bool jbn(int p0, global::OverallChime.Enum_ChimeType p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
     public static void jbo(int p0, global::OverallChime.Enum_ChimeType p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
-    public static void jcg(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0); }
-    public static void jch(int p0, byte p1, byte p2, byte p3, byte p4, byte p5, byte p6, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1, p2, p3, p4, p5, p6); }
-    public static void jci(int p0, byte p1, byte p2, byte p3, byte p4, byte p5, byte p6, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1, p2, p3, p4, p5, p6); }
+    public static void jcg(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
+    public static void jch(int p0, byte p1, byte p2, byte p3, byte p4, byte p5, byte p6, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1, p2, p3, p4, p5, p6); }
+    public static void jci(int p0, byte p1, byte p2, byte p3, byte p4, byte p5, byte p6, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1, p2, p3, p4, p5, p6); }
     public static bool jds(int p0, global::TuneKnob.STATUS_TuneKnob p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
     public static void jdt(int p0, global::TuneKnob.STATUS_TuneKnob p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
-    public static bool jdu(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0, p1);
-    public static void jdv(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1); }
-    public static bool jdw(int p0, bool p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0, p1);
-    public static void jdx(int p0, bool p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1); }
-    public static bool jdy(int p0, bool p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0, p1);
-    public static void jdz(int p0, bool p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1); }
-    public static void jea(int p0, byte p1, bool p2, bool p3, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1, p2, p3); }
+    public static bool jdu(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
+    public static void jdv(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
+    public static bool jdw(int p0, bool p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
+    public static void jdx(int p0, bool p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
+    public static bool jdy(int p0, bool p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
+    public static void jdz(int p0, bool p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
+    public static void jea(int p0, byte p1, bool p2, bool p3, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1, p2, p3); }
     public static bool jeb(int p0, global::EngineTorque.STATUS_EngineTorque p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
     public static void jec(int p0, global::EngineTorque.STATUS_EngineTorque p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
     public static bool jed(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
@@ -4454,8 +4454,8 @@ public static unsafe partial class Module1
     public static void jet(int p0, bool p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
     public static bool jey(int p0, global::FrontAxleLock.STATUS_FrontAxleLock p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
     public static void jez(int p0, global::FrontAxleLock.STATUS_FrontAxleLock p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
-    public static void jfa(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0); }
-    public static void jfb(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0); }
+    public static void jfa(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
+    public static void jfb(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
     public static bool jfg(global::QGGPVehicleStatus_m_qvehiclestatus_m_qillumination* p0, global::Ralverel.VI.VehicleStatus.Illumination.STATUS_Illumination p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
     public static void jfh(global::QGGPVehicleStatus_m_qvehiclestatus_m_qillumination* p0, global::Ralverel.VI.VehicleStatus.Illumination.STATUS_Illumination p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
     public static bool jfi(global::QGGPVehicleStatus_m_qvehiclestatus_m_qillumination* p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
@@ -4464,31 +4464,31 @@ public static unsafe partial class Module1
     public static void jfl(global::QGGPVehicleStatus_m_qvehiclestatus_m_qillumination* p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
     public static bool jfm(int p0, global::TransferCase.STATUS_TransferCase p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
     public static void jfn(int p0, global::TransferCase.STATUS_TransferCase p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
-    public static void jfo(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0); }
-    public static void jfp(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0); }
-    public static void jfq(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0); }
-    public static void jfr(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0); }
-    public static void jfs(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0); }
-    public static void jft(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0); }
+    public static void jfo(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
+    public static void jfp(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
+    public static void jfq(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
+    public static void jfr(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
+    public static void jfs(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
+    public static void jft(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
     public static bool jfu(int p0, global::TirePressure.STATUS_TirePressure p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
     public static void jfv(int p0, global::TirePressure.STATUS_TirePressure p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
-    public static bool jfw(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0, p1);
-    public static void jfx(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1); }
-    public static bool jfy(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0, p1);
-    public static void jfz(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1); }
-    public static bool jga(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0, p1);
-    public static void jgb(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1); }
-    public static bool jgc(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0, p1);
-    public static void jgd(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1); }
-    public static bool jge(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0, p1);
-    public static void jgf(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1); }
-    public static bool jgg(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0, p1);
-    public static void jgh(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1); }
-    public static bool jgi(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0, p1);
-    public static void jgj(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1); }
-    public static void jgk(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0); }
-    public static void jgl(int p0, byte p1, byte p2, byte p3, byte p4, byte p5, byte p6, byte p7, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1, p2, p3, p4, p5, p6, p7); }
-    public static void jgm(int p0, byte p1, byte p2, byte p3, byte p4, byte p5, byte p6, byte p7, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1, p2, p3, p4, p5, p6, p7); }
+    public static bool jfw(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
+    public static void jfx(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
+    public static bool jfy(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
+    public static void jfz(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
+    public static bool jga(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
+    public static void jgb(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
+    public static bool jgc(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
+    public static void jgd(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
+    public static bool jge(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
+    public static void jgf(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
+    public static bool jgg(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
+    public static void jgh(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
+    public static bool jgi(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
+    public static void jgj(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
+    public static void jgk(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
+    public static void jgl(int p0, byte p1, byte p2, byte p3, byte p4, byte p5, byte p6, byte p7, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1, p2, p3, p4, p5, p6, p7); }
+    public static void jgm(int p0, byte p1, byte p2, byte p3, byte p4, byte p5, byte p6, byte p7, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1, p2, p3, p4, p5, p6, p7); }
     public static bool jji(global::QGGPVehicleStatus_m_qvehiclestatus_m_qkeyposition* p0, global::Ralverel.VI.VehicleStatus.KeyPosition.STATUS_KeyPosition p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
     public static void jjj(global::QGGPVehicleStatus_m_qvehiclestatus_m_qkeyposition* p0, global::Ralverel.VI.VehicleStatus.KeyPosition.STATUS_KeyPosition p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
     public static void jjk(global::QGGPVehicleStatus_m_qvehiclestatus_m_qkeyposition* p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
@@ -4498,28 +4498,28 @@ public static unsafe partial class Module1
     public static void jjo(global::QGGPVehicleStatus_m_qvehiclestatus_m_qkeyposition* p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
     public static bool jjp(int p0, global::ParkSenseChime.STATUS_ParkSenseChime p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
     public static void jjq(int p0, global::ParkSenseChime.STATUS_ParkSenseChime p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
-    public static bool jjr(int p0, bool p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0, p1);
-    public static void jjs(int p0, bool p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1); }
-    public static bool jjt(int p0, bool p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0, p1);
-    public static void jju(int p0, bool p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1); }
-    public static bool jjv(int p0, bool p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0, p1);
-    public static void jjw(int p0, bool p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1); }
-    public static bool jjx(int p0, bool p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0, p1);
-    public static void jjy(int p0, bool p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1); }
-    public static bool jjz(int p0, bool p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0, p1);
-    public static void jka(int p0, bool p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1); }
-    public static bool jkb(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0, p1);
-    public static void jkc(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1); }
-    public static bool jkd(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0, p1);
-    public static void jke(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1); }
-    public static bool jkf(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0, p1);
-    public static void jkg(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1); }
-    public static bool jkh(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0, p1);
-    public static void jki(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1); }
-    public static bool jkj(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0, p1);
-    public static void jkk(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1); }
-    public static bool jkl(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0, p1);
-    public static void jkm(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1); }
+    public static bool jjr(int p0, bool p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
+    public static void jjs(int p0, bool p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
+    public static bool jjt(int p0, bool p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
+    public static void jju(int p0, bool p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
+    public static bool jjv(int p0, bool p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
+    public static void jjw(int p0, bool p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
+    public static bool jjx(int p0, bool p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
+    public static void jjy(int p0, bool p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
+    public static bool jjz(int p0, bool p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
+    public static void jka(int p0, bool p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
+    public static bool jkb(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
+    public static void jkc(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
+    public static bool jkd(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
+    public static void jke(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
+    public static bool jkf(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
+    public static void jkg(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
+    public static bool jkh(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
+    public static void jki(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
+    public static bool jkj(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
+    public static void jkk(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
+    public static bool jkl(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
+    public static void jkm(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
     public static bool jkn(int p0, global::ParkSenseChime.Enum_ChimeType p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
     public static void jko(int p0, global::ParkSenseChime.Enum_ChimeType p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
     public static void jkp(int p0, bool p1, bool p2, bool p3, bool p4, bool p5, byte p6, byte p7, byte p8, byte p9, byte p10, byte p11, global::ParkSenseChime.Enum_ChimeType p12, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1, p2, p3, p4, p5, p6, p7, p8, p9, p10, p11, p12); }
@@ -4548,22 +4548,22 @@ public static unsafe partial class Module1
     public static void jlz(int p0, bool p1, bool p2, bool p3, bool p4, byte p5, byte p6, byte p7, byte p8, byte p9, byte p10, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1, p2, p3, p4, p5, p6, p7, p8, p9, p10); }
     public static bool jmj(int p0, global::TireAngle.STATUS_TireAngle p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
     public static void jmk(int p0, global::TireAngle.STATUS_TireAngle p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
-    public static bool jml(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0, p1);
-    public static void jmm(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1); }
-    public static bool jmn(int p0, bool p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0, p1);
-    public static void jmo(int p0, bool p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1); }
-    public static bool jmp(int p0, bool p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0, p1);
-    public static void jmq(int p0, bool p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1); }
-    public static bool jmr(int p0, bool p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0, p1);
-    public static void jms(int p0, bool p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1); }
-    public static void jmt(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0); }
-    public static void jmu(int p0, byte p1, bool p2, bool p3, bool p4, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1, p2, p3, p4); }
-    public static void jne(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1); }
+    public static bool jml(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
+    public static void jmm(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
+    public static bool jmn(int p0, bool p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
+    public static void jmo(int p0, bool p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
+    public static bool jmp(int p0, bool p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
+    public static void jmq(int p0, bool p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
+    public static bool jmr(int p0, bool p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
+    public static void jms(int p0, bool p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
+    public static void jmt(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
+    public static void jmu(int p0, byte p1, bool p2, bool p3, bool p4, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1, p2, p3, p4); }
+    public static void jne(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
     public static bool jng(int p0, global::FrontSwayBar.STATUS_FrontSwayBar p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
     public static void jnh(int p0, global::FrontSwayBar.STATUS_FrontSwayBar p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
-    public static void jni(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0); }
-    public static void jnj(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0); }
-    public static void jnk(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0); }
+    public static void jni(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
+    public static void jnj(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
+    public static void jnk(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
     public static bool jou(int p0, global::RscButton.STATUS_RscButton p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
     public static void jov(int p0, global::RscButton.STATUS_RscButton p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
     public static bool jow(int p0, bool p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
@@ -4828,138 +4828,138 @@ public static unsafe partial class Module1
 
 public static unsafe partial class NativeBare
 {
-    public static int AEOutput1_Status(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static int AEOutput1Settings_Status(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static int AQOutput1_AutoTriggerActive(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static int AQOutput1_AutoTriggerOeCameraActive(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static int AQOutput1_CmdAvail(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static int AQOutput1_CmdToggleRequestToViewCam10Available(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static int AQOutput1_CmdToggleRequestToViewCam1Available(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static int AQOutput1_CmdToggleRequestToViewCam2Available(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static int AQOutput1_CmdToggleRequestToViewCam3Available(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static int AQOutput1_CmdToggleRequestToViewCam4Available(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static int AQOutput1_CmdToggleRequestToViewCam5Available(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static int AQOutput1_CmdToggleRequestToViewCam6Available(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static int AQOutput1_CmdToggleRequestToViewCam7Available(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static int AQOutput1_CmdToggleRequestToViewCam8Available(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static int AQOutput1_CmdToggleRequestToViewCam9Available(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static int AQOutput1_CmdTurnOffCurrentImageAvailable(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static int AQOutput1_CmdTurnOffTriggerActivatedImageAvailable(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static int AQOutput1_Enabled(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static int AQOutput1_InitialSwitchPositionDelayActive(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static int AQOutput1_PostSwitchPositionDelayActive(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static int AQOutput1_ShowVideoActive(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static int AQOutput1_StatusOnAvailable(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static int AQOutput1_ToggleImage(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static int AQOutput1Settings_CmdAvail(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static int AQOutput1Settings_CmdDefaultAvailable(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static int AQOutput1Settings_CmdSetAvailable(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static int AQOutput1Settings_Enabled(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static int AQOutput1Settings_ReverseOutputWhenInitialSwitchPositionDelayActiveEnabled(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static int AQOutput1Settings_ReverseOutputWhenPostSwitchPositionDelayActiveEnabled(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static int AQOutput1Settings_ReverseOutputWhenShowVideoActiveEnabled(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static int AQOutput1Settings_StatusOnAvailable(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static int AXOutput1_CameraGuiStatus(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static byte AXOutput1_Configuration(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, 0, p0);
-    public static int AXOutput1_NumberOfCameraSettingsSupported(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static int AXOutput1_NumberOfOutputsSupported(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static int AXOutput1_PhysicalSwitchStatus(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static byte AXOutput1Settings_Configuration(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, 0, p0);
-    public static int AXOutput1Settings_InitalSwitchPositionDelayTimeMsLsb(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static int AXOutput1Settings_InitalSwitchPositionDelayTimeMsMsb(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static int AXOutput1Settings_PostSwitchPositionDelayTimeMsLsb(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static int AXOutput1Settings_PostSwitchPositionDelayTimeMsMsb(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
+    public static int AEOutput1_Status(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static int AEOutput1Settings_Status(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static int AQOutput1_AutoTriggerActive(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static int AQOutput1_AutoTriggerOeCameraActive(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static int AQOutput1_CmdAvail(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static int AQOutput1_CmdToggleRequestToViewCam10Available(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static int AQOutput1_CmdToggleRequestToViewCam1Available(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static int AQOutput1_CmdToggleRequestToViewCam2Available(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static int AQOutput1_CmdToggleRequestToViewCam3Available(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static int AQOutput1_CmdToggleRequestToViewCam4Available(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static int AQOutput1_CmdToggleRequestToViewCam5Available(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static int AQOutput1_CmdToggleRequestToViewCam6Available(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static int AQOutput1_CmdToggleRequestToViewCam7Available(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static int AQOutput1_CmdToggleRequestToViewCam8Available(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static int AQOutput1_CmdToggleRequestToViewCam9Available(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static int AQOutput1_CmdTurnOffCurrentImageAvailable(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static int AQOutput1_CmdTurnOffTriggerActivatedImageAvailable(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static int AQOutput1_Enabled(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static int AQOutput1_InitialSwitchPositionDelayActive(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static int AQOutput1_PostSwitchPositionDelayActive(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static int AQOutput1_ShowVideoActive(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static int AQOutput1_StatusOnAvailable(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static int AQOutput1_ToggleImage(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static int AQOutput1Settings_CmdAvail(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static int AQOutput1Settings_CmdDefaultAvailable(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static int AQOutput1Settings_CmdSetAvailable(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static int AQOutput1Settings_Enabled(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static int AQOutput1Settings_ReverseOutputWhenInitialSwitchPositionDelayActiveEnabled(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static int AQOutput1Settings_ReverseOutputWhenPostSwitchPositionDelayActiveEnabled(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static int AQOutput1Settings_ReverseOutputWhenShowVideoActiveEnabled(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static int AQOutput1Settings_StatusOnAvailable(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static int AXOutput1_CameraGuiStatus(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static byte AXOutput1_Configuration(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, (nint)p0);
+    public static int AXOutput1_NumberOfCameraSettingsSupported(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static int AXOutput1_NumberOfOutputsSupported(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static int AXOutput1_PhysicalSwitchStatus(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static byte AXOutput1Settings_Configuration(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, (nint)p0);
+    public static int AXOutput1Settings_InitalSwitchPositionDelayTimeMsLsb(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static int AXOutput1Settings_InitalSwitchPositionDelayTimeMsMsb(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static int AXOutput1Settings_PostSwitchPositionDelayTimeMsLsb(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static int AXOutput1Settings_PostSwitchPositionDelayTimeMsMsb(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
     public static void CamerCmd_queueCameraOutputCameraOutputGuiStatus(int p0, int p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p1, p0); }
     public static void CamerCmd_queueCameraOutputCameraOutputSwitchStatus(int p0, int p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p1, p0); }
-    public static void CamerCmd_queueCameraOutputShowVideoActive(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1); }
+    public static void CamerCmd_queueCameraOutputShowVideoActive(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
     public static void CamerCmd_queueCameraOutputStatus(int p0, int p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p1, p0); }
     public static bool CamerCmd_SetCameraOutputCameraOutputGuiStatus(int p0, int p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p1, p0);
     public static bool CamerCmd_SetCameraOutputCameraOutputSwitchStatus(int p0, int p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p1, p0);
-    public static bool CamerCmd_SetCameraOutputShowVideoActive(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0, p1);
+    public static bool CamerCmd_SetCameraOutputShowVideoActive(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
     public static bool CamerCmd_SetCameraOutputStatus(int p0, int p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p1, p0);
-    public static void CmdQ_Output1SettingsDefault(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0); }
-    public static void CmdQ_Output1SettingsSet(int p0, byte p1, byte p2, byte p3, byte p4, byte p5, byte p6, byte p7, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1, p2, p3, p4, p5, p6, p7); }
-    public static void CmdQ_Output1ToggleRequestToViewCam1(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0); }
-    public static void CmdQ_Output1ToggleRequestToViewCam10(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0); }
-    public static void CmdQ_Output1ToggleRequestToViewCam2(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0); }
-    public static void CmdQ_Output1ToggleRequestToViewCam3(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0); }
-    public static void CmdQ_Output1ToggleRequestToViewCam4(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0); }
-    public static void CmdQ_Output1ToggleRequestToViewCam5(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0); }
-    public static void CmdQ_Output1ToggleRequestToViewCam6(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0); }
-    public static void CmdQ_Output1ToggleRequestToViewCam7(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0); }
-    public static void CmdQ_Output1ToggleRequestToViewCam8(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0); }
-    public static void CmdQ_Output1ToggleRequestToViewCam9(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0); }
-    public static void CmdQ_Output1TurnOffCurrentImage(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0); }
-    public static void CmdQ_Output1TurnOffTriggerActivatedImage(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0); }
-    public static int dsx(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static bool dtf(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool dtg(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool dth(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static int dtl(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static bool dtm(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool dtn(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool dto(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool dtp(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool dtq(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool dtr(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static byte dts(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, 0, p0);
-    public static int dtt(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static byte dtu(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, 0, p0);
-    public static byte dtv(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, 0, p0);
-    public static byte dtw(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, 0, p0);
-    public static bool dtx(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool dty(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool dtz(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool dua(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool dub(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static byte duc(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, 0, p0);
-    public static int dud(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static bool due(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool duf(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool dug(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool duh(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool dui(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool duj(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool duk(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool dul(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static byte dum(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, 0, p0);
-    public static int dun(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static bool duo(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool dup(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool duq(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool dur(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool dus(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool dut(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static byte duu(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, 0, p0);
-    public static int duv(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static bool dvm(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool dvn(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool dvo(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool dvp(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool dvq(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool dvr(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool dvs(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool dvt(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool dvu(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool dvv(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool dvw(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool dvx(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool dvy(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool dvz(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool dwa(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool dwb(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool dwc(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool dwd(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool dwe(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool dwf(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool dwg(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool dwh(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool dwi(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool dwj(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool dwk(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool dwl(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool dwm(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static byte dwn(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, 0, p0);
+    public static void CmdQ_Output1SettingsDefault(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
+    public static void CmdQ_Output1SettingsSet(int p0, byte p1, byte p2, byte p3, byte p4, byte p5, byte p6, byte p7, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1, p2, p3, p4, p5, p6, p7); }
+    public static void CmdQ_Output1ToggleRequestToViewCam1(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
+    public static void CmdQ_Output1ToggleRequestToViewCam10(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
+    public static void CmdQ_Output1ToggleRequestToViewCam2(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
+    public static void CmdQ_Output1ToggleRequestToViewCam3(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
+    public static void CmdQ_Output1ToggleRequestToViewCam4(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
+    public static void CmdQ_Output1ToggleRequestToViewCam5(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
+    public static void CmdQ_Output1ToggleRequestToViewCam6(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
+    public static void CmdQ_Output1ToggleRequestToViewCam7(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
+    public static void CmdQ_Output1ToggleRequestToViewCam8(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
+    public static void CmdQ_Output1ToggleRequestToViewCam9(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
+    public static void CmdQ_Output1TurnOffCurrentImage(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
+    public static void CmdQ_Output1TurnOffTriggerActivatedImage(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
+    public static int dsx(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static bool dtf(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool dtg(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool dth(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static int dtl(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static bool dtm(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool dtn(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool dto(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool dtp(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool dtq(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool dtr(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static byte dts(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, (nint)p0);
+    public static int dtt(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static byte dtu(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, (nint)p0);
+    public static byte dtv(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, (nint)p0);
+    public static byte dtw(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, (nint)p0);
+    public static bool dtx(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool dty(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool dtz(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool dua(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool dub(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static byte duc(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, (nint)p0);
+    public static int dud(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static bool due(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool duf(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool dug(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool duh(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool dui(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool duj(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool duk(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool dul(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static byte dum(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, (nint)p0);
+    public static int dun(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static bool duo(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool dup(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool duq(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool dur(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool dus(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool dut(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static byte duu(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, (nint)p0);
+    public static int duv(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static bool dvm(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool dvn(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool dvo(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool dvp(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool dvq(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool dvr(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool dvs(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool dvt(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool dvu(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool dvv(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool dvw(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool dvx(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool dvy(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool dvz(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool dwa(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool dwb(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool dwc(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool dwd(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool dwe(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool dwf(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool dwg(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool dwh(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool dwi(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool dwj(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool dwk(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool dwl(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool dwm(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static byte dwn(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, (nint)p0);
     public static bool EngineRpm_CmdAvail(global::QGGPVehicleStatus_mpVehicleStatus_mEngineRpm* p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
     public static bool EngineRpm_CmdOffAvailable(global::QGGPVehicleStatus_mpVehicleStatus_mEngineRpm* p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
     public static bool EngineRpm_CmdOnAvailable(global::QGGPVehicleStatus_mpVehicleStatus_mEngineRpm* p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
@@ -4982,107 +4982,107 @@ public static unsafe partial class NativeBare
     public static int EngineRpm_Status(global::QGGPVehicleStatus_mpVehicleStatus_mEngineRpm* p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
     public static bool EngineRpm_StatusOffAvailable(global::QGGPVehicleStatus_mpVehicleStatus_mEngineRpm* p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
     public static bool EngineRpm_StatusOnAvailable(global::QGGPVehicleStatus_mpVehicleStatus_mEngineRpm* p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
-    public static bool ffi_getSwAngleCmdAvail(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static byte ffi_getSwAngleConfiguration(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, 0, p0);
-    public static int ffi_getSwAngleCurrentValueLSB(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static int ffi_getSwAngleCurrentValueMSB(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static bool ffi_getSwAngleIsEnabled(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static int ffi_getSwAngleMaximumValueLSB(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static int ffi_getSwAngleMaximumValueMSB(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static bool ffi_getSwAngleSetToOffCmdAvail(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool ffi_getSwAngleSetToOnCmdAvailable(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool ffi_getSwAngleStatusOffAvailable(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool ffi_getSwAngleStatusOnAvailable(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool ffi_getSwAngleSwitchCenterd(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool ffi_getSwAngleSwitchToTheLeft(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool ffi_getSwAngleSwitchToTheRight(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static int ffi_getTime_0_60MphBestTimeMsLsb(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static int ffi_getTime_0_60MphBestTimeMsMsb(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static bool ffi_getTime_0_60MphCmdAvail(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static byte ffi_getTime_0_60MphConfiguration(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, 0, p0);
-    public static bool ffi_getTime_0_60MphCycleInProgress(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool ffi_getTime_0_60MphIsEnabled(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static int ffi_getTime_0_60MphLastTimeMsLsb(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static int ffi_getTime_0_60MphLastTimeMsMsb(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static bool ffi_getTime_0_60MphResetTimeCmdAvailable(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool ffi_getTime_0_60MphStatusOffAvailable(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool ffi_getTime_0_60MphStatusOnAvailable(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static int ffi_getTime_1_4_mileBestMPH(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static int ffi_getTime_1_4_mileBestTimeLSB(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static int ffi_getTime_1_4_mileBestTimeMSB(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static bool ffi_getTime_1_4_mileCmdAvail(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static byte ffi_getTime_1_4_mileConfiguration(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, 0, p0);
-    public static bool ffi_getTime_1_4_mileCycleInProgress(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool ffi_getTime_1_4_mileIsEnabled(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static int ffi_getTime_1_4_mileLastMPH(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static int ffi_getTime_1_4_mileLastTimeLSB(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static int ffi_getTime_1_4_mileLastTimeMSB(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static bool ffi_getTime_1_4_mileResetTimeCmdAvailable(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool ffi_getTime_1_4_mileStatusOffAvailable(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool ffi_getTime_1_4_mileStatusOnAvailable(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static void ffi_queueSideParkSenseZoneDistance4Zones(int p0, byte p1, byte p2, byte p3, byte p4, byte p5, byte p6, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1, p2, p3, p4, p5, p6); }
-    public static void ffi_queueSideParkSenseZoneDistance5Zones(int p0, byte p1, byte p2, byte p3, byte p4, byte p5, byte p6, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1, p2, p3, p4, p5, p6); }
-    public static void ffi_queueSideParkSenseZoneDistance6Zones(int p0, byte p1, byte p2, byte p3, byte p4, byte p5, byte p6, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1, p2, p3, p4, p5, p6); }
+    public static bool ffi_getSwAngleCmdAvail(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static byte ffi_getSwAngleConfiguration(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, (nint)p0);
+    public static int ffi_getSwAngleCurrentValueLSB(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static int ffi_getSwAngleCurrentValueMSB(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static bool ffi_getSwAngleIsEnabled(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static int ffi_getSwAngleMaximumValueLSB(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static int ffi_getSwAngleMaximumValueMSB(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static bool ffi_getSwAngleSetToOffCmdAvail(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool ffi_getSwAngleSetToOnCmdAvailable(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool ffi_getSwAngleStatusOffAvailable(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool ffi_getSwAngleStatusOnAvailable(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool ffi_getSwAngleSwitchCenterd(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool ffi_getSwAngleSwitchToTheLeft(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool ffi_getSwAngleSwitchToTheRight(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static int ffi_getTime_0_60MphBestTimeMsLsb(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static int ffi_getTime_0_60MphBestTimeMsMsb(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static bool ffi_getTime_0_60MphCmdAvail(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static byte ffi_getTime_0_60MphConfiguration(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, (nint)p0);
+    public static bool ffi_getTime_0_60MphCycleInProgress(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool ffi_getTime_0_60MphIsEnabled(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static int ffi_getTime_0_60MphLastTimeMsLsb(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static int ffi_getTime_0_60MphLastTimeMsMsb(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static bool ffi_getTime_0_60MphResetTimeCmdAvailable(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool ffi_getTime_0_60MphStatusOffAvailable(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool ffi_getTime_0_60MphStatusOnAvailable(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static int ffi_getTime_1_4_mileBestMPH(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static int ffi_getTime_1_4_mileBestTimeLSB(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static int ffi_getTime_1_4_mileBestTimeMSB(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static bool ffi_getTime_1_4_mileCmdAvail(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static byte ffi_getTime_1_4_mileConfiguration(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, (nint)p0);
+    public static bool ffi_getTime_1_4_mileCycleInProgress(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool ffi_getTime_1_4_mileIsEnabled(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static int ffi_getTime_1_4_mileLastMPH(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static int ffi_getTime_1_4_mileLastTimeLSB(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static int ffi_getTime_1_4_mileLastTimeMSB(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static bool ffi_getTime_1_4_mileResetTimeCmdAvailable(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool ffi_getTime_1_4_mileStatusOffAvailable(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool ffi_getTime_1_4_mileStatusOnAvailable(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static void ffi_queueSideParkSenseZoneDistance4Zones(int p0, byte p1, byte p2, byte p3, byte p4, byte p5, byte p6, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1, p2, p3, p4, p5, p6); }
+    public static void ffi_queueSideParkSenseZoneDistance5Zones(int p0, byte p1, byte p2, byte p3, byte p4, byte p5, byte p6, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1, p2, p3, p4, p5, p6); }
+    public static void ffi_queueSideParkSenseZoneDistance6Zones(int p0, byte p1, byte p2, byte p3, byte p4, byte p5, byte p6, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1, p2, p3, p4, p5, p6); }
     public static void ffi_queueSideParkSenseZoneDistanceStatusEnum4Zones(int p0, global::SideParkSenseZoneDistance.STATUS_SideParkSenseZoneDistance p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
-    public static void ffi_queueSideParkSenseZoneDistanceZone1CurrentDistance(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1); }
-    public static void ffi_queueSideParkSenseZoneDistanceZone2CurrentDistance(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1); }
-    public static void ffi_queueSideParkSenseZoneDistanceZone3CurrentDistance(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1); }
-    public static void ffi_queueSideParkSenseZoneDistanceZone4CurrentDistance(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1); }
-    public static void ffi_queueSideParkSenseZoneDistanceZone5CurrentDistance(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1); }
-    public static void ffi_queueSideParkSenseZoneDistanceZone6CurrentDistance(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1); }
+    public static void ffi_queueSideParkSenseZoneDistanceZone1CurrentDistance(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
+    public static void ffi_queueSideParkSenseZoneDistanceZone2CurrentDistance(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
+    public static void ffi_queueSideParkSenseZoneDistanceZone3CurrentDistance(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
+    public static void ffi_queueSideParkSenseZoneDistanceZone4CurrentDistance(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
+    public static void ffi_queueSideParkSenseZoneDistanceZone5CurrentDistance(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
+    public static void ffi_queueSideParkSenseZoneDistanceZone6CurrentDistance(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
     public static void ffi_queueSwAngleStatus(int p0, global::SwAngle.STATUS_SwAngle p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
-    public static void ffi_queueTime_0_60MphBestTimeMsLsb(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1); }
-    public static void ffi_queueTime_0_60MphBestTimeMsMsb(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1); }
-    public static void ffi_queueTime_0_60MphCurrentlyMeasuring(int p0, bool p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1); }
-    public static void ffi_queueTime_0_60MphLastTimeMsLsb(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1); }
-    public static void ffi_queueTime_0_60MphLastTimeMsMsb(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1); }
+    public static void ffi_queueTime_0_60MphBestTimeMsLsb(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
+    public static void ffi_queueTime_0_60MphBestTimeMsMsb(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
+    public static void ffi_queueTime_0_60MphCurrentlyMeasuring(int p0, bool p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
+    public static void ffi_queueTime_0_60MphLastTimeMsLsb(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
+    public static void ffi_queueTime_0_60MphLastTimeMsMsb(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
     public static void ffi_queueTime_0_60MphStatus(int p0, global::Time_0_60Mph.STATUS_Time_0_60Mph p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
-    public static void ffi_queueTime_1_4_mileBestMPH(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1); }
-    public static void ffi_queueTime_1_4_mileBestTimeLSB(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1); }
-    public static void ffi_queueTime_1_4_mileBestTimeMSB(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1); }
-    public static void ffi_queueTime_1_4_mileCurrentlyMeasuring(int p0, bool p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1); }
-    public static void ffi_queueTime_1_4_mileLastMPH(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1); }
-    public static void ffi_queueTime_1_4_mileLastTimeLSB(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1); }
-    public static void ffi_queueTime_1_4_mileLastTimeMSB(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1); }
+    public static void ffi_queueTime_1_4_mileBestMPH(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
+    public static void ffi_queueTime_1_4_mileBestTimeLSB(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
+    public static void ffi_queueTime_1_4_mileBestTimeMSB(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
+    public static void ffi_queueTime_1_4_mileCurrentlyMeasuring(int p0, bool p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
+    public static void ffi_queueTime_1_4_mileLastMPH(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
+    public static void ffi_queueTime_1_4_mileLastTimeLSB(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
+    public static void ffi_queueTime_1_4_mileLastTimeMSB(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
     public static void ffi_queueTime_1_4_mileStatus(int p0, global::Time_1_4_Mile.STATUS_Time_1_4_Mile p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
     public static bool ffi_setSideParkSenseZoneDistanceStatusEnum4Zones(int p0, global::SideParkSenseZoneDistance.STATUS_SideParkSenseZoneDistance p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
-    public static bool ffi_setSideParkSenseZoneDistanceZone1CurrentDistance(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0, p1);
-    public static bool ffi_setSideParkSenseZoneDistanceZone2CurrentDistance(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0, p1);
-    public static bool ffi_setSideParkSenseZoneDistanceZone3CurrentDistance(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0, p1);
-    public static bool ffi_setSideParkSenseZoneDistanceZone4CurrentDistance(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0, p1);
-    public static bool ffi_setSideParkSenseZoneDistanceZone5CurrentDistance(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0, p1);
-    public static bool ffi_setSideParkSenseZoneDistanceZone6CurrentDistance(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0, p1);
+    public static bool ffi_setSideParkSenseZoneDistanceZone1CurrentDistance(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
+    public static bool ffi_setSideParkSenseZoneDistanceZone2CurrentDistance(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
+    public static bool ffi_setSideParkSenseZoneDistanceZone3CurrentDistance(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
+    public static bool ffi_setSideParkSenseZoneDistanceZone4CurrentDistance(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
+    public static bool ffi_setSideParkSenseZoneDistanceZone5CurrentDistance(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
+    public static bool ffi_setSideParkSenseZoneDistanceZone6CurrentDistance(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
     public static bool ffi_setSwAngleStatus(int p0, global::SwAngle.STATUS_SwAngle p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
-    public static bool ffi_setTime_0_60MphBestTimeMsLsb(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0, p1);
-    public static bool ffi_setTime_0_60MphBestTimeMsMsb(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0, p1);
-    public static bool ffi_setTime_0_60MphCurrentlyMeasuring(int p0, bool p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0, p1);
-    public static bool ffi_setTime_0_60MphLastTimeMsLsb(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0, p1);
-    public static bool ffi_setTime_0_60MphLastTimeMsMsb(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0, p1);
+    public static bool ffi_setTime_0_60MphBestTimeMsLsb(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
+    public static bool ffi_setTime_0_60MphBestTimeMsMsb(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
+    public static bool ffi_setTime_0_60MphCurrentlyMeasuring(int p0, bool p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
+    public static bool ffi_setTime_0_60MphLastTimeMsLsb(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
+    public static bool ffi_setTime_0_60MphLastTimeMsMsb(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
     public static bool ffi_setTime_0_60MphStatus(int p0, global::Time_0_60Mph.STATUS_Time_0_60Mph p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
-    public static bool ffi_setTime_1_4_mileBestMPH(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0, p1);
-    public static bool ffi_setTime_1_4_mileBestTimeLSB(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0, p1);
-    public static bool ffi_setTime_1_4_mileBestTimeMSB(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0, p1);
-    public static bool ffi_setTime_1_4_mileCurrentlyMeasuring(int p0, bool p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0, p1);
-    public static bool ffi_setTime_1_4_mileLastMPH(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0, p1);
-    public static bool ffi_setTime_1_4_mileLastTimeLSB(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0, p1);
-    public static bool ffi_setTime_1_4_mileLastTimeMSB(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0, p1);
+    public static bool ffi_setTime_1_4_mileBestMPH(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
+    public static bool ffi_setTime_1_4_mileBestTimeLSB(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
+    public static bool ffi_setTime_1_4_mileBestTimeMSB(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
+    public static bool ffi_setTime_1_4_mileCurrentlyMeasuring(int p0, bool p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
+    public static bool ffi_setTime_1_4_mileLastMPH(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
+    public static bool ffi_setTime_1_4_mileLastTimeLSB(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
+    public static bool ffi_setTime_1_4_mileLastTimeMSB(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
     public static bool ffi_setTime_1_4_mileStatus(int p0, global::Time_1_4_Mile.STATUS_Time_1_4_Mile p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
-    public static void ffi_simcmd_SwAngleSetToOFF(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0); }
-    public static void ffi_simcmd_SwAngleSetToON(int p0, byte p1, byte p2, bool p3, bool p4, bool p5, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1, p2, p3, p4, p5); }
-    public static void ffi_simcmd_Time_0_60MphResetTimes(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0); }
-    public static void ffi_simcmd_Time_1_4_mileReset(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0); }
-    public static int ffi_SwAngleStatus(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static int ffi_Time_0_60MphStatus(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static int ffi_Time_1_4_mileStatus(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
+    public static void ffi_simcmd_SwAngleSetToOFF(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
+    public static void ffi_simcmd_SwAngleSetToON(int p0, byte p1, byte p2, bool p3, bool p4, bool p5, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1, p2, p3, p4, p5); }
+    public static void ffi_simcmd_Time_0_60MphResetTimes(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
+    public static void ffi_simcmd_Time_1_4_mileReset(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
+    public static int ffi_SwAngleStatus(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static int ffi_Time_0_60MphStatus(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static int ffi_Time_1_4_mileStatus(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
     public static bool gbo(int p0, global::EnginePowerUnits.STATUS_EnginePowerUnits p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
     public static void gbp(int p0, global::EnginePowerUnits.STATUS_EnginePowerUnits p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
-    public static void gbq(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0); }
-    public static void gbr(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0); }
-    public static void gbs(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0); }
+    public static void gbq(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
+    public static void gbr(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
+    public static void gbs(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
     public static bool gcg(int p0, global::CompassCalibration.STATUS_CompassCalibration p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
     public static void gch(int p0, global::CompassCalibration.STATUS_CompassCalibration p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
-    public static void gci(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0); }
-    public static void gcj(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0); }
+    public static void gci(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
+    public static void gcj(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
     public static bool Get_Status_AcceleratorPedal_cmd_avail(byte* p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
     public static bool Get_Status_AcceleratorPedal_cmd_off_available(byte* p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
     public static bool Get_Status_AcceleratorPedal_cmd_on_available(byte* p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
@@ -5131,20 +5131,20 @@ public static unsafe partial class NativeBare
     public static bool Get_Status_TransmissionTemperature_enabled(byte* p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
     public static bool gjp(int p0, global::EngineTorqueUnits.STATUS_EngineTorqueUnits p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
     public static void gjq(int p0, global::EngineTorqueUnits.STATUS_EngineTorqueUnits p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
-    public static void gjr(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0); }
-    public static void gjs(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0); }
+    public static void gjr(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
+    public static void gjs(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
     public static bool gut(int p0, global::TrailerBrakeSetting.STATUS_TrailerBrakeSetting p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
     public static void guu(int p0, global::TrailerBrakeSetting.STATUS_TrailerBrakeSetting p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
-    public static void guv(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0); }
-    public static void guw(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0); }
-    public static void gux(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0); }
-    public static void guy(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0); }
-    public static void guz(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0); }
+    public static void guv(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
+    public static void guw(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
+    public static void gux(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
+    public static void guy(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
+    public static void guz(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
     public static bool hdx(int p0, global::CompassVarience.STATUS_CompassVarience p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
     public static void hdy(int p0, global::CompassVarience.STATUS_CompassVarience p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
-    public static bool hdz(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0, p1);
-    public static void hea(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1); }
-    public static void heb(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0); }
+    public static bool hdz(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
+    public static void hea(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
+    public static void heb(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
     public static int OverallChime_ChimeType(global::QGGPVehicleStatus_mpVehicleStatus_mOverallChime* p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
     public static bool OverallChime_CmdAvail(global::QGGPVehicleStatus_mpVehicleStatus_mOverallChime* p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
     public static bool OverallChime_CmdOffAvailable(global::QGGPVehicleStatus_mpVehicleStatus_mOverallChime* p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
@@ -5169,102 +5169,102 @@ public static unsafe partial class NativeBare
     public static int OverallChime_Status(global::QGGPVehicleStatus_mpVehicleStatus_mOverallChime* p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
     public static bool OverallChime_StatusOffAvailable(global::QGGPVehicleStatus_mpVehicleStatus_mOverallChime* p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
     public static bool OverallChime_StatusOnAvailable(global::QGGPVehicleStatus_mpVehicleStatus_mOverallChime* p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
-    public static bool PartAeroModeCmdAvail(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool PartAeroModeCmdOffAvailable(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool PartAeroModeCmdOnAvailable(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static byte PartAeroModeConfiguration(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, 0, p0);
-    public static bool PartAeroModeEnabled(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static void PartDisplaySuspensionMessagescmd_All(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0); }
-    public static void PartDisplaySuspensionMessagescmd_Warning(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0); }
-    public static bool PartDisplaySuspensionMessagesCmdAllAvailable(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool PartDisplaySuspensionMessagesCmdAvail(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool PartDisplaySuspensionMessagesCmdWarningAvailable(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static byte PartDisplaySuspensionMessagesConfiguration(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, 0, p0);
-    public static bool PartDisplaySuspensionMessagesEnabled(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
+    public static bool PartAeroModeCmdAvail(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool PartAeroModeCmdOffAvailable(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool PartAeroModeCmdOnAvailable(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static byte PartAeroModeConfiguration(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, (nint)p0);
+    public static bool PartAeroModeEnabled(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static void PartDisplaySuspensionMessagescmd_All(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
+    public static void PartDisplaySuspensionMessagescmd_Warning(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
+    public static bool PartDisplaySuspensionMessagesCmdAllAvailable(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool PartDisplaySuspensionMessagesCmdAvail(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool PartDisplaySuspensionMessagesCmdWarningAvailable(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static byte PartDisplaySuspensionMessagesConfiguration(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, (nint)p0);
+    public static bool PartDisplaySuspensionMessagesEnabled(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
     public static void PartDisplaySuspensionMessagesqueueStatus(int p0, global::DisplaySuspensionMessages.STATUS_DisplaySuspensionMessages p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
     public static bool PartDisplaySuspensionMessagessetStatus(int p0, global::DisplaySuspensionMessages.STATUS_DisplaySuspensionMessages p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
-    public static int PartDisplaySuspensionMessagesStatus(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static bool PartDisplaySuspensionMessagesStatusAllAvailable(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool PartDisplaySuspensionMessagesStatusWarningAvailable(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static void PartEasyExitSuspensioncmd_Off(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0); }
-    public static void PartEasyExitSuspensioncmd_On(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0); }
-    public static bool PartEasyExitSuspensionCmdAvail(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool PartEasyExitSuspensionCmdOffAvailable(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool PartEasyExitSuspensionCmdOnAvailable(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static byte PartEasyExitSuspensionConfiguration(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, 0, p0);
-    public static bool PartEasyExitSuspensionEnabled(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
+    public static int PartDisplaySuspensionMessagesStatus(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static bool PartDisplaySuspensionMessagesStatusAllAvailable(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool PartDisplaySuspensionMessagesStatusWarningAvailable(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static void PartEasyExitSuspensioncmd_Off(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
+    public static void PartEasyExitSuspensioncmd_On(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
+    public static bool PartEasyExitSuspensionCmdAvail(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool PartEasyExitSuspensionCmdOffAvailable(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool PartEasyExitSuspensionCmdOnAvailable(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static byte PartEasyExitSuspensionConfiguration(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, (nint)p0);
+    public static bool PartEasyExitSuspensionEnabled(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
     public static void PartEasyExitSuspensionqueueStatus(int p0, global::EasyExitSuspension.STATUS_EasyExitSuspension p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
     public static bool PartEasyExitSuspensionsetStatus(int p0, global::EasyExitSuspension.STATUS_EasyExitSuspension p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
-    public static int PartEasyExitSuspensionStatus(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static bool PartEasyExitSuspensionStatusOffAvailable(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool PartEasyExitSuspensionStatusOnAvailable(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static void PartFlashLightsWithLowercmd_Off(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0); }
-    public static void PartFlashLightsWithLowercmd_On(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0); }
-    public static bool PartFlashLightsWithLowerCmdAvail(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool PartFlashLightsWithLowerCmdOffAvailable(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool PartFlashLightsWithLowerCmdOnAvailable(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static byte PartFlashLightsWithLowerConfiguration(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, 0, p0);
-    public static bool PartFlashLightsWithLowerEnabled(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
+    public static int PartEasyExitSuspensionStatus(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static bool PartEasyExitSuspensionStatusOffAvailable(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool PartEasyExitSuspensionStatusOnAvailable(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static void PartFlashLightsWithLowercmd_Off(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
+    public static void PartFlashLightsWithLowercmd_On(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
+    public static bool PartFlashLightsWithLowerCmdAvail(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool PartFlashLightsWithLowerCmdOffAvailable(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool PartFlashLightsWithLowerCmdOnAvailable(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static byte PartFlashLightsWithLowerConfiguration(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, (nint)p0);
+    public static bool PartFlashLightsWithLowerEnabled(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
     public static void PartFlashLightsWithLowerqueueStatus(int p0, global::FlashLightsWithLower.STATUS_FlashLightsWithLower p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
     public static bool PartFlashLightsWithLowersetStatus(int p0, global::FlashLightsWithLower.STATUS_FlashLightsWithLower p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
-    public static int PartFlashLightsWithLowerStatus(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static bool PartFlashLightsWithLowerStatusOffAvailable(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool PartFlashLightsWithLowerStatusOnAvailable(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static void PartReverseCameraDelaycmd_Off(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0); }
-    public static void PartReverseCameraDelaycmd_On(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0); }
+    public static int PartFlashLightsWithLowerStatus(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static bool PartFlashLightsWithLowerStatusOffAvailable(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool PartFlashLightsWithLowerStatusOnAvailable(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static void PartReverseCameraDelaycmd_Off(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
+    public static void PartReverseCameraDelaycmd_On(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
     public static void PartReverseCameraDelayqueueStatus(int p0, global::ReverseCameraDelay.STATUS_ReverseCameraDelay p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
     public static bool PartReverseCameraDelaysetStatus(int p0, global::ReverseCameraDelay.STATUS_ReverseCameraDelay p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
-    public static int PartReverseCameraDelayStatus(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static bool PartReverseCameraDelayStatusOffAvailable(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool PartReverseCameraDelayStatusOnAvailable(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static void PartSoundHornWithLowercmd_Off(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0); }
-    public static void PartSoundHornWithLowercmd_On(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0); }
-    public static bool PartSoundHornWithLowerCmdAvail(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool PartSoundHornWithLowerCmdOffAvailable(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool PartSoundHornWithLowerCmdOnAvailable(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static byte PartSoundHornWithLowerConfiguration(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, 0, p0);
-    public static bool PartSoundHornWithLowerEnabled(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
+    public static int PartReverseCameraDelayStatus(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static bool PartReverseCameraDelayStatusOffAvailable(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool PartReverseCameraDelayStatusOnAvailable(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static void PartSoundHornWithLowercmd_Off(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
+    public static void PartSoundHornWithLowercmd_On(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
+    public static bool PartSoundHornWithLowerCmdAvail(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool PartSoundHornWithLowerCmdOffAvailable(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool PartSoundHornWithLowerCmdOnAvailable(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static byte PartSoundHornWithLowerConfiguration(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, (nint)p0);
+    public static bool PartSoundHornWithLowerEnabled(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
     public static void PartSoundHornWithLowerqueueStatus(int p0, global::SoundHornWithLower.STATUS_SoundHornWithLower p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
     public static bool PartSoundHornWithLowersetStatus(int p0, global::SoundHornWithLower.STATUS_SoundHornWithLower p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
-    public static int PartSoundHornWithLowerStatus(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static bool PartSoundHornWithLowerStatusOffAvailable(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool PartSoundHornWithLowerStatusOnAvailable(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static void PartTireJackModecmd_Off(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0); }
-    public static void PartTireJackModecmd_On(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0); }
-    public static bool PartTireJackModeCmdAvail(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool PartTireJackModeCmdOffAvailable(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool PartTireJackModeCmdOnAvailable(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static byte PartTireJackModeConfiguration(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, 0, p0);
-    public static bool PartTireJackModeEnabled(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
+    public static int PartSoundHornWithLowerStatus(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static bool PartSoundHornWithLowerStatusOffAvailable(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool PartSoundHornWithLowerStatusOnAvailable(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static void PartTireJackModecmd_Off(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
+    public static void PartTireJackModecmd_On(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
+    public static bool PartTireJackModeCmdAvail(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool PartTireJackModeCmdOffAvailable(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool PartTireJackModeCmdOnAvailable(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static byte PartTireJackModeConfiguration(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, (nint)p0);
+    public static bool PartTireJackModeEnabled(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
     public static void PartTireJackModequeueStatus(int p0, global::TireJackMode.STATUS_TireJackMode p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
     public static bool PartTireJackModesetStatus(int p0, global::TireJackMode.STATUS_TireJackMode p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
-    public static int PartTireJackModeStatus(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static bool PartTireJackModeStatusOffAvailable(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool PartTireJackModeStatusOnAvailable(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static void PartTransportModecmd_Off(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0); }
-    public static void PartTransportModecmd_On(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0); }
-    public static bool PartTransportModeCmdAvail(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool PartTransportModeCmdOffAvailable(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool PartTransportModeCmdOnAvailable(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static byte PartTransportModeConfiguration(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, 0, p0);
-    public static bool PartTransportModeEnabled(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
+    public static int PartTireJackModeStatus(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static bool PartTireJackModeStatusOffAvailable(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool PartTireJackModeStatusOnAvailable(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static void PartTransportModecmd_Off(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
+    public static void PartTransportModecmd_On(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
+    public static bool PartTransportModeCmdAvail(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool PartTransportModeCmdOffAvailable(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool PartTransportModeCmdOnAvailable(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static byte PartTransportModeConfiguration(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, (nint)p0);
+    public static bool PartTransportModeEnabled(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
     public static void PartTransportModequeueStatus(int p0, global::TransportMode.STATUS_TransportMode p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
     public static bool PartTransportModesetStatus(int p0, global::TransportMode.STATUS_TransportMode p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
-    public static int PartTransportModeStatus(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static bool PartTransportModeStatusOffAvailable(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool PartTransportModeStatusOnAvailable(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static void PartWheelAlignmentModecmd_Off(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0); }
-    public static void PartWheelAlignmentModecmd_On(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0); }
-    public static bool PartWheelAlignmentModeCmdAvail(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool PartWheelAlignmentModeCmdOffAvailable(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool PartWheelAlignmentModeCmdOnAvailable(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static byte PartWheelAlignmentModeConfiguration(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, 0, p0);
-    public static bool PartWheelAlignmentModeEnabled(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
+    public static int PartTransportModeStatus(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static bool PartTransportModeStatusOffAvailable(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool PartTransportModeStatusOnAvailable(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static void PartWheelAlignmentModecmd_Off(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
+    public static void PartWheelAlignmentModecmd_On(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
+    public static bool PartWheelAlignmentModeCmdAvail(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool PartWheelAlignmentModeCmdOffAvailable(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool PartWheelAlignmentModeCmdOnAvailable(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static byte PartWheelAlignmentModeConfiguration(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, (nint)p0);
+    public static bool PartWheelAlignmentModeEnabled(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
     public static void PartWheelAlignmentModequeueStatus(int p0, global::WheelAlignmentMode.STATUS_WheelAlignmentMode p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
     public static bool PartWheelAlignmentModesetStatus(int p0, global::WheelAlignmentMode.STATUS_WheelAlignmentMode p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
-    public static int PartWheelAlignmentModeStatus(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static bool PartWheelAlignmentModeStatusOffAvailable(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool PartWheelAlignmentModeStatusOnAvailable(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
+    public static int PartWheelAlignmentModeStatus(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static bool PartWheelAlignmentModeStatusOffAvailable(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool PartWheelAlignmentModeStatusOnAvailable(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
     public static void QGGPInfotainment_Balance_cmd_decByOne(ref global::QGGPInfotainment_m_Balance p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)System.Runtime.CompilerServices.Unsafe.AsPointer(ref p0)); }
     public static void QGGPInfotainment_Balance_cmd_incByOne(ref global::QGGPInfotainment_m_Balance p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)System.Runtime.CompilerServices.Unsafe.AsPointer(ref p0)); }
     public static void QGGPInfotainment_Balance_cmd_off(ref global::QGGPInfotainment_m_Balance p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)System.Runtime.CompilerServices.Unsafe.AsPointer(ref p0)); }
@@ -5448,92 +5448,92 @@ public static unsafe partial class NativeBare
     public static bool QGGPInfotainment_Volume_statusOffAvailable(ref global::QGGPInfotainment_m_Volume p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)System.Runtime.CompilerServices.Unsafe.AsPointer(ref p0));
     public static bool QGGPInfotainment_Volume_statusOnAvailable(ref global::QGGPInfotainment_m_Volume p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)System.Runtime.CompilerServices.Unsafe.AsPointer(ref p0));
     public static byte QGGPInfotainment_Volume_val(ref global::QGGPInfotainment_m_Volume p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, (nint)System.Runtime.CompilerServices.Unsafe.AsPointer(ref p0));
-    public static void QGGPInternalCameraControl_cmd_CameraSettingsCam1Out1QuicksetAux1(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0); }
-    public static void QGGPInternalCameraControl_cmd_CameraSettingsCam1Out1QuicksetBed1(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0); }
-    public static void QGGPInternalCameraControl_cmd_CameraSettingsCam1Out1QuicksetFront1(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0); }
-    public static void QGGPInternalCameraControl_cmd_CameraSettingsCam1Out1QuicksetInside1(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0); }
-    public static void QGGPInternalCameraControl_cmd_CameraSettingsCam1Out1QuicksetLeftTurnSignal1(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0); }
-    public static void QGGPInternalCameraControl_cmd_CameraSettingsCam1Out1QuicksetOutside1(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0); }
-    public static void QGGPInternalCameraControl_cmd_CameraSettingsCam1Out1QuicksetReverse1(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0); }
-    public static void QGGPInternalCameraControl_cmd_CameraSettingsCam1Out1QuicksetRightTurnSignal1(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0); }
-    public static void QGGPInternalCameraControl_cmd_CameraSettingsCam1Out1QuicksetTrailer1(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0); }
-    public static void QGGPInternalCameraControl_cmd_ExternalTriggerSet(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0); }
-    public static bool QGGPInternalCameraControl_DigitalCameraSettingsCmdAvail(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static byte QGGPInternalCameraControl_DigitalCameraSettingsConfiguration(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, 0, p0);
-    public static bool QGGPInternalCameraControl_DigitalCameraSettingsEnabled(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool QGGPInternalCameraControl_DigitalCameraSettingsFrontDynamicParkingLines(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool QGGPInternalCameraControl_DigitalCameraSettingsFrontStaticParkingLines(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool QGGPInternalCameraControl_DigitalCameraSettingsFrontZoom(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool QGGPInternalCameraControl_DigitalCameraSettingsRearDynamicParkingLines(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool QGGPInternalCameraControl_DigitalCameraSettingsRearStaticParkingLines(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool QGGPInternalCameraControl_DigitalCameraSettingsRearZoom(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool QGGPInternalCameraControl_DigitalCameraSettingsStatusOnAvailable(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool QGGPInternalCameraControl_DigitalCameraSettingsType1CameraSystemPresent(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool QGGPInternalCameraControl_ExternalTriggerCmdAvail(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool QGGPInternalCameraControl_ExternalTriggerCmdSetAvailable(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static byte QGGPInternalCameraControl_ExternalTriggerConfiguration(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, 0, p0);
-    public static bool QGGPInternalCameraControl_ExternalTriggerEnabled(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static int QGGPInternalCameraControl_ExternalTriggerStatus(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, 0, p0);
-    public static bool QGGPInternalCameraControl_ExternalTriggerStatusOffAvailable(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
-    public static bool QGGPInternalCameraControl_ExternalTriggerStatusOnAvailable(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0);
+    public static void QGGPInternalCameraControl_cmd_CameraSettingsCam1Out1QuicksetAux1(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
+    public static void QGGPInternalCameraControl_cmd_CameraSettingsCam1Out1QuicksetBed1(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
+    public static void QGGPInternalCameraControl_cmd_CameraSettingsCam1Out1QuicksetFront1(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
+    public static void QGGPInternalCameraControl_cmd_CameraSettingsCam1Out1QuicksetInside1(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
+    public static void QGGPInternalCameraControl_cmd_CameraSettingsCam1Out1QuicksetLeftTurnSignal1(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
+    public static void QGGPInternalCameraControl_cmd_CameraSettingsCam1Out1QuicksetOutside1(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
+    public static void QGGPInternalCameraControl_cmd_CameraSettingsCam1Out1QuicksetReverse1(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
+    public static void QGGPInternalCameraControl_cmd_CameraSettingsCam1Out1QuicksetRightTurnSignal1(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
+    public static void QGGPInternalCameraControl_cmd_CameraSettingsCam1Out1QuicksetTrailer1(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
+    public static void QGGPInternalCameraControl_cmd_ExternalTriggerSet(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
+    public static bool QGGPInternalCameraControl_DigitalCameraSettingsCmdAvail(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static byte QGGPInternalCameraControl_DigitalCameraSettingsConfiguration(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, (nint)p0);
+    public static bool QGGPInternalCameraControl_DigitalCameraSettingsEnabled(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool QGGPInternalCameraControl_DigitalCameraSettingsFrontDynamicParkingLines(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool QGGPInternalCameraControl_DigitalCameraSettingsFrontStaticParkingLines(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool QGGPInternalCameraControl_DigitalCameraSettingsFrontZoom(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool QGGPInternalCameraControl_DigitalCameraSettingsRearDynamicParkingLines(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool QGGPInternalCameraControl_DigitalCameraSettingsRearStaticParkingLines(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool QGGPInternalCameraControl_DigitalCameraSettingsRearZoom(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool QGGPInternalCameraControl_DigitalCameraSettingsStatusOnAvailable(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool QGGPInternalCameraControl_DigitalCameraSettingsType1CameraSystemPresent(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool QGGPInternalCameraControl_ExternalTriggerCmdAvail(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool QGGPInternalCameraControl_ExternalTriggerCmdSetAvailable(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static byte QGGPInternalCameraControl_ExternalTriggerConfiguration(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, (nint)p0);
+    public static bool QGGPInternalCameraControl_ExternalTriggerEnabled(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static int QGGPInternalCameraControl_ExternalTriggerStatus(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
+    public static bool QGGPInternalCameraControl_ExternalTriggerStatusOffAvailable(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
+    public static bool QGGPInternalCameraControl_ExternalTriggerStatusOnAvailable(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
     public static void QGGPInternalCameraControl_queueCameraSettingsCam1Out1CameraAssignment(int p0, global::CameraSettingsCam1Out1.Enum_CameraAssignment p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
-    public static void QGGPInternalCameraControl_queueCameraSettingsCam1Out1CameraEnabled(int p0, bool p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1); }
-    public static void QGGPInternalCameraControl_queueCameraSettingsCam1Out1GearTriggerMaxHoldImageTime(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1); }
-    public static void QGGPInternalCameraControl_queueCameraSettingsCam1Out1GearTriggerMaxMphThreshold(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1); }
-    public static void QGGPInternalCameraControl_queueCameraSettingsCam1Out1GearTriggerMinHoldImageTime(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1); }
-    public static void QGGPInternalCameraControl_queueCameraSettingsCam1Out1GearTriggerMinMphThresholdByte(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1); }
+    public static void QGGPInternalCameraControl_queueCameraSettingsCam1Out1CameraEnabled(int p0, bool p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
+    public static void QGGPInternalCameraControl_queueCameraSettingsCam1Out1GearTriggerMaxHoldImageTime(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
+    public static void QGGPInternalCameraControl_queueCameraSettingsCam1Out1GearTriggerMaxMphThreshold(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
+    public static void QGGPInternalCameraControl_queueCameraSettingsCam1Out1GearTriggerMinHoldImageTime(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
+    public static void QGGPInternalCameraControl_queueCameraSettingsCam1Out1GearTriggerMinMphThresholdByte(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
     public static void QGGPInternalCameraControl_queueCameraSettingsCam1Out1GearTriggerMode(int p0, global::CameraSettingsCam1Out1.Enum_GearTriggerMode p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
     public static void QGGPInternalCameraControl_queueCameraSettingsCam1Out1ParkSensorMode(int p0, global::CameraSettingsCam1Out1.Enum_ParkSensorTriggerMode p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
-    public static void QGGPInternalCameraControl_queueCameraSettingsCam1Out1ParkSensorTriggerMaxHoldImageTime(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1); }
-    public static void QGGPInternalCameraControl_queueCameraSettingsCam1Out1ParkSensorTriggerMinHoldImageTime(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1); }
-    public static void QGGPInternalCameraControl_queueCameraSettingsCam1Out1SpeedTriggerGreaterEqualToMphThreshold(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1); }
-    public static void QGGPInternalCameraControl_queueCameraSettingsCam1Out1SpeedTriggerLessEqualToMphThreshold(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1); }
-    public static void QGGPInternalCameraControl_queueCameraSettingsCam1Out1SpeedTriggerMaxHoldImageTime(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1); }
-    public static void QGGPInternalCameraControl_queueCameraSettingsCam1Out1SpeedTriggerMinHoldImageTime(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1); }
+    public static void QGGPInternalCameraControl_queueCameraSettingsCam1Out1ParkSensorTriggerMaxHoldImageTime(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
+    public static void QGGPInternalCameraControl_queueCameraSettingsCam1Out1ParkSensorTriggerMinHoldImageTime(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
+    public static void QGGPInternalCameraControl_queueCameraSettingsCam1Out1SpeedTriggerGreaterEqualToMphThreshold(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
+    public static void QGGPInternalCameraControl_queueCameraSettingsCam1Out1SpeedTriggerLessEqualToMphThreshold(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
+    public static void QGGPInternalCameraControl_queueCameraSettingsCam1Out1SpeedTriggerMaxHoldImageTime(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
+    public static void QGGPInternalCameraControl_queueCameraSettingsCam1Out1SpeedTriggerMinHoldImageTime(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
     public static void QGGPInternalCameraControl_queueCameraSettingsCam1Out1SpeedTriggerMode(int p0, global::CameraSettingsCam1Out1.Enum_SpeedTriggerMode p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
     public static void QGGPInternalCameraControl_queueCameraSettingsCam1Out1Status(int p0, global::CameraSettingsCam1Out1.STATUS_CameraSettingsCam1Out1 p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
-    public static void QGGPInternalCameraControl_queueCameraSettingsCam1Out1SwAngleTriggerGreaterEqualToAngleThreshold(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1); }
-    public static void QGGPInternalCameraControl_queueCameraSettingsCam1Out1SwAngleTriggerGreaterEqualToMphThreshold(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1); }
-    public static void QGGPInternalCameraControl_queueCameraSettingsCam1Out1SwAngleTriggerLessEqualToAngleThreshold(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1); }
-    public static void QGGPInternalCameraControl_queueCameraSettingsCam1Out1SwAngleTriggerLessEqualToMphThreshold(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1); }
-    public static void QGGPInternalCameraControl_queueCameraSettingsCam1Out1SwAngleTriggerMaxHoldImageTime(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1); }
-    public static void QGGPInternalCameraControl_queueCameraSettingsCam1Out1SwAngleTriggerMinHoldImageTime(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1); }
+    public static void QGGPInternalCameraControl_queueCameraSettingsCam1Out1SwAngleTriggerGreaterEqualToAngleThreshold(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
+    public static void QGGPInternalCameraControl_queueCameraSettingsCam1Out1SwAngleTriggerGreaterEqualToMphThreshold(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
+    public static void QGGPInternalCameraControl_queueCameraSettingsCam1Out1SwAngleTriggerLessEqualToAngleThreshold(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
+    public static void QGGPInternalCameraControl_queueCameraSettingsCam1Out1SwAngleTriggerLessEqualToMphThreshold(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
+    public static void QGGPInternalCameraControl_queueCameraSettingsCam1Out1SwAngleTriggerMaxHoldImageTime(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
+    public static void QGGPInternalCameraControl_queueCameraSettingsCam1Out1SwAngleTriggerMinHoldImageTime(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
     public static void QGGPInternalCameraControl_queueCameraSettingsCam1Out1SwAngleTriggerMode(int p0, global::CameraSettingsCam1Out1.Enum_SwAngleTriggerMode p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
-    public static void QGGPInternalCameraControl_queueCameraSettingsCam1Out1TriggersEnabled(int p0, bool p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1); }
-    public static void QGGPInternalCameraControl_queueCameraSettingsCam1Out1TurnSignalTriggerGreaterEqualToMphThreshold(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1); }
-    public static void QGGPInternalCameraControl_queueCameraSettingsCam1Out1TurnSignalTriggerLessEqualToMphThreshold(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1); }
-    public static void QGGPInternalCameraControl_queueCameraSettingsCam1Out1TurnSignalTriggerMaxHoldImageTime(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1); }
-    public static void QGGPInternalCameraControl_queueCameraSettingsCam1Out1TurnSignalTriggerMinHoldImageTime(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1); }
+    public static void QGGPInternalCameraControl_queueCameraSettingsCam1Out1TriggersEnabled(int p0, bool p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
+    public static void QGGPInternalCameraControl_queueCameraSettingsCam1Out1TurnSignalTriggerGreaterEqualToMphThreshold(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
+    public static void QGGPInternalCameraControl_queueCameraSettingsCam1Out1TurnSignalTriggerLessEqualToMphThreshold(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
+    public static void QGGPInternalCameraControl_queueCameraSettingsCam1Out1TurnSignalTriggerMaxHoldImageTime(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
+    public static void QGGPInternalCameraControl_queueCameraSettingsCam1Out1TurnSignalTriggerMinHoldImageTime(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
     public static void QGGPInternalCameraControl_queueCameraSettingsCam1Out1TurnSignalTriggerMode(int p0, global::CameraSettingsCam1Out1.Enum_TurnSignalTriggerMode p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
     public static void QGGPInternalCameraControl_queueExternalTriggerStatus(int p0, global::ExternalTrigger.STATUS_ExternalTrigger p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
     public static bool QGGPInternalCameraControl_setCameraSettingsCam1Out1CameraAssignment(int p0, global::CameraSettingsCam1Out1.Enum_CameraAssignment p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
-    public static bool QGGPInternalCameraControl_setCameraSettingsCam1Out1CameraEnabled(int p0, bool p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0, p1);
-    public static bool QGGPInternalCameraControl_setCameraSettingsCam1Out1GearTriggerMaxHoldImageTime(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0, p1);
-    public static bool QGGPInternalCameraControl_setCameraSettingsCam1Out1GearTriggerMaxMphThreshold(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0, p1);
-    public static bool QGGPInternalCameraControl_setCameraSettingsCam1Out1GearTriggerMinHoldImageTime(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0, p1);
-    public static bool QGGPInternalCameraControl_setCameraSettingsCam1Out1GearTriggerMinMphThresholdByte(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0, p1);
+    public static bool QGGPInternalCameraControl_setCameraSettingsCam1Out1CameraEnabled(int p0, bool p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
+    public static bool QGGPInternalCameraControl_setCameraSettingsCam1Out1GearTriggerMaxHoldImageTime(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
+    public static bool QGGPInternalCameraControl_setCameraSettingsCam1Out1GearTriggerMaxMphThreshold(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
+    public static bool QGGPInternalCameraControl_setCameraSettingsCam1Out1GearTriggerMinHoldImageTime(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
+    public static bool QGGPInternalCameraControl_setCameraSettingsCam1Out1GearTriggerMinMphThresholdByte(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
     public static bool QGGPInternalCameraControl_setCameraSettingsCam1Out1GearTriggerMode(int p0, global::CameraSettingsCam1Out1.Enum_GearTriggerMode p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
     public static bool QGGPInternalCameraControl_setCameraSettingsCam1Out1ParkSensorMode(int p0, global::CameraSettingsCam1Out1.Enum_ParkSensorTriggerMode p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
-    public static bool QGGPInternalCameraControl_setCameraSettingsCam1Out1ParkSensorTriggerMaxHoldImageTime(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0, p1);
-    public static bool QGGPInternalCameraControl_setCameraSettingsCam1Out1ParkSensorTriggerMinHoldImageTime(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0, p1);
-    public static bool QGGPInternalCameraControl_setCameraSettingsCam1Out1SpeedTriggerGreaterEqualToMphThreshold(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0, p1);
-    public static bool QGGPInternalCameraControl_setCameraSettingsCam1Out1SpeedTriggerLessEqualToMphThreshold(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0, p1);
-    public static bool QGGPInternalCameraControl_setCameraSettingsCam1Out1SpeedTriggerMaxHoldImageTime(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0, p1);
-    public static bool QGGPInternalCameraControl_setCameraSettingsCam1Out1SpeedTriggerMinHoldImageTime(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0, p1);
+    public static bool QGGPInternalCameraControl_setCameraSettingsCam1Out1ParkSensorTriggerMaxHoldImageTime(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
+    public static bool QGGPInternalCameraControl_setCameraSettingsCam1Out1ParkSensorTriggerMinHoldImageTime(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
+    public static bool QGGPInternalCameraControl_setCameraSettingsCam1Out1SpeedTriggerGreaterEqualToMphThreshold(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
+    public static bool QGGPInternalCameraControl_setCameraSettingsCam1Out1SpeedTriggerLessEqualToMphThreshold(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
+    public static bool QGGPInternalCameraControl_setCameraSettingsCam1Out1SpeedTriggerMaxHoldImageTime(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
+    public static bool QGGPInternalCameraControl_setCameraSettingsCam1Out1SpeedTriggerMinHoldImageTime(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
     public static bool QGGPInternalCameraControl_setCameraSettingsCam1Out1SpeedTriggerMode(int p0, global::CameraSettingsCam1Out1.Enum_SpeedTriggerMode p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
     public static bool QGGPInternalCameraControl_setCameraSettingsCam1Out1Status(int p0, global::CameraSettingsCam1Out1.STATUS_CameraSettingsCam1Out1 p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
-    public static bool QGGPInternalCameraControl_setCameraSettingsCam1Out1SwAngleTriggerGreaterEqualToAngleThreshold(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0, p1);
-    public static bool QGGPInternalCameraControl_setCameraSettingsCam1Out1SwAngleTriggerGreaterEqualToMphThreshold(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0, p1);
-    public static bool QGGPInternalCameraControl_setCameraSettingsCam1Out1SwAngleTriggerLessEqualToAngleThreshold(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0, p1);
-    public static bool QGGPInternalCameraControl_setCameraSettingsCam1Out1SwAngleTriggerLessEqualToMphThreshold(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0, p1);
-    public static bool QGGPInternalCameraControl_setCameraSettingsCam1Out1SwAngleTriggerMaxHoldImageTime(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0, p1);
-    public static bool QGGPInternalCameraControl_setCameraSettingsCam1Out1SwAngleTriggerMinHoldImageTime(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0, p1);
+    public static bool QGGPInternalCameraControl_setCameraSettingsCam1Out1SwAngleTriggerGreaterEqualToAngleThreshold(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
+    public static bool QGGPInternalCameraControl_setCameraSettingsCam1Out1SwAngleTriggerGreaterEqualToMphThreshold(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
+    public static bool QGGPInternalCameraControl_setCameraSettingsCam1Out1SwAngleTriggerLessEqualToAngleThreshold(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
+    public static bool QGGPInternalCameraControl_setCameraSettingsCam1Out1SwAngleTriggerLessEqualToMphThreshold(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
+    public static bool QGGPInternalCameraControl_setCameraSettingsCam1Out1SwAngleTriggerMaxHoldImageTime(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
+    public static bool QGGPInternalCameraControl_setCameraSettingsCam1Out1SwAngleTriggerMinHoldImageTime(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
     public static bool QGGPInternalCameraControl_setCameraSettingsCam1Out1SwAngleTriggerMode(int p0, global::CameraSettingsCam1Out1.Enum_SwAngleTriggerMode p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
-    public static bool QGGPInternalCameraControl_setCameraSettingsCam1Out1TriggersEnabled(int p0, bool p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0, p1);
-    public static bool QGGPInternalCameraControl_setCameraSettingsCam1Out1TurnSignalTriggerGreaterEqualToMphThreshold(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0, p1);
-    public static bool QGGPInternalCameraControl_setCameraSettingsCam1Out1TurnSignalTriggerLessEqualToMphThreshold(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0, p1);
-    public static bool QGGPInternalCameraControl_setCameraSettingsCam1Out1TurnSignalTriggerMaxHoldImageTime(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0, p1);
-    public static bool QGGPInternalCameraControl_setCameraSettingsCam1Out1TurnSignalTriggerMinHoldImageTime(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0, p1);
+    public static bool QGGPInternalCameraControl_setCameraSettingsCam1Out1TriggersEnabled(int p0, bool p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
+    public static bool QGGPInternalCameraControl_setCameraSettingsCam1Out1TurnSignalTriggerGreaterEqualToMphThreshold(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
+    public static bool QGGPInternalCameraControl_setCameraSettingsCam1Out1TurnSignalTriggerLessEqualToMphThreshold(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
+    public static bool QGGPInternalCameraControl_setCameraSettingsCam1Out1TurnSignalTriggerMaxHoldImageTime(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
+    public static bool QGGPInternalCameraControl_setCameraSettingsCam1Out1TurnSignalTriggerMinHoldImageTime(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
     public static bool QGGPInternalCameraControl_setCameraSettingsCam1Out1TurnSignalTriggerMode(int p0, global::CameraSettingsCam1Out1.Enum_TurnSignalTriggerMode p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
     public static bool QGGPInternalCameraControl_setExternalTriggerStatus(int p0, global::ExternalTrigger.STATUS_ExternalTrigger p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
     public static void queue_set_AcceleratorPedal(byte* p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
@@ -5568,33 +5568,33 @@ public static unsafe partial class NativeBare
     public static bool set_DoorTrunkHood_trunk_open(byte* p0, bool p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
     public static bool set_DoorTrunkHoodStatus(byte* p0, global::DoorTrunkHood.STATUS_DoorTrunkHood p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
     public static bool set_engine_oil_pressure_current_val_LSB(byte* p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
-    public static void Set_Output1AutoTriggerActive(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1); }
-    public static void Set_Output1AutoTriggerOeCameraActive(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1); }
-    public static void Set_Output1CameraGuiStatus(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1); }
-    public static void Set_Output1InitialSwitchPositionDelayActive(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1); }
-    public static void Set_Output1PhysicalSwitchStatus(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1); }
-    public static void Set_Output1PostSwitchPositionDelayActive(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1); }
-    public static void Set_Output1SettingsInitalSwitchPositionDelayTimeMsLsb(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1); }
-    public static void Set_Output1SettingsInitalSwitchPositionDelayTimeMsMsb(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1); }
-    public static void Set_Output1SettingsPostSwitchPositionDelayTimeMsLsb(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1); }
-    public static void Set_Output1SettingsPostSwitchPositionDelayTimeMsMsb(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1); }
-    public static void Set_Output1SettingsReverseOutputWhenShowVideoActiveEnabled(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1); }
+    public static void Set_Output1AutoTriggerActive(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
+    public static void Set_Output1AutoTriggerOeCameraActive(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
+    public static void Set_Output1CameraGuiStatus(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
+    public static void Set_Output1InitialSwitchPositionDelayActive(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
+    public static void Set_Output1PhysicalSwitchStatus(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
+    public static void Set_Output1PostSwitchPositionDelayActive(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
+    public static void Set_Output1SettingsInitalSwitchPositionDelayTimeMsLsb(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
+    public static void Set_Output1SettingsInitalSwitchPositionDelayTimeMsMsb(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
+    public static void Set_Output1SettingsPostSwitchPositionDelayTimeMsLsb(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
+    public static void Set_Output1SettingsPostSwitchPositionDelayTimeMsMsb(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
+    public static void Set_Output1SettingsReverseOutputWhenShowVideoActiveEnabled(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
     public static void Set_Output1SettingsStatus(int p0, int p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p1, p0); }
-    public static void Set_Output1ShowVideoActive(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0, p0, p1); }
+    public static void Set_Output1ShowVideoActive(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
     public static void Set_Output1Status(int p0, int p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p1, p0); }
-    public static bool SetSe_Output1AutoTriggerActive(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0, p1);
-    public static bool SetSe_Output1AutoTriggerOeCameraActive(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0, p1);
-    public static bool SetSe_Output1CameraGuiStatus(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0, p1);
-    public static bool SetSe_Output1InitialSwitchPositionDelayActive(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0, p1);
-    public static bool SetSe_Output1PhysicalSwitchStatus(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0, p1);
-    public static bool SetSe_Output1PostSwitchPositionDelayActive(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0, p1);
-    public static bool SetSe_Output1SettingsInitalSwitchPositionDelayTimeMsLsb(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0, p1);
-    public static bool SetSe_Output1SettingsInitalSwitchPositionDelayTimeMsMsb(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0, p1);
-    public static bool SetSe_Output1SettingsPostSwitchPositionDelayTimeMsLsb(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0, p1);
-    public static bool SetSe_Output1SettingsPostSwitchPositionDelayTimeMsMsb(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0, p1);
-    public static bool SetSe_Output1SettingsReverseOutputWhenShowVideoActiveEnabled(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0, p1);
+    public static bool SetSe_Output1AutoTriggerActive(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
+    public static bool SetSe_Output1AutoTriggerOeCameraActive(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
+    public static bool SetSe_Output1CameraGuiStatus(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
+    public static bool SetSe_Output1InitialSwitchPositionDelayActive(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
+    public static bool SetSe_Output1PhysicalSwitchStatus(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
+    public static bool SetSe_Output1PostSwitchPositionDelayActive(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
+    public static bool SetSe_Output1SettingsInitalSwitchPositionDelayTimeMsLsb(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
+    public static bool SetSe_Output1SettingsInitalSwitchPositionDelayTimeMsMsb(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
+    public static bool SetSe_Output1SettingsPostSwitchPositionDelayTimeMsLsb(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
+    public static bool SetSe_Output1SettingsPostSwitchPositionDelayTimeMsMsb(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
+    public static bool SetSe_Output1SettingsReverseOutputWhenShowVideoActiveEnabled(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
     public static bool SetSe_Output1SettingsStatus(int p0, int p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p1, p0);
-    public static bool SetSe_Output1ShowVideoActive(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, 0, p0, p1);
+    public static bool SetSe_Output1ShowVideoActive(int p0, byte p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
     public static bool SetSe_Output1Status(int p0, int p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p1, p0);
     public static void simcmd__Status_AcceleratorPedal__off(byte* p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
     public static void simcmd__Status_AcceleratorPedal__on(byte* p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
@@ -5869,11 +5869,6 @@ public static unsafe partial class NativeMethods
     public static bool ____ch_ExternalSwitcherSettingsPort0_2cStatus_5foff_5favailable___Bool(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
     public static bool ____ch_ExternalSwitcherSettingsPort0_2cStatus_5fon_5favailable___Bool(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
     public static bool ____ch_ExternalSwitcherSettingsPort0_2cZoomActivePort0___Bool(int p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
-    public static void CreateQtApplication([System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, 0); }
-    public static uint ggpcomm_rxqueue_getCount(global::GgpComm* p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<uint>(m, (nint)p0);
-    public static uint ggpcomm_txqueue_getCount(global::GgpComm* p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<uint>(m, (nint)p0);
-    public static ushort ggpcomm_txqueue_getHoldoffMs(global::GgpComm* p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<ushort>(m, (nint)p0);
-    public static void ggpcomm_txqueue_setHoldoffMs(global::GgpComm* p0, ushort p1, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
 }
 
 public static unsafe partial class QGGPVehicleSettingsManaged

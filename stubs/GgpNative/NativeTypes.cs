@@ -8,7 +8,6 @@ using System.Runtime.InteropServices;
 [StructLayout(LayoutKind.Explicit, Size = 16)]
 public unsafe partial struct AppMaster
 {
-    public void SetDevCommSendFlag(bool p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), p0); }
 }
 
 [StructLayout(LayoutKind.Explicit, Size = 16)]
