@@ -349,108 +349,108 @@ namespace RadioPRO.Controls
             // same numbers as that enum.
             switch ((InternalCameraControlEnum.CameraAssignment_CameraSettingsCam1Out1)(byte)kvp.Key)
             {
-                case InternalCameraControlEnum.CameraAssignment_CameraSettingsCam1Out1.NONE:
+                case InternalCameraControlEnum.CameraAssignment_CameraSettingsCam1Out1.None:
                     // Each preset rewrites the whole trigger block in one command. Any trigger the
                     // preset does not use gets mode IGNORE with a 0 to 255 window, so settings
                     // left by an earlier preset do not carry over.
                     CmdSetTriggers(
                         false, false,
-                        InternalCameraControlEnum.CameraAssignment_CameraSettingsCam1Out1.NONE,
-                        InternalCameraControlEnum.GearTriggerMode_CameraSettingsCam1Out1.IGNORE,
+                        InternalCameraControlEnum.CameraAssignment_CameraSettingsCam1Out1.None,
+                        InternalCameraControlEnum.GearTriggerMode_CameraSettingsCam1Out1.Off,
                         0, 255, 255,
-                        InternalCameraControlEnum.TurnSignalTriggerMode_CameraSettingsCam1Out1.IGNORE,
+                        InternalCameraControlEnum.TurnSignalTriggerMode_CameraSettingsCam1Out1.Off,
                         0, 255, 0, 255,
-                        InternalCameraControlEnum.SpeedTriggerMode_CameraSettingsCam1Out1.IGNORE,
+                        InternalCameraControlEnum.SpeedTriggerMode_CameraSettingsCam1Out1.Off,
                         0, 255, 0, 255,
-                        InternalCameraControlEnum.SwAngleTriggerMode_CameraSettingsCam1Out1.IGNORE,
+                        InternalCameraControlEnum.SwAngleTriggerMode_CameraSettingsCam1Out1.Off,
                         0, 255, 0, 255, 0, 255,
-                        InternalCameraControlEnum.ParkSensorTriggerMode_CameraSettingsCam1Out1.IGNORE,
+                        InternalCameraControlEnum.ParkSensorTriggerMode_CameraSettingsCam1Out1.Off,
                         0, 255);
                     break;
                 // AUX sends the same disabled block as NONE; only the assignment differs.
                 // SetVisibleSetting then shows the analog trigger note for assignment 6.
-                case InternalCameraControlEnum.CameraAssignment_CameraSettingsCam1Out1.AUX:
+                case InternalCameraControlEnum.CameraAssignment_CameraSettingsCam1Out1.Aux:
                     CmdSetTriggers(
                         false, false,
-                        InternalCameraControlEnum.CameraAssignment_CameraSettingsCam1Out1.AUX,
-                        InternalCameraControlEnum.GearTriggerMode_CameraSettingsCam1Out1.IGNORE,
+                        InternalCameraControlEnum.CameraAssignment_CameraSettingsCam1Out1.Aux,
+                        InternalCameraControlEnum.GearTriggerMode_CameraSettingsCam1Out1.Off,
                         0, 255, 255,
-                        InternalCameraControlEnum.TurnSignalTriggerMode_CameraSettingsCam1Out1.IGNORE,
+                        InternalCameraControlEnum.TurnSignalTriggerMode_CameraSettingsCam1Out1.Off,
                         0, 255, 0, 255,
-                        InternalCameraControlEnum.SpeedTriggerMode_CameraSettingsCam1Out1.IGNORE,
+                        InternalCameraControlEnum.SpeedTriggerMode_CameraSettingsCam1Out1.Off,
                         0, 255, 0, 255,
-                        InternalCameraControlEnum.SwAngleTriggerMode_CameraSettingsCam1Out1.IGNORE,
+                        InternalCameraControlEnum.SwAngleTriggerMode_CameraSettingsCam1Out1.Off,
                         0, 255, 0, 255, 0, 255,
-                        InternalCameraControlEnum.ParkSensorTriggerMode_CameraSettingsCam1Out1.IGNORE,
+                        InternalCameraControlEnum.ParkSensorTriggerMode_CameraSettingsCam1Out1.Off,
                         0, 255);
                     break;
                 // FRONT starts on gear with a maximum hold of 10 and a maximum speed of 10. Both
                 // values are keys in the duration and speed dropdowns, so the panel can show the
                 // new state right after the module reports back.
-                case InternalCameraControlEnum.CameraAssignment_CameraSettingsCam1Out1.FRONT:
+                case InternalCameraControlEnum.CameraAssignment_CameraSettingsCam1Out1.Front:
                     CmdSetTriggers(
                         true, true,
-                        InternalCameraControlEnum.CameraAssignment_CameraSettingsCam1Out1.FRONT,
-                        InternalCameraControlEnum.GearTriggerMode_CameraSettingsCam1Out1.START,
+                        InternalCameraControlEnum.CameraAssignment_CameraSettingsCam1Out1.Front,
+                        InternalCameraControlEnum.GearTriggerMode_CameraSettingsCam1Out1.Drive,
                         0, 10, 10,
-                        InternalCameraControlEnum.TurnSignalTriggerMode_CameraSettingsCam1Out1.IGNORE,
+                        InternalCameraControlEnum.TurnSignalTriggerMode_CameraSettingsCam1Out1.Off,
                         0, 255, 0, 255,
-                        InternalCameraControlEnum.SpeedTriggerMode_CameraSettingsCam1Out1.IGNORE,
+                        InternalCameraControlEnum.SpeedTriggerMode_CameraSettingsCam1Out1.Off,
                         0, 255, 0, 255,
-                        InternalCameraControlEnum.SwAngleTriggerMode_CameraSettingsCam1Out1.IGNORE,
+                        InternalCameraControlEnum.SwAngleTriggerMode_CameraSettingsCam1Out1.Off,
                         0, 255, 0, 255, 0, 255,
-                        InternalCameraControlEnum.ParkSensorTriggerMode_CameraSettingsCam1Out1.IGNORE,
+                        InternalCameraControlEnum.ParkSensorTriggerMode_CameraSettingsCam1Out1.Off,
                         0, 255);
                     break;
                 // The turn-signal presets send a minimum hold of 2 and a greater-or-equal
                 // threshold of 3. The 3 is the value the low-speed override checkbox writes when
                 // checked, so a freshly applied LEFT, RIGHT or BED preset shows the override as
                 // checked.
-                case InternalCameraControlEnum.CameraAssignment_CameraSettingsCam1Out1.LEFT:
+                case InternalCameraControlEnum.CameraAssignment_CameraSettingsCam1Out1.Left:
                     CmdSetTriggers(
                         true, true,
-                        InternalCameraControlEnum.CameraAssignment_CameraSettingsCam1Out1.LEFT,
-                        InternalCameraControlEnum.GearTriggerMode_CameraSettingsCam1Out1.IGNORE,
+                        InternalCameraControlEnum.CameraAssignment_CameraSettingsCam1Out1.Left,
+                        InternalCameraControlEnum.GearTriggerMode_CameraSettingsCam1Out1.Off,
                         0, 255, 255,
-                        InternalCameraControlEnum.TurnSignalTriggerMode_CameraSettingsCam1Out1.LEFT,
+                        InternalCameraControlEnum.TurnSignalTriggerMode_CameraSettingsCam1Out1.Left,
                             2, 255, 3, 255,
-                        InternalCameraControlEnum.SpeedTriggerMode_CameraSettingsCam1Out1.IGNORE,
+                        InternalCameraControlEnum.SpeedTriggerMode_CameraSettingsCam1Out1.Off,
                         0, 255, 0, 255,
-                        InternalCameraControlEnum.SwAngleTriggerMode_CameraSettingsCam1Out1.IGNORE,
+                        InternalCameraControlEnum.SwAngleTriggerMode_CameraSettingsCam1Out1.Off,
                         0, 255, 0, 255, 0, 255,
-                        InternalCameraControlEnum.ParkSensorTriggerMode_CameraSettingsCam1Out1.IGNORE,
+                        InternalCameraControlEnum.ParkSensorTriggerMode_CameraSettingsCam1Out1.Off,
                         0, 255);
                     break;
-                case InternalCameraControlEnum.CameraAssignment_CameraSettingsCam1Out1.RIGHT:
+                case InternalCameraControlEnum.CameraAssignment_CameraSettingsCam1Out1.Right:
                     CmdSetTriggers(
                         true, true,
-                        InternalCameraControlEnum.CameraAssignment_CameraSettingsCam1Out1.RIGHT,
-                        InternalCameraControlEnum.GearTriggerMode_CameraSettingsCam1Out1.IGNORE,
+                        InternalCameraControlEnum.CameraAssignment_CameraSettingsCam1Out1.Right,
+                        InternalCameraControlEnum.GearTriggerMode_CameraSettingsCam1Out1.Off,
                         0, 255, 255,
-                        InternalCameraControlEnum.TurnSignalTriggerMode_CameraSettingsCam1Out1.RIGHT,
+                        InternalCameraControlEnum.TurnSignalTriggerMode_CameraSettingsCam1Out1.Right,
                             2, 255, 3, 255,
-                        InternalCameraControlEnum.SpeedTriggerMode_CameraSettingsCam1Out1.IGNORE,
+                        InternalCameraControlEnum.SpeedTriggerMode_CameraSettingsCam1Out1.Off,
                         0, 255, 0, 255,
-                        InternalCameraControlEnum.SwAngleTriggerMode_CameraSettingsCam1Out1.IGNORE,
+                        InternalCameraControlEnum.SwAngleTriggerMode_CameraSettingsCam1Out1.Off,
                         0, 255, 0, 255, 0, 255,
-                        InternalCameraControlEnum.ParkSensorTriggerMode_CameraSettingsCam1Out1.IGNORE,
+                        InternalCameraControlEnum.ParkSensorTriggerMode_CameraSettingsCam1Out1.Off,
                         0, 255);
                     break;
                 // BED listens to both turn signals. Its panel is the only one that also offers the
                 // turn-signal trigger dropdown.
-                case InternalCameraControlEnum.CameraAssignment_CameraSettingsCam1Out1.BED:
+                case InternalCameraControlEnum.CameraAssignment_CameraSettingsCam1Out1.Bed:
                     CmdSetTriggers(
                         true, true,
-                        InternalCameraControlEnum.CameraAssignment_CameraSettingsCam1Out1.BED,
-                        InternalCameraControlEnum.GearTriggerMode_CameraSettingsCam1Out1.IGNORE,
+                        InternalCameraControlEnum.CameraAssignment_CameraSettingsCam1Out1.Bed,
+                        InternalCameraControlEnum.GearTriggerMode_CameraSettingsCam1Out1.Off,
                         0, 255, 255,
-                        InternalCameraControlEnum.TurnSignalTriggerMode_CameraSettingsCam1Out1.BOTH,
+                        InternalCameraControlEnum.TurnSignalTriggerMode_CameraSettingsCam1Out1.LeftAndRight,
                             2, 255, 3, 255,
-                        InternalCameraControlEnum.SpeedTriggerMode_CameraSettingsCam1Out1.IGNORE,
+                        InternalCameraControlEnum.SpeedTriggerMode_CameraSettingsCam1Out1.Off,
                         0, 255, 0, 255,
-                        InternalCameraControlEnum.SwAngleTriggerMode_CameraSettingsCam1Out1.IGNORE,
+                        InternalCameraControlEnum.SwAngleTriggerMode_CameraSettingsCam1Out1.Off,
                         0, 255, 0, 255, 0, 255,
-                        InternalCameraControlEnum.ParkSensorTriggerMode_CameraSettingsCam1Out1.IGNORE,
+                        InternalCameraControlEnum.ParkSensorTriggerMode_CameraSettingsCam1Out1.Off,
                         0, 255);
                     break;
                 // This branch sends no command, so the module keeps its previous settings.
@@ -812,80 +812,80 @@ namespace RadioPRO.Controls
                 case 2:
                     m_camControl.cmd_CameraSettingsCam2Out1SetTriggers(
                         CameraEnabled, TriggersEnabled,
-                        CameraAssignment,
-                        GearTriggerMode,
+                        (InternalCameraControlEnum.CameraAssignment_CameraSettingsCam2Out1)CameraAssignment,
+                        (InternalCameraControlEnum.GearTriggerMode_CameraSettingsCam2Out1)GearTriggerMode,
                         GearTriggerMinHoldImageTime, GearTriggerMaxHoldImageTime, GearTriggerReservedByte, GearTriggerMaxMphThreshold,
-                        TurnSignalTriggerMode,
+                        (InternalCameraControlEnum.TurnSignalTriggerMode_CameraSettingsCam2Out1)TurnSignalTriggerMode,
                         TurnSignalTriggerMinHoldImageTime, TurnSignalTriggerMaxHoldImageTime,
                         TurnSignalTriggerGreaterEqualToMphThreshold, TurnSignalTriggerLessEqualToMphThreshold,
-                        SpeedTriggerMode,
+                        (InternalCameraControlEnum.SpeedTriggerMode_CameraSettingsCam2Out1)SpeedTriggerMode,
                         SpeedTriggerMinHoldImageTime, SpeedTriggerMaxHoldImageTime,
                         SpeedTriggerGreaterEqualToMphThreshold, SpeedTriggerLessEqualToMphThreshold,
-                        SwAngleTriggerMode,
+                        (InternalCameraControlEnum.SwAngleTriggerMode_CameraSettingsCam2Out1)SwAngleTriggerMode,
                         SwAngleTriggerMinHoldImageTime, SwAngleTriggerMaxHoldImageTime,
                         SwAngleTriggerGreaterEqualToAngleThreshold, SwAngleTriggerLessEqualToAngleThreshold,
                         SwAngleTriggerGreaterEqualToMphThreshold, SwAngleTriggerLessEqualToMphThreshold,
-                        ParkSensorMode,
+                        (InternalCameraControlEnum.ParkSensorTriggerMode_CameraSettingsCam2Out1)ParkSensorMode,
                         ParkSensorTriggerMinHoldImageTime, ParkSensorTriggerMaxHoldImageTime
                         );
                     break;
                 case 3:
                     m_camControl.cmd_CameraSettingsCam3Out1SetTriggers(
                         CameraEnabled, TriggersEnabled,
-                        CameraAssignment,
-                        GearTriggerMode,
+                        (InternalCameraControlEnum.CameraAssignment_CameraSettingsCam3Out1)CameraAssignment,
+                        (InternalCameraControlEnum.GearTriggerMode_CameraSettingsCam3Out1)GearTriggerMode,
                         GearTriggerMinHoldImageTime, GearTriggerMaxHoldImageTime, GearTriggerReservedByte, GearTriggerMaxMphThreshold,
-                        TurnSignalTriggerMode,
+                        (InternalCameraControlEnum.TurnSignalTriggerMode_CameraSettingsCam3Out1)TurnSignalTriggerMode,
                         TurnSignalTriggerMinHoldImageTime, TurnSignalTriggerMaxHoldImageTime,
                         TurnSignalTriggerGreaterEqualToMphThreshold, TurnSignalTriggerLessEqualToMphThreshold,
-                        SpeedTriggerMode,
+                        (InternalCameraControlEnum.SpeedTriggerMode_CameraSettingsCam3Out1)SpeedTriggerMode,
                         SpeedTriggerMinHoldImageTime, SpeedTriggerMaxHoldImageTime,
                         SpeedTriggerGreaterEqualToMphThreshold, SpeedTriggerLessEqualToMphThreshold,
-                        SwAngleTriggerMode,
+                        (InternalCameraControlEnum.SwAngleTriggerMode_CameraSettingsCam3Out1)SwAngleTriggerMode,
                         SwAngleTriggerMinHoldImageTime, SwAngleTriggerMaxHoldImageTime,
                         SwAngleTriggerGreaterEqualToAngleThreshold, SwAngleTriggerLessEqualToAngleThreshold,
                         SwAngleTriggerGreaterEqualToMphThreshold, SwAngleTriggerLessEqualToMphThreshold,
-                        ParkSensorMode,
+                        (InternalCameraControlEnum.ParkSensorTriggerMode_CameraSettingsCam3Out1)ParkSensorMode,
                         ParkSensorTriggerMinHoldImageTime, ParkSensorTriggerMaxHoldImageTime
                         );
                     break;
                 case 4:
                     m_camControl.cmd_CameraSettingsCam4Out1SetTriggers(
                         CameraEnabled, TriggersEnabled,
-                        CameraAssignment,
-                        GearTriggerMode,
+                        (InternalCameraControlEnum.CameraAssignment_CameraSettingsCam4Out1)CameraAssignment,
+                        (InternalCameraControlEnum.GearTriggerMode_CameraSettingsCam4Out1)GearTriggerMode,
                         GearTriggerMinHoldImageTime, GearTriggerMaxHoldImageTime, GearTriggerReservedByte, GearTriggerMaxMphThreshold,
-                        TurnSignalTriggerMode,
+                        (InternalCameraControlEnum.TurnSignalTriggerMode_CameraSettingsCam4Out1)TurnSignalTriggerMode,
                         TurnSignalTriggerMinHoldImageTime, TurnSignalTriggerMaxHoldImageTime,
                         TurnSignalTriggerGreaterEqualToMphThreshold, TurnSignalTriggerLessEqualToMphThreshold,
-                        SpeedTriggerMode,
+                        (InternalCameraControlEnum.SpeedTriggerMode_CameraSettingsCam4Out1)SpeedTriggerMode,
                         SpeedTriggerMinHoldImageTime, SpeedTriggerMaxHoldImageTime,
                         SpeedTriggerGreaterEqualToMphThreshold, SpeedTriggerLessEqualToMphThreshold,
-                        SwAngleTriggerMode,
+                        (InternalCameraControlEnum.SwAngleTriggerMode_CameraSettingsCam4Out1)SwAngleTriggerMode,
                         SwAngleTriggerMinHoldImageTime, SwAngleTriggerMaxHoldImageTime,
                         SwAngleTriggerGreaterEqualToAngleThreshold, SwAngleTriggerLessEqualToAngleThreshold,
                         SwAngleTriggerGreaterEqualToMphThreshold, SwAngleTriggerLessEqualToMphThreshold,
-                        ParkSensorMode,
+                        (InternalCameraControlEnum.ParkSensorTriggerMode_CameraSettingsCam4Out1)ParkSensorMode,
                         ParkSensorTriggerMinHoldImageTime, ParkSensorTriggerMaxHoldImageTime
                         );
                     break;
                 case 5:
                     m_camControl.cmd_CameraSettingsCam5Out1SetTriggers(
                         CameraEnabled, TriggersEnabled,
-                        CameraAssignment,
-                        GearTriggerMode,
+                        (InternalCameraControlEnum.CameraAssignment_CameraSettingsCam5Out1)CameraAssignment,
+                        (InternalCameraControlEnum.GearTriggerMode_CameraSettingsCam5Out1)GearTriggerMode,
                         GearTriggerMinHoldImageTime, GearTriggerMaxHoldImageTime, GearTriggerReservedByte, GearTriggerMaxMphThreshold,
-                        TurnSignalTriggerMode,
+                        (InternalCameraControlEnum.TurnSignalTriggerMode_CameraSettingsCam5Out1)TurnSignalTriggerMode,
                         TurnSignalTriggerMinHoldImageTime, TurnSignalTriggerMaxHoldImageTime,
                         TurnSignalTriggerGreaterEqualToMphThreshold, TurnSignalTriggerLessEqualToMphThreshold,
-                        SpeedTriggerMode,
+                        (InternalCameraControlEnum.SpeedTriggerMode_CameraSettingsCam5Out1)SpeedTriggerMode,
                         SpeedTriggerMinHoldImageTime, SpeedTriggerMaxHoldImageTime,
                         SpeedTriggerGreaterEqualToMphThreshold, SpeedTriggerLessEqualToMphThreshold,
-                        SwAngleTriggerMode,
+                        (InternalCameraControlEnum.SwAngleTriggerMode_CameraSettingsCam5Out1)SwAngleTriggerMode,
                         SwAngleTriggerMinHoldImageTime, SwAngleTriggerMaxHoldImageTime,
                         SwAngleTriggerGreaterEqualToAngleThreshold, SwAngleTriggerLessEqualToAngleThreshold,
                         SwAngleTriggerGreaterEqualToMphThreshold, SwAngleTriggerLessEqualToMphThreshold,
-                        ParkSensorMode,
+                        (InternalCameraControlEnum.ParkSensorTriggerMode_CameraSettingsCam5Out1)ParkSensorMode,
                         ParkSensorTriggerMinHoldImageTime, ParkSensorTriggerMaxHoldImageTime
                         );
                     break;

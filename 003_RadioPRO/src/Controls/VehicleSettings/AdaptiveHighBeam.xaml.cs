@@ -52,19 +52,19 @@ namespace RadioPRO.Controls.VehicleSettings
             // empty. In that case no status will match and only a warning is logged.
             if (this.m_vehSet.AdaptiveHighBeamStatusOffAvailable())
             {
-                items.Add(new KeyValuePair<int, string>((int)(VehicleSettingsEnum.STATUS_AdaptiveHighBeam.AdaptiveHighBeamStatusChange.Off), "Off"));
+                items.Add(new KeyValuePair<int, string>((int)(VehicleSettingsEnum.STATUS_AdaptiveHighBeam.Off), "Off"));
             }
             if (this.m_vehSet.AdaptiveHighBeamStatusOnAvailable())
             {
-                items.Add(new KeyValuePair<int, string>((int)(VehicleSettingsEnum.STATUS_AdaptiveHighBeam.AdaptiveHighBeamStatusChange.On), "On"));
+                items.Add(new KeyValuePair<int, string>((int)(VehicleSettingsEnum.STATUS_AdaptiveHighBeam.On), "On"));
             }
             if (this.m_vehSet.AdaptiveHighBeamStatusLowSensitivityAvailable())
             {
-                items.Add(new KeyValuePair<int, string>((int)(VehicleSettingsEnum.STATUS_AdaptiveHighBeam.AdaptiveHighBeamStatusChange.LowSensitivity), "Low Sensitivity"));
+                items.Add(new KeyValuePair<int, string>((int)(VehicleSettingsEnum.STATUS_AdaptiveHighBeam.LowSensitivity), "Low Sensitivity"));
             }
             if (this.m_vehSet.AdaptiveHighBeamStatusNormalSensitivityAvailable())
             {
-                items.Add(new KeyValuePair<int, string>((int)(VehicleSettingsEnum.STATUS_AdaptiveHighBeam.AdaptiveHighBeamStatusChange.NormalSensitivity), "Normal Sensitivity"));
+                items.Add(new KeyValuePair<int, string>((int)(VehicleSettingsEnum.STATUS_AdaptiveHighBeam.NormalSensitivity), "Normal Sensitivity"));
             }
 
             // Assigning a new ItemsSource drops the current selection. A config change can
@@ -150,22 +150,22 @@ namespace RadioPRO.Controls.VehicleSettings
 
             switch (option.Key)
             {
-                case ((int)VehicleSettingsEnum.STATUS_AdaptiveHighBeam.AdaptiveHighBeamStatusChange.Off):
+                case ((int)VehicleSettingsEnum.STATUS_AdaptiveHighBeam.Off):
                 {
                     this.m_vehSet.cmd_AdaptiveHighBeamOff();
                     break;
                 }
-                case ((int)VehicleSettingsEnum.STATUS_AdaptiveHighBeam.AdaptiveHighBeamStatusChange.On):
+                case ((int)VehicleSettingsEnum.STATUS_AdaptiveHighBeam.On):
                 {
                     this.m_vehSet.cmd_AdaptiveHighBeamOn();
                     break;
                 }
-                case ((int)VehicleSettingsEnum.STATUS_AdaptiveHighBeam.AdaptiveHighBeamStatusChange.LowSensitivity):
+                case ((int)VehicleSettingsEnum.STATUS_AdaptiveHighBeam.LowSensitivity):
                 {
                     this.m_vehSet.cmd_AdaptiveHighBeamLowSensitivity();
                     break;
                 }
-                case ((int)VehicleSettingsEnum.STATUS_AdaptiveHighBeam.AdaptiveHighBeamStatusChange.NormalSensitivity):
+                case ((int)VehicleSettingsEnum.STATUS_AdaptiveHighBeam.NormalSensitivity):
                 {
                     this.m_vehSet.cmd_AdaptiveHighBeamNormalSensitivity();
                     break;

@@ -49,11 +49,11 @@ namespace RadioPRO.Controls.VehicleSettings
             // status can be selected, and a warning is logged.
             if (this.m_vehSet.AeroModeStatusOffAvailable())
             {
-                items.Add(new KeyValuePair<int, string>((int)(VehicleSettingsEnum.STATUS_AeroMode.AeroModeStatusChange.Off), "Off"));
+                items.Add(new KeyValuePair<int, string>((int)(VehicleSettingsEnum.STATUS_AeroMode.Off), "Off"));
             }
             if (this.m_vehSet.AeroModeStatusOnAvailable())
             {
-                items.Add(new KeyValuePair<int, string>((int)(VehicleSettingsEnum.STATUS_AeroMode.AeroModeStatusChange.On), "On"));
+                items.Add(new KeyValuePair<int, string>((int)(VehicleSettingsEnum.STATUS_AeroMode.On), "On"));
             }
 
             // Replacing ItemsSource clears the selection until the next status update reselects
@@ -134,12 +134,12 @@ namespace RadioPRO.Controls.VehicleSettings
 
             switch (option.Key)
             {
-                case ((int)VehicleSettingsEnum.STATUS_AeroMode.AeroModeStatusChange.Off):
+                case ((int)VehicleSettingsEnum.STATUS_AeroMode.Off):
                 {
                     this.m_vehSet.cmd_AeroModeOff();
                     break;
                 }
-                case ((int)VehicleSettingsEnum.STATUS_AeroMode.AeroModeStatusChange.On):
+                case ((int)VehicleSettingsEnum.STATUS_AeroMode.On):
                 {
                     this.m_vehSet.cmd_AeroModeOn();
                     break;

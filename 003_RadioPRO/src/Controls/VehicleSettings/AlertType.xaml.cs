@@ -50,15 +50,15 @@ namespace RadioPRO.Controls.VehicleSettings
             // The order is fixed: Off, Chime, Seat Vibration.
             if (this.m_vehSet.AlertTypeStatusOffAvailable())
             {
-                items.Add(new KeyValuePair<int, string>((int)(VehicleSettingsEnum.STATUS_AlertType.AlertTypeStatusChange.Off), "Off"));
+                items.Add(new KeyValuePair<int, string>((int)(VehicleSettingsEnum.STATUS_AlertType.Off), "Off"));
             }
             if (this.m_vehSet.AlertTypeStatusChimeAvailable())
             {
-                items.Add(new KeyValuePair<int, string>((int)(VehicleSettingsEnum.STATUS_AlertType.AlertTypeStatusChange.Chime), "Chime"));
+                items.Add(new KeyValuePair<int, string>((int)(VehicleSettingsEnum.STATUS_AlertType.Chime), "Chime"));
             }
             if (this.m_vehSet.AlertTypeStatusSeatVibrationAvailable())
             {
-                items.Add(new KeyValuePair<int, string>((int)(VehicleSettingsEnum.STATUS_AlertType.AlertTypeStatusChange.SeatVibration), "Seat Vibration"));
+                items.Add(new KeyValuePair<int, string>((int)(VehicleSettingsEnum.STATUS_AlertType.SeatVibration), "Seat Vibration"));
             }
 
             // A new list resets the selection, which AlertTypeUpdate_UI restores only when a
@@ -141,17 +141,17 @@ namespace RadioPRO.Controls.VehicleSettings
 
             switch (option.Key)
             {
-                case ((int)VehicleSettingsEnum.STATUS_AlertType.AlertTypeStatusChange.Off):
+                case ((int)VehicleSettingsEnum.STATUS_AlertType.Off):
                 {
                     this.m_vehSet.cmd_AlertTypeOff();
                     break;
                 }
-                case ((int)VehicleSettingsEnum.STATUS_AlertType.AlertTypeStatusChange.Chime):
+                case ((int)VehicleSettingsEnum.STATUS_AlertType.Chime):
                 {
                     this.m_vehSet.cmd_AlertTypeChime();
                     break;
                 }
-                case ((int)VehicleSettingsEnum.STATUS_AlertType.AlertTypeStatusChange.SeatVibration):
+                case ((int)VehicleSettingsEnum.STATUS_AlertType.SeatVibration):
                 {
                     this.m_vehSet.cmd_AlertTypeSeatVibration();
                     break;

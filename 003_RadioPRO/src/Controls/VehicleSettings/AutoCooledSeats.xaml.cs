@@ -38,9 +38,9 @@ namespace RadioPRO.Controls.VehicleSettings
         {
             List<KeyValuePair<int, string>> items = new List<KeyValuePair<int, string>>();
             if (m_vehSet.AutoCooledSeatsStatusOffAvailable())
-                items.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.Toggle_State.Off, "Off"));
+                items.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_AutoCooledSeats.Off, "Off"));
             if (m_vehSet.AutoCooledSeatsStatusOnAvailable())
-                items.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.Toggle_State.On, "On"));
+                items.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_AutoCooledSeats.On, "On"));
             ui_setting.ui_combobox.ItemsSource = items;
             this.Visibility = m_vehSet.AutoCooledSeatsEnabled() && m_vehSet.ModuleBlockActive() ? Visibility.Visible : Visibility.Collapsed;
         }
@@ -110,10 +110,10 @@ namespace RadioPRO.Controls.VehicleSettings
             KeyValuePair<int, string> kvp = (KeyValuePair<int, string>)selection;
             switch (kvp.Key)
             {
-                case (int)VehicleSettingsEnum.Toggle_State.Off:
+                case (int)VehicleSettingsEnum.STATUS_AutoCooledSeats.Off:
                     m_vehSet.cmd_AutoCooledSeatsOff();
                     break;
-                case (int)VehicleSettingsEnum.Toggle_State.On:
+                case (int)VehicleSettingsEnum.STATUS_AutoCooledSeats.On:
                     m_vehSet.cmd_AutoCooledSeatsOn();
                     break;
                 default:

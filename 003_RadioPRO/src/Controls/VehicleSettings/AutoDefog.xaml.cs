@@ -37,9 +37,9 @@ namespace RadioPRO.Controls.VehicleSettings
         {
             List<KeyValuePair<int, string>> items = new List<KeyValuePair<int, string>>();
             if (m_vehSet.AutoDefogStatusOffAvailable())
-                items.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.Toggle_State.Off, "Off"));
+                items.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_AutoDefog.Off, "Off"));
             if (m_vehSet.AutoDefogStatusOnAvailable())
-                items.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.Toggle_State.On, "On"));
+                items.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_AutoDefog.On, "On"));
             ui_setting.ui_combobox.ItemsSource = items;
             this.Visibility = m_vehSet.AutoDefogEnabled() && m_vehSet.ModuleBlockActive() ? Visibility.Visible : Visibility.Collapsed;
         }
@@ -106,10 +106,10 @@ namespace RadioPRO.Controls.VehicleSettings
             KeyValuePair<int, string> kvp = (KeyValuePair<int, string>)selection;
             switch (kvp.Key)
             {
-                case (int)VehicleSettingsEnum.Toggle_State.Off:
+                case (int)VehicleSettingsEnum.STATUS_AutoDefog.Off:
                     m_vehSet.cmd_AutoDefogOff();
                     break;
-                case (int)VehicleSettingsEnum.Toggle_State.On:
+                case (int)VehicleSettingsEnum.STATUS_AutoDefog.On:
                     m_vehSet.cmd_AutoDefogOn();
                     break;
                 default:

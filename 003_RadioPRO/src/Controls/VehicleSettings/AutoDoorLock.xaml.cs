@@ -37,9 +37,9 @@ namespace RadioPRO.Controls.VehicleSettings
         {
             List<KeyValuePair<int, string>> items = new List<KeyValuePair<int, string>>();
             if (m_vehSet.AutoDoorLockStatusOffAvailable())
-                items.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.Toggle_State.Off, "Off"));
+                items.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_AutoDoorLock.Off, "Off"));
             if (m_vehSet.AutoDoorLockStatusOnAvailable())
-                items.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.Toggle_State.On, "On"));
+                items.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_AutoDoorLock.On, "On"));
             ui_setting.ui_combobox.ItemsSource = items;
             this.Visibility = m_vehSet.AutoDoorLockEnabled() && m_vehSet.ModuleBlockActive() ? Visibility.Visible : Visibility.Collapsed;
         }
@@ -107,10 +107,10 @@ namespace RadioPRO.Controls.VehicleSettings
             KeyValuePair<int, string> kvp = (KeyValuePair<int, string>)selection;
             switch (kvp.Key)
             {
-                case (int)VehicleSettingsEnum.Toggle_State.Off:
+                case (int)VehicleSettingsEnum.STATUS_AutoDoorLock.Off:
                     m_vehSet.cmd_AutoDoorLockOff();
                     break;
-                case (int)VehicleSettingsEnum.Toggle_State.On:
+                case (int)VehicleSettingsEnum.STATUS_AutoDoorLock.On:
                     m_vehSet.cmd_AutoDoorLockOn();
                     break;
                 default:

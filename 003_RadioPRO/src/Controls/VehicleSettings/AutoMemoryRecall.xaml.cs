@@ -39,13 +39,13 @@ namespace RadioPRO.Controls.VehicleSettings
             List<KeyValuePair<int, string>> comboItems = new List<KeyValuePair<int, string>>();
 
             if (m_vehSet.AutoMemoryRecallStatusOffAvailable())
-                comboItems.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_AutoMemoryRecall.OFF, "Off"));
+                comboItems.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_AutoMemoryRecall.Off, "Off"));
             if (m_vehSet.AutoMemoryRecallStatusOnAvailable())
-                comboItems.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_AutoMemoryRecall.ON, "On"));
+                comboItems.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_AutoMemoryRecall.On, "On"));
             if (m_vehSet.AutoMemoryRecallStatusDoorOpenAvailable())
-                comboItems.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_AutoMemoryRecall.DOOR_OPEN, "Door Open"));
+                comboItems.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_AutoMemoryRecall.DoorOpen, "Door Open"));
             if (m_vehSet.AutoMemoryRecallStatusIgnitionAvailable())
-                comboItems.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_AutoMemoryRecall.IGNITION, "Ignition"));
+                comboItems.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_AutoMemoryRecall.Ignition, "Ignition"));
 
             ui_setting.ui_combobox.ItemsSource = comboItems;
 
@@ -130,16 +130,16 @@ namespace RadioPRO.Controls.VehicleSettings
 
             switch (p.Key)
             {
-                case (int)VehicleSettingsEnum.STATUS_AutoMemoryRecall.OFF:
+                case (int)VehicleSettingsEnum.STATUS_AutoMemoryRecall.Off:
                     m_vehSet.cmd_AutoMemoryRecallOff();
                     break;
-                case (int)VehicleSettingsEnum.STATUS_AutoMemoryRecall.ON:
+                case (int)VehicleSettingsEnum.STATUS_AutoMemoryRecall.On:
                     m_vehSet.cmd_AutoMemoryRecallOn();
                     break;
-                case (int)VehicleSettingsEnum.STATUS_AutoMemoryRecall.DOOR_OPEN:
+                case (int)VehicleSettingsEnum.STATUS_AutoMemoryRecall.DoorOpen:
                     m_vehSet.cmd_AutoMemoryRecallDoorOpen();
                     break;
-                case (int)VehicleSettingsEnum.STATUS_AutoMemoryRecall.IGNITION:
+                case (int)VehicleSettingsEnum.STATUS_AutoMemoryRecall.Ignition:
                     m_vehSet.cmd_AutoMemoryRecallIgnition();
                     break;
                 default:

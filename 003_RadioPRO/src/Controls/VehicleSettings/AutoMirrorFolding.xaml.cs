@@ -39,9 +39,9 @@ namespace RadioPRO.Controls.VehicleSettings
             List<KeyValuePair<int, string>> comboItems = new List<KeyValuePair<int, string>>();
 
             if (m_vehSet.AutoMirrorFoldingStatusOffAvailable())
-                comboItems.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_AutoMirrorFolding.OFF, "Off"));
+                comboItems.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_AutoMirrorFolding.Off, "Off"));
             if (m_vehSet.AutoMirrorFoldingStatusOnAvailable())
-                comboItems.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_AutoMirrorFolding.ON, "On"));
+                comboItems.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_AutoMirrorFolding.On, "On"));
 
             ui_setting.ui_combobox.ItemsSource = comboItems;
 
@@ -124,10 +124,10 @@ namespace RadioPRO.Controls.VehicleSettings
 
             switch (p.Key)
             {
-                case (int)VehicleSettingsEnum.STATUS_AutoMirrorFolding.OFF:
+                case (int)VehicleSettingsEnum.STATUS_AutoMirrorFolding.Off:
                     m_vehSet.cmd_AutoMirrorFoldingOff();
                     break;
-                case (int)VehicleSettingsEnum.STATUS_AutoMirrorFolding.ON:
+                case (int)VehicleSettingsEnum.STATUS_AutoMirrorFolding.On:
                     m_vehSet.cmd_AutoMirrorFoldingOn();
                     break;
                 default:

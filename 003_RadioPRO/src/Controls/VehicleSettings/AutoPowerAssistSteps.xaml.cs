@@ -39,11 +39,11 @@ namespace RadioPRO.Controls.VehicleSettings
             List<KeyValuePair<int, string>> comboItems = new List<KeyValuePair<int, string>>();
 
             if (m_vehSet.AutoPowerAssistStepsStatusOffAvailable())
-                comboItems.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_AutoPowerAssistSteps.OFF, "Off"));
+                comboItems.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_AutoPowerAssistSteps.Off, "Off"));
             if (m_vehSet.AutoPowerAssistStepsStatusOnAvailable())
-                comboItems.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_AutoPowerAssistSteps.ON, "On"));
+                comboItems.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_AutoPowerAssistSteps.On, "On"));
             if (m_vehSet.AutoPowerAssistStepsStatusExtendedAvailable())
-                comboItems.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_AutoPowerAssistSteps.EXTENDED, "Extended"));
+                comboItems.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_AutoPowerAssistSteps.Extended, "Extended"));
 
             ui_setting.ui_combobox.ItemsSource = comboItems;
 
@@ -127,13 +127,13 @@ namespace RadioPRO.Controls.VehicleSettings
 
             switch (p.Key)
             {
-                case (int)VehicleSettingsEnum.STATUS_AutoPowerAssistSteps.OFF:
+                case (int)VehicleSettingsEnum.STATUS_AutoPowerAssistSteps.Off:
                     m_vehSet.cmd_AutoPowerAssistStepsOff();
                     break;
-                case (int)VehicleSettingsEnum.STATUS_AutoPowerAssistSteps.ON:
+                case (int)VehicleSettingsEnum.STATUS_AutoPowerAssistSteps.On:
                     m_vehSet.cmd_AutoPowerAssistStepsOn();
                     break;
-                case (int)VehicleSettingsEnum.STATUS_AutoPowerAssistSteps.EXTENDED:
+                case (int)VehicleSettingsEnum.STATUS_AutoPowerAssistSteps.Extended:
                     m_vehSet.cmd_AutoPowerAssistStepsExtended();
                     break;
                 default:

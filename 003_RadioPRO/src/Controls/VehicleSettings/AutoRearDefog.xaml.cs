@@ -36,9 +36,9 @@ namespace RadioPRO.Controls.VehicleSettings
             List<KeyValuePair<int, string>> comboItems = new List<KeyValuePair<int, string>>();
 
             if (m_vehSet.AutoRearDefogStatusOffAvailable())
-                comboItems.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_AutoRearDefog.OFF, "Off"));
+                comboItems.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_AutoRearDefog.Off, "Off"));
             if (m_vehSet.AutoRearDefogStatusOnAvailable())
-                comboItems.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_AutoRearDefog.ON, "On"));
+                comboItems.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_AutoRearDefog.On, "On"));
 
             ui_setting.ui_combobox.ItemsSource = comboItems;
 
@@ -119,10 +119,10 @@ namespace RadioPRO.Controls.VehicleSettings
 
             switch (p.Key)
             {
-                case (int)VehicleSettingsEnum.STATUS_AutoRearDefog.OFF:
+                case (int)VehicleSettingsEnum.STATUS_AutoRearDefog.Off:
                     m_vehSet.cmd_AutoRearDefogOff();
                     break;
-                case (int)VehicleSettingsEnum.STATUS_AutoRearDefog.ON:
+                case (int)VehicleSettingsEnum.STATUS_AutoRearDefog.On:
                     m_vehSet.cmd_AutoRearDefogOn();
                     break;
                 default:

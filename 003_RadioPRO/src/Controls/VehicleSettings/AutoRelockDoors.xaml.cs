@@ -37,9 +37,9 @@ namespace RadioPRO.Controls.VehicleSettings
             List<KeyValuePair<int, string>> comboItems = new List<KeyValuePair<int, string>>();
 
             if (m_vehSet.AutoRelockDoorsStatusOffAvailable())
-                comboItems.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_AutoRelockDoors.OFF, "Off"));
+                comboItems.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_AutoRelockDoors.Off, "Off"));
             if (m_vehSet.AutoRelockDoorsStatusOnAvailable())
-                comboItems.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_AutoRelockDoors.ON, "On"));
+                comboItems.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_AutoRelockDoors.On, "On"));
 
             ui_setting.ui_combobox.ItemsSource = comboItems;
 
@@ -117,10 +117,10 @@ namespace RadioPRO.Controls.VehicleSettings
 
             switch (p.Key)
             {
-                case (int)VehicleSettingsEnum.STATUS_AutoRelockDoors.OFF:
+                case (int)VehicleSettingsEnum.STATUS_AutoRelockDoors.Off:
                     m_vehSet.cmd_AutoRelockDoorsOff();
                     break;
-                case (int)VehicleSettingsEnum.STATUS_AutoRelockDoors.ON:
+                case (int)VehicleSettingsEnum.STATUS_AutoRelockDoors.On:
                     m_vehSet.cmd_AutoRelockDoorsOn();
                     break;
                 default:

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Windows;
 using System.Windows.Controls;
 
-using ggpwin32;
 
 using RadioPRO.Utilities;
 
@@ -60,11 +59,11 @@ namespace RadioPRO.Controls.VehicleSettings
       List<KeyValuePair<int, string>> items = new List<KeyValuePair<int, string>>();
       if (m_vehSet.AutoWipeInReverseGearStatusOffAvailable())
       {
-        items.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_AutoWipeInReverseGear.AutoWipeInReverseGearStatus_Off_0x6400, "Off"));
+        items.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_AutoWipeInReverseGear.Off, "Off"));
       }
       if (m_vehSet.AutoWipeInReverseGearStatusOnAvailable())
       {
-        items.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_AutoWipeInReverseGear.AutoWipeInReverseGearStatus_On_0x6401, "On"));
+        items.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_AutoWipeInReverseGear.On, "On"));
       }
       ui_setting.ui_combobox.ItemsSource = items;
       this.Visibility = (m_vehSet.AutoWipeInReverseGearEnabled() && m_vehSet.ModuleBlockActive()) ? Visibility.Visible : Visibility.Collapsed;
@@ -140,10 +139,10 @@ namespace RadioPRO.Controls.VehicleSettings
       KeyValuePair<int, string> kvp = (KeyValuePair<int, string>)selection;
       switch ((VehicleSettingsEnum.STATUS_AutoWipeInReverseGear)kvp.Key)
       {
-        case VehicleSettingsEnum.STATUS_AutoWipeInReverseGear.AutoWipeInReverseGearStatus_Off_0x6400:
+        case VehicleSettingsEnum.STATUS_AutoWipeInReverseGear.Off:
           m_vehSet.cmd_AutoWipeInReverseGearOff();
           break;
-        case VehicleSettingsEnum.STATUS_AutoWipeInReverseGear.AutoWipeInReverseGearStatus_On_0x6401:
+        case VehicleSettingsEnum.STATUS_AutoWipeInReverseGear.On:
           m_vehSet.cmd_AutoWipeInReverseGearOn();
           break;
         default:

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Windows;
 using System.Windows.Controls;
 
-using ggpwin32;
 
 using RadioPRO.Utilities;
 
@@ -58,15 +57,15 @@ namespace RadioPRO.Controls.VehicleSettings
       List<KeyValuePair<int, string>> items = new List<KeyValuePair<int, string>>();
       if (m_vehSet.BlindSpotAlertStatusOffAvailable())
       {
-        items.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_BlindSpotAlert.BlindSpotAlertStatus_Off_0x6600, "Off"));
+        items.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_BlindSpotAlert.Off, "Off"));
       }
       if (m_vehSet.BlindSpotAlertStatusLightsOnlyAvailable())
       {
-        items.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_BlindSpotAlert.BlindSpotAlertStatus_LightsOnly_0x6601, "Lights Only"));
+        items.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_BlindSpotAlert.LightsOnly, "Lights Only"));
       }
       if (m_vehSet.BlindSpotAlertStatusLightsAndChimeAvailable())
       {
-        items.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_BlindSpotAlert.BlindSpotAlertStatus_LightsAndChime_0x6602, "Lights And Chime"));
+        items.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_BlindSpotAlert.LightsAndChime, "Lights And Chime"));
       }
       ui_setting.ui_combobox.ItemsSource = items;
       this.Visibility = (m_vehSet.BlindSpotAlertEnabled() && m_vehSet.ModuleBlockActive()) ? Visibility.Visible : Visibility.Collapsed;
@@ -146,13 +145,13 @@ namespace RadioPRO.Controls.VehicleSettings
       KeyValuePair<int, string> kvp = (KeyValuePair<int, string>)selection;
       switch ((VehicleSettingsEnum.STATUS_BlindSpotAlert)kvp.Key)
       {
-        case VehicleSettingsEnum.STATUS_BlindSpotAlert.BlindSpotAlertStatus_Off_0x6600:
+        case VehicleSettingsEnum.STATUS_BlindSpotAlert.Off:
           m_vehSet.cmd_BlindSpotAlertOff();
           break;
-        case VehicleSettingsEnum.STATUS_BlindSpotAlert.BlindSpotAlertStatus_LightsOnly_0x6601:
+        case VehicleSettingsEnum.STATUS_BlindSpotAlert.LightsOnly:
           m_vehSet.cmd_BlindSpotAlertLightsOnly();
           break;
-        case VehicleSettingsEnum.STATUS_BlindSpotAlert.BlindSpotAlertStatus_LightsAndChime_0x6602:
+        case VehicleSettingsEnum.STATUS_BlindSpotAlert.LightsAndChime:
           m_vehSet.cmd_BlindSpotAlertLightsAndChime();
           break;
         default:

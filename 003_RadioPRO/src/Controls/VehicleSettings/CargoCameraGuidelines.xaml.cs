@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Windows;
 using System.Windows.Controls;
 
-using ggpwin32;
 
 using RadioPRO.Utilities;
 
@@ -55,11 +54,11 @@ namespace RadioPRO.Controls.VehicleSettings
       List<KeyValuePair<int, string>> items = new List<KeyValuePair<int, string>>();
       if (m_vehSet.CargoCameraGuidelinesStatusOffAvailable())
       {
-        items.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_CargoCameraGuidelines.CargoCameraGuidelinesStatus_Off_0x6500, "Off"));
+        items.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_CargoCameraGuidelines.Off, "Off"));
       }
       if (m_vehSet.CargoCameraGuidelinesStatusOnAvailable())
       {
-        items.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_CargoCameraGuidelines.CargoCameraGuidelinesStatus_On_0x6501, "On"));
+        items.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_CargoCameraGuidelines.On, "On"));
       }
       ui_setting.ui_combobox.ItemsSource = items;
       this.Visibility = (m_vehSet.CargoCameraGuidelinesEnabled() && m_vehSet.ModuleBlockActive()) ? Visibility.Visible : Visibility.Collapsed;
@@ -134,10 +133,10 @@ namespace RadioPRO.Controls.VehicleSettings
       KeyValuePair<int, string> kvp = (KeyValuePair<int, string>)selection;
       switch ((VehicleSettingsEnum.STATUS_CargoCameraGuidelines)kvp.Key)
       {
-        case VehicleSettingsEnum.STATUS_CargoCameraGuidelines.CargoCameraGuidelinesStatus_Off_0x6500:
+        case VehicleSettingsEnum.STATUS_CargoCameraGuidelines.Off:
           m_vehSet.cmd_CargoCameraGuidelinesOff();
           break;
-        case VehicleSettingsEnum.STATUS_CargoCameraGuidelines.CargoCameraGuidelinesStatus_On_0x6501:
+        case VehicleSettingsEnum.STATUS_CargoCameraGuidelines.On:
           m_vehSet.cmd_CargoCameraGuidelinesOn();
           break;
         default:

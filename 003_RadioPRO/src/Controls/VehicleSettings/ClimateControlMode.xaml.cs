@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Windows;
 using System.Windows.Controls;
 
-using ggpwin32;
 
 using RadioPRO.Utilities;
 
@@ -57,15 +56,15 @@ namespace RadioPRO.Controls.VehicleSettings
       List<KeyValuePair<int, string>> items = new List<KeyValuePair<int, string>>();
       if (m_vehSet.ClimateControlModeStatusOffAvailable())
       {
-        items.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_ClimateControlMode.ClimateControlModeStatus_Off_0x6200, "Off"));
+        items.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_ClimateControlMode.Off, "Off"));
       }
       if (m_vehSet.ClimateControlModeStatusOnAvailable())
       {
-        items.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_ClimateControlMode.ClimateControlModeStatus_On_0x6201, "On"));
+        items.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_ClimateControlMode.On, "On"));
       }
       if (m_vehSet.ClimateControlModeStatusLastSettingAvailable())
       {
-        items.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_ClimateControlMode.ClimateControlModeStatus_LastSetting_0x6202, "Last Setting"));
+        items.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_ClimateControlMode.LastSetting, "Last Setting"));
       }
       ui_setting.ui_combobox.ItemsSource = items;
       this.Visibility = (m_vehSet.ClimateControlModeEnabled() && m_vehSet.ModuleBlockActive()) ? Visibility.Visible : Visibility.Collapsed;
@@ -140,13 +139,13 @@ namespace RadioPRO.Controls.VehicleSettings
       KeyValuePair<int, string> kvp = (KeyValuePair<int, string>)selection;
       switch ((VehicleSettingsEnum.STATUS_ClimateControlMode)kvp.Key)
       {
-        case VehicleSettingsEnum.STATUS_ClimateControlMode.ClimateControlModeStatus_Off_0x6200:
+        case VehicleSettingsEnum.STATUS_ClimateControlMode.Off:
           m_vehSet.cmd_ClimateControlModeOff();
           break;
-        case VehicleSettingsEnum.STATUS_ClimateControlMode.ClimateControlModeStatus_On_0x6201:
+        case VehicleSettingsEnum.STATUS_ClimateControlMode.On:
           m_vehSet.cmd_ClimateControlModeOn();
           break;
-        case VehicleSettingsEnum.STATUS_ClimateControlMode.ClimateControlModeStatus_LastSetting_0x6202:
+        case VehicleSettingsEnum.STATUS_ClimateControlMode.LastSetting:
           m_vehSet.cmd_ClimateControlModeLastSetting();
           break;
         // Any key without a matching command is logged; nothing is sent to the vehicle.

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Windows;
 using System.Windows.Controls;
 
-using ggpwin32;
 
 using RadioPRO.Utilities;
 
@@ -57,19 +56,19 @@ namespace RadioPRO.Controls.VehicleSettings
       List<KeyValuePair<int, string>> items = new List<KeyValuePair<int, string>>();
       if (m_vehSet.CollisionPreparationStatusOffAvailable())
       {
-        items.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_CollisionPreparation.CollisionPreparationStatus_Off_0x6B00, "Off"));
+        items.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_CollisionPreparation.Off, "Off"));
       }
       if (m_vehSet.CollisionPreparationStatusOnAvailable())
       {
-        items.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_CollisionPreparation.CollisionPreparationStatus_On_0x6B01, "On"));
+        items.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_CollisionPreparation.On, "On"));
       }
       if (m_vehSet.CollisionPreparationStatusAlertAvailable())
       {
-        items.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_CollisionPreparation.CollisionPreparationStatus_Alert_0x6B02, "Alert"));
+        items.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_CollisionPreparation.Alert, "Alert"));
       }
       if (m_vehSet.CollisionPreparationStatusAlertAndBrakeAvailable())
       {
-        items.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_CollisionPreparation.CollisionPreparationStatus_AlertAndBrake_0x6B03, "Alert And Brake"));
+        items.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_CollisionPreparation.AlertAndBrake, "Alert And Brake"));
       }
       ui_setting.ui_combobox.ItemsSource = items;
       this.Visibility = (m_vehSet.CollisionPreparationEnabled() && m_vehSet.ModuleBlockActive()) ? Visibility.Visible : Visibility.Collapsed;
@@ -147,16 +146,16 @@ namespace RadioPRO.Controls.VehicleSettings
       KeyValuePair<int, string> kvp = (KeyValuePair<int, string>)selection;
       switch ((VehicleSettingsEnum.STATUS_CollisionPreparation)kvp.Key)
       {
-        case VehicleSettingsEnum.STATUS_CollisionPreparation.CollisionPreparationStatus_Off_0x6B00:
+        case VehicleSettingsEnum.STATUS_CollisionPreparation.Off:
           m_vehSet.cmd_CollisionPreparationOff();
           break;
-        case VehicleSettingsEnum.STATUS_CollisionPreparation.CollisionPreparationStatus_On_0x6B01:
+        case VehicleSettingsEnum.STATUS_CollisionPreparation.On:
           m_vehSet.cmd_CollisionPreparationOn();
           break;
-        case VehicleSettingsEnum.STATUS_CollisionPreparation.CollisionPreparationStatus_Alert_0x6B02:
+        case VehicleSettingsEnum.STATUS_CollisionPreparation.Alert:
           m_vehSet.cmd_CollisionPreparationAlert();
           break;
-        case VehicleSettingsEnum.STATUS_CollisionPreparation.CollisionPreparationStatus_AlertAndBrake_0x6B03:
+        case VehicleSettingsEnum.STATUS_CollisionPreparation.AlertAndBrake:
           m_vehSet.cmd_CollisionPreparationAlertAndBrake();
           break;
         // Unknown keys are logged and no command is sent.

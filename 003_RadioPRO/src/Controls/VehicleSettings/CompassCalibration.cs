@@ -63,12 +63,12 @@ namespace RadioPRO.Controls.VehicleSettings
 
 			if(m_vehSet.CompassCalibrationStatusOffAvailable())
 			{
-				items.Add(new KeyValuePair<int, string>((int) VehicleSettingsEnum.STATUS_CompassCalibration.OFF, "Off"));
+				items.Add(new KeyValuePair<int, string>((int) VehicleSettingsEnum.STATUS_CompassCalibration.Off, "Off"));
 			}
 
 			if(m_vehSet.CompassCalibrationStatusOnAvailable())
 			{
-				items.Add(new KeyValuePair<int, string>((int) VehicleSettingsEnum.STATUS_CompassCalibration.ON, "On"));
+				items.Add(new KeyValuePair<int, string>((int) VehicleSettingsEnum.STATUS_CompassCalibration.On, "On"));
 			}
 
 			// Replacing ItemsSource does not restore the selection; the status update does that.
@@ -154,10 +154,10 @@ namespace RadioPRO.Controls.VehicleSettings
 			var pair = (KeyValuePair<int, string>)selection;
 			switch ((VehicleSettingsEnum.STATUS_CompassCalibration)pair.Key)
 			{
-				case VehicleSettingsEnum.STATUS_CompassCalibration.OFF:
+				case VehicleSettingsEnum.STATUS_CompassCalibration.Off:
 					m_vehSet.cmd_CompassCalibrationOff();
 					break;
-				case VehicleSettingsEnum.STATUS_CompassCalibration.ON:
+				case VehicleSettingsEnum.STATUS_CompassCalibration.On:
 					m_vehSet.cmd_CompassCalibrationOn();
 					break;
 				default:

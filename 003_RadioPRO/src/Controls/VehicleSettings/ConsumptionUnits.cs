@@ -64,27 +64,27 @@ namespace RadioPRO.Controls.VehicleSettings
 
 			if(m_vehSet.ConsumptionUnitsStatusMilesAvailable())
 			{
-				items.Add(new KeyValuePair<int, string>((int) VehicleSettingsEnum.STATUS_ConsumptionUnits.MILES, "Miles"));
+				items.Add(new KeyValuePair<int, string>((int) VehicleSettingsEnum.STATUS_ConsumptionUnits.Miles, "Miles"));
 			}
 
 			if(m_vehSet.ConsumptionUnitsStatusKilometersAvailable())
 			{
-				items.Add(new KeyValuePair<int, string>((int) VehicleSettingsEnum.STATUS_ConsumptionUnits.KILOMETERS, "Kilometers"));
+				items.Add(new KeyValuePair<int, string>((int) VehicleSettingsEnum.STATUS_ConsumptionUnits.Kilometers, "Kilometers"));
 			}
 
 			if(m_vehSet.ConsumptionUnitsStatusUsAvailable())
 			{
-				items.Add(new KeyValuePair<int, string>((int) VehicleSettingsEnum.STATUS_ConsumptionUnits.US, "Us"));
+				items.Add(new KeyValuePair<int, string>((int) VehicleSettingsEnum.STATUS_ConsumptionUnits.Us, "Us"));
 			}
 
 			if(m_vehSet.ConsumptionUnitsStatusUkAvailable())
 			{
-				items.Add(new KeyValuePair<int, string>((int) VehicleSettingsEnum.STATUS_ConsumptionUnits.UK, "Uk"));
+				items.Add(new KeyValuePair<int, string>((int) VehicleSettingsEnum.STATUS_ConsumptionUnits.Uk, "Uk"));
 			}
 
 			if(m_vehSet.ConsumptionUnitsStatusL100KmAvailable())
 			{
-				items.Add(new KeyValuePair<int, string>((int) VehicleSettingsEnum.STATUS_ConsumptionUnits.L100KM, "L100 Km"));
+				items.Add(new KeyValuePair<int, string>((int) VehicleSettingsEnum.STATUS_ConsumptionUnits.L100Km, "L100 Km"));
 			}
 
 			// Replacing ItemsSource does not restore the selection; the status update does that.
@@ -172,19 +172,19 @@ namespace RadioPRO.Controls.VehicleSettings
 			// and is only logged.
 			switch ((VehicleSettingsEnum.STATUS_ConsumptionUnits)pair.Key)
 			{
-				case VehicleSettingsEnum.STATUS_ConsumptionUnits.MILES:
+				case VehicleSettingsEnum.STATUS_ConsumptionUnits.Miles:
 					m_vehSet.cmd_ConsumptionUnitsMiles();
 					break;
-				case VehicleSettingsEnum.STATUS_ConsumptionUnits.KILOMETERS:
+				case VehicleSettingsEnum.STATUS_ConsumptionUnits.Kilometers:
 					m_vehSet.cmd_ConsumptionUnitsKilometers();
 					break;
-				case VehicleSettingsEnum.STATUS_ConsumptionUnits.US:
+				case VehicleSettingsEnum.STATUS_ConsumptionUnits.Us:
 					m_vehSet.cmd_ConsumptionUnitsUs();
 					break;
-				case VehicleSettingsEnum.STATUS_ConsumptionUnits.UK:
+				case VehicleSettingsEnum.STATUS_ConsumptionUnits.Uk:
 					m_vehSet.cmd_ConsumptionUnitsUk();
 					break;
-				case VehicleSettingsEnum.STATUS_ConsumptionUnits.L100KM:
+				case VehicleSettingsEnum.STATUS_ConsumptionUnits.L100Km:
 					m_vehSet.cmd_ConsumptionUnitsL100Km();
 					break;
 				default:

@@ -61,12 +61,12 @@ namespace RadioPRO.Controls.VehicleSettings
 
 			if(m_vehSet.DaytimeRunningLightsStatusOffAvailable())
 			{
-				items.Add(new KeyValuePair<int, string>((int) VehicleSettingsEnum.STATUS_DaytimeRunningLights.OFF, "Off"));
+				items.Add(new KeyValuePair<int, string>((int) VehicleSettingsEnum.STATUS_DaytimeRunningLights.Off, "Off"));
 			}
 
 			if(m_vehSet.DaytimeRunningLightsStatusOnAvailable())
 			{
-				items.Add(new KeyValuePair<int, string>((int) VehicleSettingsEnum.STATUS_DaytimeRunningLights.ON, "On"));
+				items.Add(new KeyValuePair<int, string>((int) VehicleSettingsEnum.STATUS_DaytimeRunningLights.On, "On"));
 			}
 
 			ui_setting.ui_combobox.ItemsSource = items;
@@ -151,10 +151,10 @@ namespace RadioPRO.Controls.VehicleSettings
 			var pair = (KeyValuePair<int, string>)selection;
 			switch ((VehicleSettingsEnum.STATUS_DaytimeRunningLights)pair.Key)
 			{
-				case VehicleSettingsEnum.STATUS_DaytimeRunningLights.OFF:
+				case VehicleSettingsEnum.STATUS_DaytimeRunningLights.Off:
 					m_vehSet.cmd_DaytimeRunningLightsOff();
 					break;
-				case VehicleSettingsEnum.STATUS_DaytimeRunningLights.ON:
+				case VehicleSettingsEnum.STATUS_DaytimeRunningLights.On:
 					m_vehSet.cmd_DaytimeRunningLightsOn();
 					break;
 				default:

@@ -61,12 +61,12 @@ namespace RadioPRO.Controls.VehicleSettings
 
 			if(m_vehSet.DaytimeTailLightsStatusOffAvailable())
 			{
-				items.Add(new KeyValuePair<int, string>((int) VehicleSettingsEnum.STATUS_DaytimeTailLights.OFF, "Off"));
+				items.Add(new KeyValuePair<int, string>((int) VehicleSettingsEnum.STATUS_DaytimeTailLights.Off, "Off"));
 			}
 
 			if(m_vehSet.DaytimeTailLightsStatusOnAvailable())
 			{
-				items.Add(new KeyValuePair<int, string>((int) VehicleSettingsEnum.STATUS_DaytimeTailLights.ON, "On"));
+				items.Add(new KeyValuePair<int, string>((int) VehicleSettingsEnum.STATUS_DaytimeTailLights.On, "On"));
 			}
 
 			ui_setting.ui_combobox.ItemsSource = items;
@@ -151,10 +151,10 @@ namespace RadioPRO.Controls.VehicleSettings
 			var pair = (KeyValuePair<int, string>)selection;
 			switch ((VehicleSettingsEnum.STATUS_DaytimeTailLights)pair.Key)
 			{
-				case VehicleSettingsEnum.STATUS_DaytimeTailLights.OFF:
+				case VehicleSettingsEnum.STATUS_DaytimeTailLights.Off:
 					m_vehSet.cmd_DaytimeTailLightsOff();
 					break;
-				case VehicleSettingsEnum.STATUS_DaytimeTailLights.ON:
+				case VehicleSettingsEnum.STATUS_DaytimeTailLights.On:
 					m_vehSet.cmd_DaytimeTailLightsOn();
 					break;
 				default:

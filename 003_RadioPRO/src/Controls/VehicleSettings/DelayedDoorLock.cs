@@ -61,12 +61,12 @@ namespace RadioPRO.Controls.VehicleSettings
 
 			if(m_vehSet.DelayedDoorLockStatusOffAvailable())
 			{
-				items.Add(new KeyValuePair<int, string>((int) VehicleSettingsEnum.STATUS_DelayedDoorLock.OFF, "Off"));
+				items.Add(new KeyValuePair<int, string>((int) VehicleSettingsEnum.STATUS_DelayedDoorLock.Off, "Off"));
 			}
 
 			if(m_vehSet.DelayedDoorLockStatusOnAvailable())
 			{
-				items.Add(new KeyValuePair<int, string>((int) VehicleSettingsEnum.STATUS_DelayedDoorLock.ON, "On"));
+				items.Add(new KeyValuePair<int, string>((int) VehicleSettingsEnum.STATUS_DelayedDoorLock.On, "On"));
 			}
 
 			ui_setting.ui_combobox.ItemsSource = items;
@@ -151,10 +151,10 @@ namespace RadioPRO.Controls.VehicleSettings
 			var pair = (KeyValuePair<int, string>)selection;
 			switch ((VehicleSettingsEnum.STATUS_DelayedDoorLock)pair.Key)
 			{
-				case VehicleSettingsEnum.STATUS_DelayedDoorLock.OFF:
+				case VehicleSettingsEnum.STATUS_DelayedDoorLock.Off:
 					m_vehSet.cmd_DelayedDoorLockOff();
 					break;
-				case VehicleSettingsEnum.STATUS_DelayedDoorLock.ON:
+				case VehicleSettingsEnum.STATUS_DelayedDoorLock.On:
 					m_vehSet.cmd_DelayedDoorLockOn();
 					break;
 				default:

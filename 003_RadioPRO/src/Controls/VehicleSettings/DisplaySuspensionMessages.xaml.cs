@@ -56,12 +56,12 @@ namespace RadioPRO.Controls.VehicleSettings
 
             if (m_vehSet.DisplaySuspensionMessagesStatusWarningAvailable())
             {
-                map.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_DisplaySuspensionMessages.WARNING, "Warning"));
+                map.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_DisplaySuspensionMessages.Warning, "Warning"));
             }
 
             if (m_vehSet.DisplaySuspensionMessagesStatusAllAvailable())
             {
-                map.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_DisplaySuspensionMessages.ALL, "All"));
+                map.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_DisplaySuspensionMessages.All, "All"));
             }
 
             // Replacing ItemsSource discards the previous selection. A rebuild is normally
@@ -154,10 +154,10 @@ namespace RadioPRO.Controls.VehicleSettings
             KeyValuePair<int, string> status = (KeyValuePair<int, string>)selection;
             switch (status.Key)
             {
-                case (int)VehicleSettingsEnum.STATUS_DisplaySuspensionMessages.WARNING:
+                case (int)VehicleSettingsEnum.STATUS_DisplaySuspensionMessages.Warning:
                     m_vehSet.cmd_DisplaySuspensionMessagesWarning();
                     break;
-                case (int)VehicleSettingsEnum.STATUS_DisplaySuspensionMessages.ALL:
+                case (int)VehicleSettingsEnum.STATUS_DisplaySuspensionMessages.All:
                     m_vehSet.cmd_DisplaySuspensionMessagesAll();
                     break;
                 // Reached only for keys not listed above. No command is sent.

@@ -57,17 +57,17 @@ namespace RadioPRO.Controls.VehicleSettings
 
             if (m_vehSet.DistanceUnitsStatusMilesAvailable())
             {
-                map.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_DistanceUnits.MILES, "Miles"));
+                map.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_DistanceUnits.Miles, "Miles"));
             }
 
             if (m_vehSet.DistanceUnitsStatusKilometersAvailable())
             {
-                map.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_DistanceUnits.KILOMETERS, "Kilometers"));
+                map.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_DistanceUnits.Kilometers, "Kilometers"));
             }
 
             if (m_vehSet.DistanceUnitsStatusKm1100Available())
             {
-                map.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_DistanceUnits.KM1100, "Km 1100"));
+                map.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_DistanceUnits.Km1100, "Km 1100"));
             }
 
             // Setting a new ItemsSource drops the current selection until the next status update
@@ -157,13 +157,13 @@ namespace RadioPRO.Controls.VehicleSettings
             KeyValuePair<int, string> status = (KeyValuePair<int, string>)selection;
             switch (status.Key)
             {
-                case (int)VehicleSettingsEnum.STATUS_DistanceUnits.MILES:
+                case (int)VehicleSettingsEnum.STATUS_DistanceUnits.Miles:
                     m_vehSet.cmd_DistanceUnitsMiles();
                     break;
-                case (int)VehicleSettingsEnum.STATUS_DistanceUnits.KILOMETERS:
+                case (int)VehicleSettingsEnum.STATUS_DistanceUnits.Kilometers:
                     m_vehSet.cmd_DistanceUnitsKilometers();
                     break;
-                case (int)VehicleSettingsEnum.STATUS_DistanceUnits.KM1100:
+                case (int)VehicleSettingsEnum.STATUS_DistanceUnits.Km1100:
                     m_vehSet.cmd_DistanceUnitsKm1100();
                     break;
                 // A key with no matching command is logged and nothing is sent to the vehicle.

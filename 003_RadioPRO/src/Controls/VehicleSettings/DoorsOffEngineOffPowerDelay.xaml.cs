@@ -56,22 +56,22 @@ namespace RadioPRO.Controls.VehicleSettings
 
             if (m_vehSet.DoorsOffEngineOffPowerDelayStatusSec0Available())
             {
-                map.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_DoorsOffEngineOffPowerDelay.SEC_0, "Sec 0"));
+                map.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_DoorsOffEngineOffPowerDelay.Sec0, "Sec 0"));
             }
 
             if (m_vehSet.DoorsOffEngineOffPowerDelayStatusSec45Available())
             {
-                map.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_DoorsOffEngineOffPowerDelay.SEC_45, "Sec 45"));
+                map.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_DoorsOffEngineOffPowerDelay.Sec45, "Sec 45"));
             }
 
             if (m_vehSet.DoorsOffEngineOffPowerDelayStatusMin5Available())
             {
-                map.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_DoorsOffEngineOffPowerDelay.MIN_5, "Min 5"));
+                map.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_DoorsOffEngineOffPowerDelay.Min5, "Min 5"));
             }
 
             if (m_vehSet.DoorsOffEngineOffPowerDelayStatusMin10Available())
             {
-                map.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_DoorsOffEngineOffPowerDelay.MIN_10, "Min 10"));
+                map.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_DoorsOffEngineOffPowerDelay.Min10, "Min 10"));
             }
 
             // Replacing the source clears the selection. DoorsOffEngineOffPowerDelayUpdate_UI
@@ -165,16 +165,16 @@ namespace RadioPRO.Controls.VehicleSettings
             KeyValuePair<int, string> status = (KeyValuePair<int, string>)selection;
             switch (status.Key)
             {
-                case (int)VehicleSettingsEnum.STATUS_DoorsOffEngineOffPowerDelay.SEC_0:
+                case (int)VehicleSettingsEnum.STATUS_DoorsOffEngineOffPowerDelay.Sec0:
                     m_vehSet.cmd_DoorsOffEngineOffPowerDelaySec0();
                     break;
-                case (int)VehicleSettingsEnum.STATUS_DoorsOffEngineOffPowerDelay.SEC_45:
+                case (int)VehicleSettingsEnum.STATUS_DoorsOffEngineOffPowerDelay.Sec45:
                     m_vehSet.cmd_DoorsOffEngineOffPowerDelaySec45();
                     break;
-                case (int)VehicleSettingsEnum.STATUS_DoorsOffEngineOffPowerDelay.MIN_5:
+                case (int)VehicleSettingsEnum.STATUS_DoorsOffEngineOffPowerDelay.Min5:
                     m_vehSet.cmd_DoorsOffEngineOffPowerDelayMin5();
                     break;
-                case (int)VehicleSettingsEnum.STATUS_DoorsOffEngineOffPowerDelay.MIN_10:
+                case (int)VehicleSettingsEnum.STATUS_DoorsOffEngineOffPowerDelay.Min10:
                     m_vehSet.cmd_DoorsOffEngineOffPowerDelayMin10();
                     break;
                 // Keys without a command are logged; the vehicle is not contacted.

@@ -56,57 +56,57 @@ namespace RadioPRO.Controls.VehicleSettings
 
             if (m_vehSet.DriveModesStatusOffAvailable())
             {
-                map.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_DriveModes.OFF, "Off"));
+                map.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_DriveModes.Off, "Off"));
             }
 
             if (m_vehSet.DriveModesStatusOnAvailable())
             {
-                map.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_DriveModes.ON, "On"));
+                map.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_DriveModes.On, "On"));
             }
 
             if (m_vehSet.DriveModesStatusSportAvailable())
             {
-                map.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_DriveModes.SPORT, "Sport"));
+                map.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_DriveModes.Sport, "Sport"));
             }
 
             if (m_vehSet.DriveModesStatusTourAvailable())
             {
-                map.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_DriveModes.TOUR, "Tour"));
+                map.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_DriveModes.Tour, "Tour"));
             }
 
             if (m_vehSet.DriveModesStatusTrackAvailable())
             {
-                map.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_DriveModes.TRACK, "Track"));
+                map.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_DriveModes.Track, "Track"));
             }
 
             if (m_vehSet.DriveModesStatusSnowIceAvailable())
             {
-                map.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_DriveModes.SNOW_ICE, "Snow Ice"));
+                map.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_DriveModes.SnowIce, "Snow Ice"));
             }
 
             if (m_vehSet.DriveModesStatusOffRoadAvailable())
             {
-                map.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_DriveModes.OFF_ROAD, "Off Road"));
+                map.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_DriveModes.OffRoad, "Off Road"));
             }
 
             if (m_vehSet.DriveModesStatusAwdAvailable())
             {
-                map.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_DriveModes.AWD, "Awd"));
+                map.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_DriveModes.Awd, "Awd"));
             }
 
             if (m_vehSet.DriveModesStatusTerrainAvailable())
             {
-                map.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_DriveModes.TERRAIN, "Terrain"));
+                map.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_DriveModes.Terrain, "Terrain"));
             }
 
             if (m_vehSet.DriveModesStatusZ_ModeAvailable())
             {
-                map.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_DriveModes.Z_MODE, "Z_Mode"));
+                map.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_DriveModes.Z_Mode, "Z_Mode"));
             }
 
             if (m_vehSet.DriveModesStatusTowHaulAvailable())
             {
-                map.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_DriveModes.TOW_HAUL, "Tow Haul"));
+                map.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_DriveModes.TowHaul, "Tow Haul"));
             }
 
             // A new source resets the selection. Callers follow SetupUI with an update, or rely on
@@ -198,37 +198,37 @@ namespace RadioPRO.Controls.VehicleSettings
             // case here falls through to default.
             switch (status.Key)
             {
-                case (int)VehicleSettingsEnum.STATUS_DriveModes.OFF:
+                case (int)VehicleSettingsEnum.STATUS_DriveModes.Off:
                     m_vehSet.cmd_DriveModesOff();
                     break;
-                case (int)VehicleSettingsEnum.STATUS_DriveModes.ON:
+                case (int)VehicleSettingsEnum.STATUS_DriveModes.On:
                     m_vehSet.cmd_DriveModesOn();
                     break;
-                case (int)VehicleSettingsEnum.STATUS_DriveModes.SPORT:
+                case (int)VehicleSettingsEnum.STATUS_DriveModes.Sport:
                     m_vehSet.cmd_DriveModesSport();
                     break;
-                case (int)VehicleSettingsEnum.STATUS_DriveModes.TOUR:
+                case (int)VehicleSettingsEnum.STATUS_DriveModes.Tour:
                     m_vehSet.cmd_DriveModesTour();
                     break;
-                case (int)VehicleSettingsEnum.STATUS_DriveModes.TRACK:
+                case (int)VehicleSettingsEnum.STATUS_DriveModes.Track:
                     m_vehSet.cmd_DriveModesTrack();
                     break;
-                case (int)VehicleSettingsEnum.STATUS_DriveModes.SNOW_ICE:
+                case (int)VehicleSettingsEnum.STATUS_DriveModes.SnowIce:
                     m_vehSet.cmd_DriveModesSnowIce();
                     break;
-                case (int)VehicleSettingsEnum.STATUS_DriveModes.OFF_ROAD:
+                case (int)VehicleSettingsEnum.STATUS_DriveModes.OffRoad:
                     m_vehSet.cmd_DriveModesOffRoad();
                     break;
-                case (int)VehicleSettingsEnum.STATUS_DriveModes.AWD:
+                case (int)VehicleSettingsEnum.STATUS_DriveModes.Awd:
                     m_vehSet.cmd_DriveModesAwd();
                     break;
-                case (int)VehicleSettingsEnum.STATUS_DriveModes.TERRAIN:
+                case (int)VehicleSettingsEnum.STATUS_DriveModes.Terrain:
                     m_vehSet.cmd_DriveModesTerrain();
                     break;
-                case (int)VehicleSettingsEnum.STATUS_DriveModes.Z_MODE:
+                case (int)VehicleSettingsEnum.STATUS_DriveModes.Z_Mode:
                     m_vehSet.cmd_DriveModesZ_Mode();
                     break;
-                case (int)VehicleSettingsEnum.STATUS_DriveModes.TOW_HAUL:
+                case (int)VehicleSettingsEnum.STATUS_DriveModes.TowHaul:
                     m_vehSet.cmd_DriveModesTowHaul();
                     break;
                 // Unknown keys only log; no drive mode command is sent.

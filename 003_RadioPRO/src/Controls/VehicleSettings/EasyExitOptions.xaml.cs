@@ -69,11 +69,11 @@ namespace RadioPRO.Controls.VehicleSettings
             // and any status logs a not-found warning.
             if (m_vehSet.EasyExitOptionsStatusOffAvailable())
             {
-                lst.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_EasyExitOptions.STATUS_EasyExitOptions_OFF, "Off"));
+                lst.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_EasyExitOptions.Off, "Off"));
             }
             if (m_vehSet.EasyExitOptionsStatusOnAvailable())
             {
-                lst.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_EasyExitOptions.STATUS_EasyExitOptions_ON, "On"));
+                lst.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_EasyExitOptions.On, "On"));
             }
             // Assigning a new list replaces the previous items, so SetupUI can be called again on
             // every config change without duplicating entries.
@@ -181,10 +181,10 @@ namespace RadioPRO.Controls.VehicleSettings
             KeyValuePair<int, string> item = (KeyValuePair<int, string>)selection;
             switch (item.Key)
             {
-                case (int)VehicleSettingsEnum.STATUS_EasyExitOptions.STATUS_EasyExitOptions_OFF:
+                case (int)VehicleSettingsEnum.STATUS_EasyExitOptions.Off:
                     m_vehSet.cmd_EasyExitOptionsOff();
                     break;
-                case (int)VehicleSettingsEnum.STATUS_EasyExitOptions.STATUS_EasyExitOptions_ON:
+                case (int)VehicleSettingsEnum.STATUS_EasyExitOptions.On:
                     m_vehSet.cmd_EasyExitOptionsOn();
                     break;
                 // Reached only if an item key matches no case; SetupUI adds only keys that have a

@@ -68,11 +68,11 @@ namespace RadioPRO.Controls.VehicleSettings
             // then logs not-found.
             if (m_vehSet.EasyExitSeatsStatusOffAvailable())
             {
-                lst.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_EasyExitSeats.STATUS_EasyExitSeats_OFF, "Off"));
+                lst.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_EasyExitSeats.Off, "Off"));
             }
             if (m_vehSet.EasyExitSeatsStatusOnAvailable())
             {
-                lst.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_EasyExitSeats.STATUS_EasyExitSeats_ON, "On"));
+                lst.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_EasyExitSeats.On, "On"));
             }
             // Replacing the list rather than appending keeps repeated config changes from
             // duplicating items.
@@ -175,10 +175,10 @@ namespace RadioPRO.Controls.VehicleSettings
             KeyValuePair<int, string> item = (KeyValuePair<int, string>)selection;
             switch (item.Key)
             {
-                case (int)VehicleSettingsEnum.STATUS_EasyExitSeats.STATUS_EasyExitSeats_OFF:
+                case (int)VehicleSettingsEnum.STATUS_EasyExitSeats.Off:
                     m_vehSet.cmd_EasyExitSeatsOff();
                     break;
-                case (int)VehicleSettingsEnum.STATUS_EasyExitSeats.STATUS_EasyExitSeats_ON:
+                case (int)VehicleSettingsEnum.STATUS_EasyExitSeats.On:
                     m_vehSet.cmd_EasyExitSeatsOn();
                     break;
                 default:

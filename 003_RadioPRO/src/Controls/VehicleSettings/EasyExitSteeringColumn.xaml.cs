@@ -67,19 +67,19 @@ namespace RadioPRO.Controls.VehicleSettings
             // e.g. offering only In and Up gives two items.
             if (m_vehSet.EasyExitSteeringColumnStatusOffAvailable())
             {
-                lst.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_EasyExitSteeringColumn.STATUS_EasyExitSteeringColumn_OFF, "Off"));
+                lst.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_EasyExitSteeringColumn.Off, "Off"));
             }
             if (m_vehSet.EasyExitSteeringColumnStatusInAvailable())
             {
-                lst.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_EasyExitSteeringColumn.STATUS_EasyExitSteeringColumn_IN, "In"));
+                lst.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_EasyExitSteeringColumn.In, "In"));
             }
             if (m_vehSet.EasyExitSteeringColumnStatusUpAvailable())
             {
-                lst.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_EasyExitSteeringColumn.STATUS_EasyExitSteeringColumn_UP, "Up"));
+                lst.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_EasyExitSteeringColumn.Up, "Up"));
             }
             if (m_vehSet.EasyExitSteeringColumnStatusInAndUpAvailable())
             {
-                lst.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_EasyExitSteeringColumn.STATUS_EasyExitSteeringColumn_IN_AND_UP, "In And Up"));
+                lst.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_EasyExitSteeringColumn.InAndUp, "In And Up"));
             }
             // A fresh list replaces the old one, so rebuilding on each config change never
             // duplicates items.
@@ -184,16 +184,16 @@ namespace RadioPRO.Controls.VehicleSettings
             // falls to the warning only.
             switch (item.Key)
             {
-                case (int)VehicleSettingsEnum.STATUS_EasyExitSteeringColumn.STATUS_EasyExitSteeringColumn_OFF:
+                case (int)VehicleSettingsEnum.STATUS_EasyExitSteeringColumn.Off:
                     m_vehSet.cmd_EasyExitSteeringColumnOff();
                     break;
-                case (int)VehicleSettingsEnum.STATUS_EasyExitSteeringColumn.STATUS_EasyExitSteeringColumn_IN:
+                case (int)VehicleSettingsEnum.STATUS_EasyExitSteeringColumn.In:
                     m_vehSet.cmd_EasyExitSteeringColumnIn();
                     break;
-                case (int)VehicleSettingsEnum.STATUS_EasyExitSteeringColumn.STATUS_EasyExitSteeringColumn_UP:
+                case (int)VehicleSettingsEnum.STATUS_EasyExitSteeringColumn.Up:
                     m_vehSet.cmd_EasyExitSteeringColumnUp();
                     break;
-                case (int)VehicleSettingsEnum.STATUS_EasyExitSteeringColumn.STATUS_EasyExitSteeringColumn_IN_AND_UP:
+                case (int)VehicleSettingsEnum.STATUS_EasyExitSteeringColumn.InAndUp:
                     m_vehSet.cmd_EasyExitSteeringColumnInAndUp();
                     break;
                 default:

@@ -66,11 +66,11 @@ namespace RadioPRO.Controls.VehicleSettings
             // If neither value is offered the list is empty and every status logs not-found.
             if (m_vehSet.EasyExitSuspensionStatusOffAvailable())
             {
-                lst.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_EasyExitSuspension.STATUS_EasyExitSuspension_OFF, "Off"));
+                lst.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_EasyExitSuspension.Off, "Off"));
             }
             if (m_vehSet.EasyExitSuspensionStatusOnAvailable())
             {
-                lst.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_EasyExitSuspension.STATUS_EasyExitSuspension_ON, "On"));
+                lst.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_EasyExitSuspension.On, "On"));
             }
             // Replacement, not append, so repeated rebuilds keep one item per value.
             ui_setting.ui_combobox.ItemsSource = lst;
@@ -167,10 +167,10 @@ namespace RadioPRO.Controls.VehicleSettings
             KeyValuePair<int, string> item = (KeyValuePair<int, string>)selection;
             switch (item.Key)
             {
-                case (int)VehicleSettingsEnum.STATUS_EasyExitSuspension.STATUS_EasyExitSuspension_OFF:
+                case (int)VehicleSettingsEnum.STATUS_EasyExitSuspension.Off:
                     m_vehSet.cmd_EasyExitSuspensionOff();
                     break;
-                case (int)VehicleSettingsEnum.STATUS_EasyExitSuspension.STATUS_EasyExitSuspension_ON:
+                case (int)VehicleSettingsEnum.STATUS_EasyExitSuspension.On:
                     m_vehSet.cmd_EasyExitSuspensionOn();
                     break;
                 default:

@@ -65,19 +65,19 @@ namespace RadioPRO.Controls.VehicleSettings
             // and 10 min gives a two-item list.
             if (m_vehSet.EngineOffPowerDelayStatusSec0Available())
             {
-                lst.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_EngineOffPowerDelay.STATUS_EngineOffPowerDelay_SEC_0, "Sec 0"));
+                lst.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_EngineOffPowerDelay.Sec0, "Sec 0"));
             }
             if (m_vehSet.EngineOffPowerDelayStatusSec45Available())
             {
-                lst.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_EngineOffPowerDelay.STATUS_EngineOffPowerDelay_SEC_45, "Sec 45"));
+                lst.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_EngineOffPowerDelay.Sec45, "Sec 45"));
             }
             if (m_vehSet.EngineOffPowerDelayStatusMin5Available())
             {
-                lst.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_EngineOffPowerDelay.STATUS_EngineOffPowerDelay_MIN_5, "Min 5"));
+                lst.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_EngineOffPowerDelay.Min5, "Min 5"));
             }
             if (m_vehSet.EngineOffPowerDelayStatusMin10Available())
             {
-                lst.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_EngineOffPowerDelay.STATUS_EngineOffPowerDelay_MIN_10, "Min 10"));
+                lst.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_EngineOffPowerDelay.Min10, "Min 10"));
             }
             // A new list each time, so rebuilding on config change never duplicates delays.
             ui_setting.ui_combobox.ItemsSource = lst;
@@ -176,16 +176,16 @@ namespace RadioPRO.Controls.VehicleSettings
             // Keys map one-to-one to delay commands; an offered key without a case would only log.
             switch (item.Key)
             {
-                case (int)VehicleSettingsEnum.STATUS_EngineOffPowerDelay.STATUS_EngineOffPowerDelay_SEC_0:
+                case (int)VehicleSettingsEnum.STATUS_EngineOffPowerDelay.Sec0:
                     m_vehSet.cmd_EngineOffPowerDelaySec0();
                     break;
-                case (int)VehicleSettingsEnum.STATUS_EngineOffPowerDelay.STATUS_EngineOffPowerDelay_SEC_45:
+                case (int)VehicleSettingsEnum.STATUS_EngineOffPowerDelay.Sec45:
                     m_vehSet.cmd_EngineOffPowerDelaySec45();
                     break;
-                case (int)VehicleSettingsEnum.STATUS_EngineOffPowerDelay.STATUS_EngineOffPowerDelay_MIN_5:
+                case (int)VehicleSettingsEnum.STATUS_EngineOffPowerDelay.Min5:
                     m_vehSet.cmd_EngineOffPowerDelayMin5();
                     break;
-                case (int)VehicleSettingsEnum.STATUS_EngineOffPowerDelay.STATUS_EngineOffPowerDelay_MIN_10:
+                case (int)VehicleSettingsEnum.STATUS_EngineOffPowerDelay.Min10:
                     m_vehSet.cmd_EngineOffPowerDelayMin10();
                     break;
                 default:

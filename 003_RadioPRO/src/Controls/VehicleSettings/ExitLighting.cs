@@ -50,23 +50,23 @@ namespace RadioPRO.Controls.VehicleSettings
             List<KeyValuePair<int, string>> statusList = new();
             if (m_vehSet.ExitLightingStatusSec0Available())
             {
-                statusList.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_ExitLighting.SEC_0, "Sec 0"));
+                statusList.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_ExitLighting.Sec0, "Sec 0"));
             }
             if (m_vehSet.ExitLightingStatusSec30Available())
             {
-                statusList.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_ExitLighting.SEC_30, "Sec 30"));
+                statusList.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_ExitLighting.Sec30, "Sec 30"));
             }
             if (m_vehSet.ExitLightingStatusSec60Available())
             {
-                statusList.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_ExitLighting.SEC_60, "Sec 60"));
+                statusList.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_ExitLighting.Sec60, "Sec 60"));
             }
             if (m_vehSet.ExitLightingStatusSec90Available())
             {
-                statusList.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_ExitLighting.SEC_90, "Sec 90"));
+                statusList.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_ExitLighting.Sec90, "Sec 90"));
             }
             if (m_vehSet.ExitLightingStatusSec120Available())
             {
-                statusList.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_ExitLighting.SEC_120, "Sec 120"));
+                statusList.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_ExitLighting.Sec120, "Sec 120"));
             }
             ui_setting.ui_combobox.ItemsSource = statusList;
 
@@ -153,27 +153,27 @@ namespace RadioPRO.Controls.VehicleSettings
             KeyValuePair<int, string> statusPair = (KeyValuePair<int, string>)selection;
             switch ((VehicleSettingsEnum.STATUS_ExitLighting)statusPair.Key)
             {
-                case VehicleSettingsEnum.STATUS_ExitLighting.SEC_0:
+                case VehicleSettingsEnum.STATUS_ExitLighting.Sec0:
                     {
                         m_vehSet.cmd_ExitLightingSec0();
                     }
                     break;
-                case VehicleSettingsEnum.STATUS_ExitLighting.SEC_30:
+                case VehicleSettingsEnum.STATUS_ExitLighting.Sec30:
                     {
                         m_vehSet.cmd_ExitLightingSec30();
                     }
                     break;
-                case VehicleSettingsEnum.STATUS_ExitLighting.SEC_60:
+                case VehicleSettingsEnum.STATUS_ExitLighting.Sec60:
                     {
                         m_vehSet.cmd_ExitLightingSec60();
                     }
                     break;
-                case VehicleSettingsEnum.STATUS_ExitLighting.SEC_90:
+                case VehicleSettingsEnum.STATUS_ExitLighting.Sec90:
                     {
                         m_vehSet.cmd_ExitLightingSec90();
                     }
                     break;
-                case VehicleSettingsEnum.STATUS_ExitLighting.SEC_120:
+                case VehicleSettingsEnum.STATUS_ExitLighting.Sec120:
                     {
                         m_vehSet.cmd_ExitLightingSec120();
                     }

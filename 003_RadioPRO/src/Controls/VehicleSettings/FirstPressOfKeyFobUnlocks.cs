@@ -49,11 +49,11 @@ namespace RadioPRO.Controls.VehicleSettings
             List<KeyValuePair<int, string>> statusList = new();
             if (m_vehSet.FirstPressOfKeyFobUnlocksStatusDriverDoorAvailable())
             {
-                statusList.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_FirstPressOfKeyFobUnlocks.DRIVER_DOOR, "Driver Door"));
+                statusList.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_FirstPressOfKeyFobUnlocks.DriverDoor, "Driver Door"));
             }
             if (m_vehSet.FirstPressOfKeyFobUnlocksStatusAllDoorsAvailable())
             {
-                statusList.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_FirstPressOfKeyFobUnlocks.ALL_DOORS, "All Doors"));
+                statusList.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_FirstPressOfKeyFobUnlocks.AllDoors, "All Doors"));
             }
             ui_setting.ui_combobox.ItemsSource = statusList;
 
@@ -134,12 +134,12 @@ namespace RadioPRO.Controls.VehicleSettings
             KeyValuePair<int, string> statusPair = (KeyValuePair<int, string>)selection;
             switch ((VehicleSettingsEnum.STATUS_FirstPressOfKeyFobUnlocks)statusPair.Key)
             {
-                case VehicleSettingsEnum.STATUS_FirstPressOfKeyFobUnlocks.DRIVER_DOOR:
+                case VehicleSettingsEnum.STATUS_FirstPressOfKeyFobUnlocks.DriverDoor:
                     {
                         m_vehSet.cmd_FirstPressOfKeyFobUnlocksDriverDoor();
                     }
                     break;
-                case VehicleSettingsEnum.STATUS_FirstPressOfKeyFobUnlocks.ALL_DOORS:
+                case VehicleSettingsEnum.STATUS_FirstPressOfKeyFobUnlocks.AllDoors:
                     {
                         m_vehSet.cmd_FirstPressOfKeyFobUnlocksAllDoors();
                     }

@@ -48,11 +48,11 @@ namespace RadioPRO.Controls.VehicleSettings
             List<KeyValuePair<int, string>> statusList = new();
             if (m_vehSet.FlashLightsWithLockStatusOffAvailable())
             {
-                statusList.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_FlashLightsWithLock.OFF, "Off"));
+                statusList.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_FlashLightsWithLock.Off, "Off"));
             }
             if (m_vehSet.FlashLightsWithLockStatusOnAvailable())
             {
-                statusList.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_FlashLightsWithLock.ON, "On"));
+                statusList.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_FlashLightsWithLock.On, "On"));
             }
             ui_setting.ui_combobox.ItemsSource = statusList;
 
@@ -131,12 +131,12 @@ namespace RadioPRO.Controls.VehicleSettings
             KeyValuePair<int, string> statusPair = (KeyValuePair<int, string>)selection;
             switch ((VehicleSettingsEnum.STATUS_FlashLightsWithLock)statusPair.Key)
             {
-                case VehicleSettingsEnum.STATUS_FlashLightsWithLock.OFF:
+                case VehicleSettingsEnum.STATUS_FlashLightsWithLock.Off:
                     {
                         m_vehSet.cmd_FlashLightsWithLockOff();
                     }
                     break;
-                case VehicleSettingsEnum.STATUS_FlashLightsWithLock.ON:
+                case VehicleSettingsEnum.STATUS_FlashLightsWithLock.On:
                     {
                         m_vehSet.cmd_FlashLightsWithLockOn();
                     }

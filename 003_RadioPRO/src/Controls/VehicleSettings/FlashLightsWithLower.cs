@@ -46,11 +46,11 @@ namespace RadioPRO.Controls.VehicleSettings
             List<KeyValuePair<int, string>> statusList = new();
             if (m_vehSet.FlashLightsWithLowerStatusOffAvailable())
             {
-                statusList.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_FlashLightsWithLower.OFF, "Off"));
+                statusList.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_FlashLightsWithLower.Off, "Off"));
             }
             if (m_vehSet.FlashLightsWithLowerStatusOnAvailable())
             {
-                statusList.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_FlashLightsWithLower.ON, "On"));
+                statusList.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_FlashLightsWithLower.On, "On"));
             }
             ui_setting.ui_combobox.ItemsSource = statusList;
 
@@ -130,12 +130,12 @@ namespace RadioPRO.Controls.VehicleSettings
             KeyValuePair<int, string> statusPair = (KeyValuePair<int, string>)selection;
             switch ((VehicleSettingsEnum.STATUS_FlashLightsWithLower)statusPair.Key)
             {
-                case VehicleSettingsEnum.STATUS_FlashLightsWithLower.OFF:
+                case VehicleSettingsEnum.STATUS_FlashLightsWithLower.Off:
                     {
                         m_vehSet.cmd_FlashLightsWithLowerOff();
                     }
                     break;
-                case VehicleSettingsEnum.STATUS_FlashLightsWithLower.ON:
+                case VehicleSettingsEnum.STATUS_FlashLightsWithLower.On:
                     {
                         m_vehSet.cmd_FlashLightsWithLowerOn();
                     }

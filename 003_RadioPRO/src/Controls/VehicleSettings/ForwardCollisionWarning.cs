@@ -49,19 +49,19 @@ namespace RadioPRO.Controls.VehicleSettings
             List<KeyValuePair<int, string>> statusList = new();
             if (m_vehSet.ForwardCollisionWarningStatusOffAvailable())
             {
-                statusList.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_ForwardCollisionWarning.OFF, "Off"));
+                statusList.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_ForwardCollisionWarning.Off, "Off"));
             }
             if (m_vehSet.ForwardCollisionWarningStatusOnAvailable())
             {
-                statusList.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_ForwardCollisionWarning.ON, "On"));
+                statusList.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_ForwardCollisionWarning.On, "On"));
             }
             if (m_vehSet.ForwardCollisionWarningStatusAlertAvailable())
             {
-                statusList.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_ForwardCollisionWarning.ALERT, "Alert"));
+                statusList.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_ForwardCollisionWarning.Alert, "Alert"));
             }
             if (m_vehSet.ForwardCollisionWarningStatusAlertAndBrakeAvailable())
             {
-                statusList.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_ForwardCollisionWarning.ALERT_AND_BRAKE, "Alert And Brake"));
+                statusList.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_ForwardCollisionWarning.AlertAndBrake, "Alert And Brake"));
             }
             ui_setting.ui_combobox.ItemsSource = statusList;
 
@@ -143,22 +143,22 @@ namespace RadioPRO.Controls.VehicleSettings
             KeyValuePair<int, string> statusPair = (KeyValuePair<int, string>)selection;
             switch ((VehicleSettingsEnum.STATUS_ForwardCollisionWarning)statusPair.Key)
             {
-                case VehicleSettingsEnum.STATUS_ForwardCollisionWarning.OFF:
+                case VehicleSettingsEnum.STATUS_ForwardCollisionWarning.Off:
                     {
                         m_vehSet.cmd_ForwardCollisionWarningOff();
                     }
                     break;
-                case VehicleSettingsEnum.STATUS_ForwardCollisionWarning.ON:
+                case VehicleSettingsEnum.STATUS_ForwardCollisionWarning.On:
                     {
                         m_vehSet.cmd_ForwardCollisionWarningOn();
                     }
                     break;
-                case VehicleSettingsEnum.STATUS_ForwardCollisionWarning.ALERT:
+                case VehicleSettingsEnum.STATUS_ForwardCollisionWarning.Alert:
                     {
                         m_vehSet.cmd_ForwardCollisionWarningAlert();
                     }
                     break;
-                case VehicleSettingsEnum.STATUS_ForwardCollisionWarning.ALERT_AND_BRAKE:
+                case VehicleSettingsEnum.STATUS_ForwardCollisionWarning.AlertAndBrake:
                     {
                         m_vehSet.cmd_ForwardCollisionWarningAlertAndBrake();
                     }

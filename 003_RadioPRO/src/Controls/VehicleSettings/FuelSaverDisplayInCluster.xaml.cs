@@ -53,9 +53,9 @@ namespace RadioPRO.Controls.VehicleSettings
     {
       var items = new List<KeyValuePair<int, string>>();
       if (m_vehSet.FuelSaverDisplayInClusterStatusOffAvailable())
-        items.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_FuelSaverDisplayInCluster.OFF, "Off"));
+        items.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_FuelSaverDisplayInCluster.Off, "Off"));
       if (m_vehSet.FuelSaverDisplayInClusterStatusOnAvailable())
-        items.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_FuelSaverDisplayInCluster.ON, "On"));
+        items.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_FuelSaverDisplayInCluster.On, "On"));
 
       ui_setting.ui_combobox.ItemsSource = items;
       this.Visibility = m_vehSet.FuelSaverDisplayInClusterEnabled() && m_vehSet.ModuleBlockActive() ? Visibility.Visible : Visibility.Collapsed;
@@ -137,10 +137,10 @@ namespace RadioPRO.Controls.VehicleSettings
       var keyValuePair = (KeyValuePair<int, string>)selection;
       switch (keyValuePair.Key)
       {
-        case (int)VehicleSettingsEnum.STATUS_FuelSaverDisplayInCluster.OFF:
+        case (int)VehicleSettingsEnum.STATUS_FuelSaverDisplayInCluster.Off:
           m_vehSet.cmd_FuelSaverDisplayInClusterOff();
           break;
-        case (int)VehicleSettingsEnum.STATUS_FuelSaverDisplayInCluster.ON:
+        case (int)VehicleSettingsEnum.STATUS_FuelSaverDisplayInCluster.On:
           m_vehSet.cmd_FuelSaverDisplayInClusterOn();
           break;
         default:

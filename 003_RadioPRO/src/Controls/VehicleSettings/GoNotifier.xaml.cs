@@ -44,9 +44,9 @@ namespace RadioPRO.Controls.VehicleSettings
     {
       var items = new List<KeyValuePair<int, string>>();
       if (m_vehSet.GoNotifierStatusOffAvailable())
-        items.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_GoNotifier.OFF, "Off"));
+        items.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_GoNotifier.Off, "Off"));
       if (m_vehSet.GoNotifierStatusOnAvailable())
-        items.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_GoNotifier.ON, "On"));
+        items.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_GoNotifier.On, "On"));
 
       ui_setting.ui_combobox.ItemsSource = items;
       this.Visibility = m_vehSet.GoNotifierEnabled() && m_vehSet.ModuleBlockActive() ? Visibility.Visible : Visibility.Collapsed;
@@ -123,10 +123,10 @@ namespace RadioPRO.Controls.VehicleSettings
       var keyValuePair = (KeyValuePair<int, string>)selection;
       switch (keyValuePair.Key)
       {
-        case (int)VehicleSettingsEnum.STATUS_GoNotifier.OFF:
+        case (int)VehicleSettingsEnum.STATUS_GoNotifier.Off:
           m_vehSet.cmd_GoNotifierOff();
           break;
-        case (int)VehicleSettingsEnum.STATUS_GoNotifier.ON:
+        case (int)VehicleSettingsEnum.STATUS_GoNotifier.On:
           m_vehSet.cmd_GoNotifierOn();
           break;
         default:

@@ -49,13 +49,13 @@ namespace RadioPRO.Controls.VehicleSettings
     {
       var items = new List<KeyValuePair<int, string>>();
       if (m_vehSet.HandsFreeLiftgateControlStatusOffAvailable())
-        items.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_HandsFreeLiftgateControl.OFF, "Off"));
+        items.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_HandsFreeLiftgateControl.Off, "Off"));
       if (m_vehSet.HandsFreeLiftgateControlStatusOnAvailable())
-        items.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_HandsFreeLiftgateControl.ON, "On"));
+        items.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_HandsFreeLiftgateControl.On, "On"));
       if (m_vehSet.HandsFreeLiftgateControlStatusOpenAndCloseAvailable())
-        items.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_HandsFreeLiftgateControl.OPEN_AND_CLOSE, "Open And Close"));
+        items.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_HandsFreeLiftgateControl.OpenAndClose, "Open And Close"));
       if (m_vehSet.HandsFreeLiftgateControlStatusOpenOnlyAvailable())
-        items.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_HandsFreeLiftgateControl.OPEN_ONLY, "Open Only"));
+        items.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_HandsFreeLiftgateControl.OpenOnly, "Open Only"));
 
       ui_setting.ui_combobox.ItemsSource = items;
       this.Visibility = m_vehSet.HandsFreeLiftgateControlEnabled() && m_vehSet.ModuleBlockActive() ? Visibility.Visible : Visibility.Collapsed;
@@ -134,16 +134,16 @@ namespace RadioPRO.Controls.VehicleSettings
       var keyValuePair = (KeyValuePair<int, string>)selection;
       switch (keyValuePair.Key)
       {
-        case (int)VehicleSettingsEnum.STATUS_HandsFreeLiftgateControl.OFF:
+        case (int)VehicleSettingsEnum.STATUS_HandsFreeLiftgateControl.Off:
           m_vehSet.cmd_HandsFreeLiftgateControlOff();
           break;
-        case (int)VehicleSettingsEnum.STATUS_HandsFreeLiftgateControl.ON:
+        case (int)VehicleSettingsEnum.STATUS_HandsFreeLiftgateControl.On:
           m_vehSet.cmd_HandsFreeLiftgateControlOn();
           break;
-        case (int)VehicleSettingsEnum.STATUS_HandsFreeLiftgateControl.OPEN_AND_CLOSE:
+        case (int)VehicleSettingsEnum.STATUS_HandsFreeLiftgateControl.OpenAndClose:
           m_vehSet.cmd_HandsFreeLiftgateControlOpenAndClose();
           break;
-        case (int)VehicleSettingsEnum.STATUS_HandsFreeLiftgateControl.OPEN_ONLY:
+        case (int)VehicleSettingsEnum.STATUS_HandsFreeLiftgateControl.OpenOnly:
           m_vehSet.cmd_HandsFreeLiftgateControlOpenOnly();
           break;
         default:

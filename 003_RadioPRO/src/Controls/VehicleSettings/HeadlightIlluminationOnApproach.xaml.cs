@@ -50,15 +50,15 @@ namespace RadioPRO.Controls.VehicleSettings
     {
       var items = new List<KeyValuePair<int, string>>();
       if (m_vehSet.HeadlightIlluminationOnApproachStatusSec0Available())
-        items.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_HeadlightIlluminationOnApproach.SEC0, "Sec 0"));
+        items.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_HeadlightIlluminationOnApproach.Sec0, "Sec 0"));
       if (m_vehSet.HeadlightIlluminationOnApproachStatusSec30Available())
-        items.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_HeadlightIlluminationOnApproach.SEC30, "Sec 30"));
+        items.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_HeadlightIlluminationOnApproach.Sec30, "Sec 30"));
       if (m_vehSet.HeadlightIlluminationOnApproachStatusSec60Available())
-        items.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_HeadlightIlluminationOnApproach.SEC60, "Sec 60"));
+        items.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_HeadlightIlluminationOnApproach.Sec60, "Sec 60"));
       if (m_vehSet.HeadlightIlluminationOnApproachStatusSec90Available())
-        items.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_HeadlightIlluminationOnApproach.SEC90, "Sec 90"));
+        items.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_HeadlightIlluminationOnApproach.Sec90, "Sec 90"));
       if (m_vehSet.HeadlightIlluminationOnApproachStatusSec120Available())
-        items.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_HeadlightIlluminationOnApproach.SEC120, "Sec 120"));
+        items.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_HeadlightIlluminationOnApproach.Sec120, "Sec 120"));
 
       ui_setting.ui_combobox.ItemsSource = items;
       this.Visibility = m_vehSet.HeadlightIlluminationOnApproachEnabled() && m_vehSet.ModuleBlockActive() ? Visibility.Visible : Visibility.Collapsed;
@@ -141,19 +141,19 @@ namespace RadioPRO.Controls.VehicleSettings
       // sends nothing.
       switch (keyValuePair.Key)
       {
-        case (int)VehicleSettingsEnum.STATUS_HeadlightIlluminationOnApproach.SEC0:
+        case (int)VehicleSettingsEnum.STATUS_HeadlightIlluminationOnApproach.Sec0:
           m_vehSet.cmd_HeadlightIlluminationOnApproachSec0();
           break;
-        case (int)VehicleSettingsEnum.STATUS_HeadlightIlluminationOnApproach.SEC30:
+        case (int)VehicleSettingsEnum.STATUS_HeadlightIlluminationOnApproach.Sec30:
           m_vehSet.cmd_HeadlightIlluminationOnApproachSec30();
           break;
-        case (int)VehicleSettingsEnum.STATUS_HeadlightIlluminationOnApproach.SEC60:
+        case (int)VehicleSettingsEnum.STATUS_HeadlightIlluminationOnApproach.Sec60:
           m_vehSet.cmd_HeadlightIlluminationOnApproachSec60();
           break;
-        case (int)VehicleSettingsEnum.STATUS_HeadlightIlluminationOnApproach.SEC90:
+        case (int)VehicleSettingsEnum.STATUS_HeadlightIlluminationOnApproach.Sec90:
           m_vehSet.cmd_HeadlightIlluminationOnApproachSec90();
           break;
-        case (int)VehicleSettingsEnum.STATUS_HeadlightIlluminationOnApproach.SEC120:
+        case (int)VehicleSettingsEnum.STATUS_HeadlightIlluminationOnApproach.Sec120:
           m_vehSet.cmd_HeadlightIlluminationOnApproachSec120();
           break;
         default:

@@ -63,23 +63,23 @@ namespace RadioPRO.Controls.VehicleSettings
 
             if (m_vehSet.HeadlightOffDelayStatusSec0Available())
             {
-                comboSource.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_HeadlightOffDelay.SEC_0, "Sec 0"));
+                comboSource.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_HeadlightOffDelay.Sec0, "Sec 0"));
             }
             if (m_vehSet.HeadlightOffDelayStatusSec30Available())
             {
-                comboSource.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_HeadlightOffDelay.SEC_30, "Sec 30"));
+                comboSource.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_HeadlightOffDelay.Sec30, "Sec 30"));
             }
             if (m_vehSet.HeadlightOffDelayStatusSec60Available())
             {
-                comboSource.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_HeadlightOffDelay.SEC_60, "Sec 60"));
+                comboSource.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_HeadlightOffDelay.Sec60, "Sec 60"));
             }
             if (m_vehSet.HeadlightOffDelayStatusSec90Available())
             {
-                comboSource.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_HeadlightOffDelay.SEC_90, "Sec 90"));
+                comboSource.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_HeadlightOffDelay.Sec90, "Sec 90"));
             }
             if (m_vehSet.HeadlightOffDelayStatusSec120Available())
             {
-                comboSource.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_HeadlightOffDelay.SEC_120, "Sec 120"));
+                comboSource.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_HeadlightOffDelay.Sec120, "Sec 120"));
             }
 
             ui_setting.ui_combobox.ItemsSource = comboSource;
@@ -164,19 +164,19 @@ namespace RadioPRO.Controls.VehicleSettings
             KeyValuePair<int, string> pair = (KeyValuePair<int, string>)selection;
 
             switch ((VehicleSettingsEnum.STATUS_HeadlightOffDelay)pair.Key) {
-                case VehicleSettingsEnum.STATUS_HeadlightOffDelay.SEC_0:
+                case VehicleSettingsEnum.STATUS_HeadlightOffDelay.Sec0:
                     m_vehSet.cmd_HeadlightOffDelaySec0();
                     break;
-                case VehicleSettingsEnum.STATUS_HeadlightOffDelay.SEC_30:
+                case VehicleSettingsEnum.STATUS_HeadlightOffDelay.Sec30:
                     m_vehSet.cmd_HeadlightOffDelaySec30();
                     break;
-                case VehicleSettingsEnum.STATUS_HeadlightOffDelay.SEC_60:
+                case VehicleSettingsEnum.STATUS_HeadlightOffDelay.Sec60:
                     m_vehSet.cmd_HeadlightOffDelaySec60();
                     break;
-                case VehicleSettingsEnum.STATUS_HeadlightOffDelay.SEC_90:
+                case VehicleSettingsEnum.STATUS_HeadlightOffDelay.Sec90:
                     m_vehSet.cmd_HeadlightOffDelaySec90();
                     break;
-                case VehicleSettingsEnum.STATUS_HeadlightOffDelay.SEC_120:
+                case VehicleSettingsEnum.STATUS_HeadlightOffDelay.Sec120:
                     m_vehSet.cmd_HeadlightOffDelaySec120();
                     break;
                 default:

@@ -60,11 +60,11 @@ namespace RadioPRO.Controls.VehicleSettings
 
             if (m_vehSet.HeadlightWithWipersStatusOffAvailable())
             {
-                comboSource.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_HeadlightWithWipers.OFF, "Off"));
+                comboSource.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_HeadlightWithWipers.Off, "Off"));
             }
             if (m_vehSet.HeadlightWithWipersStatusOnAvailable())
             {
-                comboSource.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_HeadlightWithWipers.ON, "On"));
+                comboSource.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_HeadlightWithWipers.On, "On"));
             }
 
             ui_setting.ui_combobox.ItemsSource = comboSource;
@@ -141,10 +141,10 @@ namespace RadioPRO.Controls.VehicleSettings
             KeyValuePair<int, string> pair = (KeyValuePair<int, string>)selection;
 
             switch ((VehicleSettingsEnum.STATUS_HeadlightWithWipers)pair.Key) {
-                case VehicleSettingsEnum.STATUS_HeadlightWithWipers.OFF:
+                case VehicleSettingsEnum.STATUS_HeadlightWithWipers.Off:
                     m_vehSet.cmd_HeadlightWithWipersOff();
                     break;
-                case VehicleSettingsEnum.STATUS_HeadlightWithWipers.ON:
+                case VehicleSettingsEnum.STATUS_HeadlightWithWipers.On:
                     m_vehSet.cmd_HeadlightWithWipersOn();
                     break;
                 default:

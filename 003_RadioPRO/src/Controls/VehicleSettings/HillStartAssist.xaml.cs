@@ -60,19 +60,19 @@ namespace RadioPRO.Controls.VehicleSettings
 
             if (m_vehSet.HillStartAssistStatusOffAvailable())
             {
-                comboSource.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_HillStartAssist.OFF, "Off"));
+                comboSource.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_HillStartAssist.Off, "Off"));
             }
             if (m_vehSet.HillStartAssistStatusOnAvailable())
             {
-                comboSource.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_HillStartAssist.ON, "On"));
+                comboSource.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_HillStartAssist.On, "On"));
             }
             if (m_vehSet.HillStartAssistStatusStandardHoldAvailable())
             {
-                comboSource.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_HillStartAssist.STANDARD_HOLD, "Standard Hold"));
+                comboSource.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_HillStartAssist.StandardHold, "Standard Hold"));
             }
             if (m_vehSet.HillStartAssistStatusHoldAvailable())
             {
-                comboSource.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_HillStartAssist.HOLD, "Hold"));
+                comboSource.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_HillStartAssist.Hold, "Hold"));
             }
 
             ui_setting.ui_combobox.ItemsSource = comboSource;
@@ -154,16 +154,16 @@ namespace RadioPRO.Controls.VehicleSettings
             KeyValuePair<int, string> pair = (KeyValuePair<int, string>)selection;
 
             switch ((VehicleSettingsEnum.STATUS_HillStartAssist)pair.Key) {
-                case VehicleSettingsEnum.STATUS_HillStartAssist.OFF:
+                case VehicleSettingsEnum.STATUS_HillStartAssist.Off:
                     m_vehSet.cmd_HillStartAssistOff();
                     break;
-                case VehicleSettingsEnum.STATUS_HillStartAssist.ON:
+                case VehicleSettingsEnum.STATUS_HillStartAssist.On:
                     m_vehSet.cmd_HillStartAssistOn();
                     break;
-                case VehicleSettingsEnum.STATUS_HillStartAssist.STANDARD_HOLD:
+                case VehicleSettingsEnum.STATUS_HillStartAssist.StandardHold:
                     m_vehSet.cmd_HillStartAssistStandardHold();
                     break;
-                case VehicleSettingsEnum.STATUS_HillStartAssist.HOLD:
+                case VehicleSettingsEnum.STATUS_HillStartAssist.Hold:
                     m_vehSet.cmd_HillStartAssistHold();
                     break;
                 default:

@@ -59,11 +59,11 @@ namespace RadioPRO.Controls.VehicleSettings
 
             if (m_vehSet.HybridEcoIndicatorStatusOffAvailable())
             {
-                comboSource.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_HybridEcoIndicator.OFF, "Off"));
+                comboSource.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_HybridEcoIndicator.Off, "Off"));
             }
             if (m_vehSet.HybridEcoIndicatorStatusOnAvailable())
             {
-                comboSource.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_HybridEcoIndicator.ON, "On"));
+                comboSource.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_HybridEcoIndicator.On, "On"));
             }
 
             ui_setting.ui_combobox.ItemsSource = comboSource;
@@ -141,10 +141,10 @@ namespace RadioPRO.Controls.VehicleSettings
 
             switch ((VehicleSettingsEnum.STATUS_HybridEcoIndicator)pair.Key)
             {
-                case VehicleSettingsEnum.STATUS_HybridEcoIndicator.OFF:
+                case VehicleSettingsEnum.STATUS_HybridEcoIndicator.Off:
                     m_vehSet.cmd_HybridEcoIndicatorOff();
                     break;
-                case VehicleSettingsEnum.STATUS_HybridEcoIndicator.ON:
+                case VehicleSettingsEnum.STATUS_HybridEcoIndicator.On:
                     m_vehSet.cmd_HybridEcoIndicatorOn();
                     break;
                 default:

@@ -58,11 +58,11 @@ namespace RadioPRO.Controls.VehicleSettings
 
             if (m_vehSet.IonizerStatusOffAvailable())
             {
-                comboSource.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_Ionizer.OFF, "Off"));
+                comboSource.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_Ionizer.Off, "Off"));
             }
             if (m_vehSet.IonizerStatusOnAvailable())
             {
-                comboSource.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_Ionizer.ON, "On"));
+                comboSource.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_Ionizer.On, "On"));
             }
             
             ui_setting.ui_combobox.ItemsSource = comboSource;
@@ -139,10 +139,10 @@ namespace RadioPRO.Controls.VehicleSettings
 
             switch ((VehicleSettingsEnum.STATUS_Ionizer)pair.Key)
             {
-                case VehicleSettingsEnum.STATUS_Ionizer.OFF:
+                case VehicleSettingsEnum.STATUS_Ionizer.Off:
                     m_vehSet.cmd_IonizerOff();
                     break;
-                case VehicleSettingsEnum.STATUS_Ionizer.ON:
+                case VehicleSettingsEnum.STATUS_Ionizer.On:
                     m_vehSet.cmd_IonizerOn();
                     break;
                 default:

@@ -4,8 +4,8 @@ using System.Windows.Controls;
 
 using RadioPRO.Utilities;
 
-using static RadioPRO.ClrGGPVehicleSettings;
-using static RadioPRO.VehicleSettingsEnum;
+using static ClrGGPVehicleSettings;
+using VehicleSettingsEnum;
 
 namespace RadioPRO.Controls.VehicleSettings
 {

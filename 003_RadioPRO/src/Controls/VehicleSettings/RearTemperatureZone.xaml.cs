@@ -3,7 +3,6 @@ using System.Windows.Controls;
 using System.Windows.Input;
 using System.Collections.Generic;
 using RadioPRO.Utilities;
-using static RadioPRO.Utilities.RemoteStartSettingsConfig;
 
 namespace RadioPRO.Controls.VehicleSettings
 {
@@ -80,15 +79,15 @@ namespace RadioPRO.Controls.VehicleSettings
 
             if(m_vehSet.RearTemperatureZoneStatusOffAvailable())
             {
-                _dataContext.Add(new KeyValuePair<int, string>( (int)VehicleSettingsEnum.STATUS_RearTemperatureZone.STATUS_OFF, "Off" ));
+                _dataContext.Add(new KeyValuePair<int, string>( (int)VehicleSettingsEnum.STATUS_RearTemperatureZone.Off, "Off" ));
             }
             if(m_vehSet.RearTemperatureZoneStatusLinkedAvailable())
             {
-                _dataContext.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_RearTemperatureZone.LINKED, "Linked"));
+                _dataContext.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_RearTemperatureZone.Linked, "Linked"));
             }
             if(m_vehSet.RearTemperatureZoneStatusLastSettingAvailable())
             {
-                _dataContext.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_RearTemperatureZone.LAST_SETTING, "Last Setting"));
+                _dataContext.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_RearTemperatureZone.LastSetting, "Last Setting"));
             }
 
             ui_setting.ui_combobox.ItemsSource = _dataContext;
@@ -208,17 +207,17 @@ namespace RadioPRO.Controls.VehicleSettings
             switch (kv.Key)
             {
                 // Call the appropriate methods for each selection.
-                case (int)VehicleSettingsEnum.STATUS_RearTemperatureZone.STATUS_OFF:
+                case (int)VehicleSettingsEnum.STATUS_RearTemperatureZone.Off:
                 {
                     m_vehSet.cmd_RearTemperatureZoneOff();
                     break;
                 }
-                case (int)VehicleSettingsEnum.STATUS_RearTemperatureZone.LINKED:
+                case (int)VehicleSettingsEnum.STATUS_RearTemperatureZone.Linked:
                 {
                     m_vehSet.cmd_RearTemperatureZoneLinked();
                     break;
                 }
-                case (int)VehicleSettingsEnum.STATUS_RearTemperatureZone.LAST_SETTING:
+                case (int)VehicleSettingsEnum.STATUS_RearTemperatureZone.LastSetting:
                 {
                     m_vehSet.cmd_RearTemperatureZoneLastSetting();
                     break;

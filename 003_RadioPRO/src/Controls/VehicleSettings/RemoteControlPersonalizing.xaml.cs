@@ -3,7 +3,6 @@ using System.Windows.Controls;
 using System.Windows.Input;
 using System.Collections.Generic;
 using RadioPRO.Utilities;
-using static RadioPRO.Utilities.RemoteStartSettingsConfig;
 
 namespace RadioPRO.Controls.VehicleSettings
 {
@@ -78,11 +77,11 @@ namespace RadioPRO.Controls.VehicleSettings
 
             if(m_vehSet.RemoteControlPersonalizingStatusOffAvailable())
             {
-                _dataContext.Add(new KeyValuePair<int, string>( (int)VehicleSettingsEnum.STATUS_RemoteControlPersonalizing.STATUS_OFF, "Off" ));
+                _dataContext.Add(new KeyValuePair<int, string>( (int)VehicleSettingsEnum.STATUS_RemoteControlPersonalizing.Off, "Off" ));
             }
             if(m_vehSet.RemoteControlPersonalizingStatusOnAvailable())
             {
-                _dataContext.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_RemoteControlPersonalizing.ON, "On"));
+                _dataContext.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_RemoteControlPersonalizing.On, "On"));
             }
 
             ui_setting.ui_combobox.ItemsSource = _dataContext;
@@ -195,12 +194,12 @@ namespace RadioPRO.Controls.VehicleSettings
             switch (kv.Key)
             {
                 // Call the appropriate methods for each selection.
-                case (int)VehicleSettingsEnum.STATUS_RemoteControlPersonalizing.STATUS_OFF:
+                case (int)VehicleSettingsEnum.STATUS_RemoteControlPersonalizing.Off:
                 {
                     m_vehSet.cmd_RemoteControlPersonalizingOff();
                     break;
                 }
-                case (int)VehicleSettingsEnum.STATUS_RemoteControlPersonalizing.ON:
+                case (int)VehicleSettingsEnum.STATUS_RemoteControlPersonalizing.On:
                 {
                     m_vehSet.cmd_RemoteControlPersonalizingOn();
                     break;

@@ -3,7 +3,6 @@ using System.Windows.Controls;
 using System.Windows.Input;
 using System.Collections.Generic;
 using RadioPRO.Utilities;
-using static RadioPRO.Utilities.RemoteStartSettingsConfig;
 
 namespace RadioPRO.Controls.VehicleSettings
 {
@@ -78,19 +77,19 @@ namespace RadioPRO.Controls.VehicleSettings
 
             if(m_vehSet.RemoteDoorUnlockStatusOffAvailable())
             {
-                _dataContext.Add(new KeyValuePair<int, string>( (int)VehicleSettingsEnum.STATUS_RemoteDoorUnlock.STATUS_OFF, "Off" ));
+                _dataContext.Add(new KeyValuePair<int, string>( (int)VehicleSettingsEnum.STATUS_RemoteDoorUnlock.Off, "Off" ));
             }
             if(m_vehSet.RemoteDoorUnlockStatusOnAvailable())
             {
-                _dataContext.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_RemoteDoorUnlock.ON, "On"));
+                _dataContext.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_RemoteDoorUnlock.On, "On"));
             }
             if(m_vehSet.RemoteDoorUnlockStatusDriverDoorAvailable())
             {
-                _dataContext.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_RemoteDoorUnlock.DRIVER_DOOR, "Driver Door"));
+                _dataContext.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_RemoteDoorUnlock.DriverDoor, "Driver Door"));
             }
             if(m_vehSet.RemoteDoorUnlockStatusAllDoorsAvailable())
             {
-                _dataContext.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_RemoteDoorUnlock.ALL_DOORS, "All Doors"));
+                _dataContext.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_RemoteDoorUnlock.AllDoors, "All Doors"));
             }
 
             ui_setting.ui_combobox.ItemsSource = _dataContext;
@@ -209,22 +208,22 @@ namespace RadioPRO.Controls.VehicleSettings
             switch (kv.Key)
             {
                 // Call the appropriate methods for each selection.
-                case (int)VehicleSettingsEnum.STATUS_RemoteDoorUnlock.STATUS_OFF:
+                case (int)VehicleSettingsEnum.STATUS_RemoteDoorUnlock.Off:
                 {
                     m_vehSet.cmd_RemoteDoorUnlockOff();
                     break;
                 }
-                case (int)VehicleSettingsEnum.STATUS_RemoteDoorUnlock.ON:
+                case (int)VehicleSettingsEnum.STATUS_RemoteDoorUnlock.On:
                 {
                     m_vehSet.cmd_RemoteDoorUnlockOn();
                     break;
                 }
-                case (int)VehicleSettingsEnum.STATUS_RemoteDoorUnlock.DRIVER_DOOR:
+                case (int)VehicleSettingsEnum.STATUS_RemoteDoorUnlock.DriverDoor:
                 {
                     m_vehSet.cmd_RemoteDoorUnlockDriverDoor();
                     break;
                 }
-                case (int)VehicleSettingsEnum.STATUS_RemoteDoorUnlock.ALL_DOORS:
+                case (int)VehicleSettingsEnum.STATUS_RemoteDoorUnlock.AllDoors:
                 {
                     m_vehSet.cmd_RemoteDoorUnlockAllDoors();
                     break;

@@ -3,7 +3,6 @@ using System.Windows.Controls;
 using System.Windows.Input;
 using System.Collections.Generic;
 using RadioPRO.Utilities;
-using static RadioPRO.Utilities.RemoteStartSettingsConfig;
 
 namespace RadioPRO.Controls.VehicleSettings
 {
@@ -77,11 +76,11 @@ namespace RadioPRO.Controls.VehicleSettings
 
             if(m_vehSet.RemoteLeftInVehicleAlertStatusOffAvailable())
             {
-                _dataContext.Add(new KeyValuePair<int, string>( (int)VehicleSettingsEnum.STATUS_RemoteLeftInVehicleAlert.STATUS_OFF, "Off" ));
+                _dataContext.Add(new KeyValuePair<int, string>( (int)VehicleSettingsEnum.STATUS_RemoteLeftInVehicleAlert.Off, "Off" ));
             }
             if(m_vehSet.RemoteLeftInVehicleAlertStatusOnAvailable())
             {
-                _dataContext.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_RemoteLeftInVehicleAlert.ON, "On"));
+                _dataContext.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_RemoteLeftInVehicleAlert.On, "On"));
             }
 
             ui_setting.ui_combobox.ItemsSource = _dataContext;
@@ -195,12 +194,12 @@ namespace RadioPRO.Controls.VehicleSettings
             switch (kv.Key)
             {
                 // Call the appropriate methods for each selection.
-                case (int)VehicleSettingsEnum.STATUS_RemoteLeftInVehicleAlert.STATUS_OFF:
+                case (int)VehicleSettingsEnum.STATUS_RemoteLeftInVehicleAlert.Off:
                 {
                     m_vehSet.cmd_RemoteLeftInVehicleAlertOff();
                     break;
                 }
-                case (int)VehicleSettingsEnum.STATUS_RemoteLeftInVehicleAlert.ON:
+                case (int)VehicleSettingsEnum.STATUS_RemoteLeftInVehicleAlert.On:
                 {
                     m_vehSet.cmd_RemoteLeftInVehicleAlertOn();
                     break;

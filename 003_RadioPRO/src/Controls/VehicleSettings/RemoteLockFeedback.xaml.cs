@@ -71,16 +71,16 @@ namespace RadioPRO.Controls.VehicleSettings
             List<KeyValuePair<int, string>> rlfEnumOptions = new List<KeyValuePair<int, string>>();
 
             if (m_vehSet.RemoteLockFeedbackStatusOffAvailable())
-                rlfEnumOptions.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_RemoteLockFeedback.OFF, "Off"));
+                rlfEnumOptions.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_RemoteLockFeedback.Off, "Off"));
 
             if (m_vehSet.RemoteLockFeedbackStatusHornOnlyAvailable())
-                rlfEnumOptions.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_RemoteLockFeedback.HORN_ONLY, "Horn Only"));
+                rlfEnumOptions.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_RemoteLockFeedback.HornOnly, "Horn Only"));
 
             if (m_vehSet.RemoteLockFeedbackStatusLightAndHornAvailable())
-                rlfEnumOptions.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_RemoteLockFeedback.LIGHT_AND_HORN, "Light And Horn"));
+                rlfEnumOptions.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_RemoteLockFeedback.LightAndHorn, "Light And Horn"));
 
             if (m_vehSet.RemoteLockFeedbackStatusLightOnlyAvailable())
-                rlfEnumOptions.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_RemoteLockFeedback.LIGHT_ONLY, "Light Only"));
+                rlfEnumOptions.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_RemoteLockFeedback.LightOnly, "Light Only"));
 
             ui_setting.ui_combobox.ItemsSource = rlfEnumOptions;
 
@@ -181,16 +181,16 @@ namespace RadioPRO.Controls.VehicleSettings
 
             switch ((VehicleSettingsEnum.STATUS_RemoteLockFeedback)kv.Key)
             {
-                case VehicleSettingsEnum.STATUS_RemoteLockFeedback.OFF:
+                case VehicleSettingsEnum.STATUS_RemoteLockFeedback.Off:
                     m_vehSet.cmd_RemoteLockFeedbackOff();
                     break;
-                case VehicleSettingsEnum.STATUS_RemoteLockFeedback.HORN_ONLY:
+                case VehicleSettingsEnum.STATUS_RemoteLockFeedback.HornOnly:
                     m_vehSet.cmd_RemoteLockFeedbackHornOnly();
                     break;
-                case VehicleSettingsEnum.STATUS_RemoteLockFeedback.LIGHT_AND_HORN:
+                case VehicleSettingsEnum.STATUS_RemoteLockFeedback.LightAndHorn:
                     m_vehSet.cmd_RemoteLockFeedbackLightAndHorn();
                     break;
-                case VehicleSettingsEnum.STATUS_RemoteLockFeedback.LIGHT_ONLY:
+                case VehicleSettingsEnum.STATUS_RemoteLockFeedback.LightOnly:
                     m_vehSet.cmd_RemoteLockFeedbackLightOnly();
                     break;
                 // Reached only for a key with no matching command; nothing is sent.

@@ -65,10 +65,10 @@ namespace RadioPRO.Controls.VehicleSettings
             List<KeyValuePair<int, string>> rTimerEnumOptions = new List<KeyValuePair<int, string>>();
 
             if (m_vehSet.RemoteMirrorFoldingStatusOffAvailable())
-                rTimerEnumOptions.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_RemoteMirrorFolding.OFF, "Off"));
+                rTimerEnumOptions.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_RemoteMirrorFolding.Off, "Off"));
 
             if (m_vehSet.RemoteMirrorFoldingStatusOnAvailable())
-                rTimerEnumOptions.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_RemoteMirrorFolding.ON, "On"));
+                rTimerEnumOptions.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_RemoteMirrorFolding.On, "On"));
 
             ui_setting.ui_combobox.ItemsSource = rTimerEnumOptions;
 
@@ -165,10 +165,10 @@ namespace RadioPRO.Controls.VehicleSettings
 
             switch ((VehicleSettingsEnum.STATUS_RemoteMirrorFolding)kv.Key)
             {
-                case VehicleSettingsEnum.STATUS_RemoteMirrorFolding.OFF:
+                case VehicleSettingsEnum.STATUS_RemoteMirrorFolding.Off:
                     m_vehSet.cmd_RemoteMirrorFoldingOff();
                     break;
-                case VehicleSettingsEnum.STATUS_RemoteMirrorFolding.ON:
+                case VehicleSettingsEnum.STATUS_RemoteMirrorFolding.On:
                     m_vehSet.cmd_RemoteMirrorFoldingOn();
                     break;
                 default:

@@ -66,16 +66,16 @@ namespace RadioPRO.Controls.VehicleSettings
             List<KeyValuePair<int, string>> rsacsEnumOptions = new List<KeyValuePair<int, string>>();
 
             if (m_vehSet.RemoteStartAutoCoolSeatsStatusOffAvailable())
-                rsacsEnumOptions.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_RemoteStartAutoCoolSeats.OFF, "Off"));
+                rsacsEnumOptions.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_RemoteStartAutoCoolSeats.Off, "Off"));
 
             if (m_vehSet.RemoteStartAutoCoolSeatsStatusOnAvailable())
-                rsacsEnumOptions.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_RemoteStartAutoCoolSeats.ON, "On"));
+                rsacsEnumOptions.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_RemoteStartAutoCoolSeats.On, "On"));
 
             if (m_vehSet.RemoteStartAutoCoolSeatsStatusOnDriverAndPassengerAvailable())
-                rsacsEnumOptions.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_RemoteStartAutoCoolSeats.ON_DRIVER_AND_PASSENGER, "On Driver And Passenger"));
+                rsacsEnumOptions.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_RemoteStartAutoCoolSeats.OnDriverAndPassenger, "On Driver And Passenger"));
 
             if (m_vehSet.RemoteStartAutoCoolSeatsStatusOnDriverAvailable())
-                rsacsEnumOptions.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_RemoteStartAutoCoolSeats.ON_DRIVER, "On Driver"));
+                rsacsEnumOptions.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_RemoteStartAutoCoolSeats.OnDriver, "On Driver"));
 
             ui_setting.ui_combobox.ItemsSource = rsacsEnumOptions;
 
@@ -173,16 +173,16 @@ namespace RadioPRO.Controls.VehicleSettings
 
             switch ((VehicleSettingsEnum.STATUS_RemoteStartAutoCoolSeats)kv.Key)
             {
-                case VehicleSettingsEnum.STATUS_RemoteStartAutoCoolSeats.OFF:
+                case VehicleSettingsEnum.STATUS_RemoteStartAutoCoolSeats.Off:
                     m_vehSet.cmd_RemoteStartAutoCoolSeatsOff();
                     break;
-                case VehicleSettingsEnum.STATUS_RemoteStartAutoCoolSeats.ON:
+                case VehicleSettingsEnum.STATUS_RemoteStartAutoCoolSeats.On:
                     m_vehSet.cmd_RemoteStartAutoCoolSeatsOn();
                     break;
-                case VehicleSettingsEnum.STATUS_RemoteStartAutoCoolSeats.ON_DRIVER_AND_PASSENGER:
+                case VehicleSettingsEnum.STATUS_RemoteStartAutoCoolSeats.OnDriverAndPassenger:
                     m_vehSet.cmd_RemoteStartAutoCoolSeatsOnDriverAndPassenger();
                     break;
-                case VehicleSettingsEnum.STATUS_RemoteStartAutoCoolSeats.ON_DRIVER:
+                case VehicleSettingsEnum.STATUS_RemoteStartAutoCoolSeats.OnDriver:
                     m_vehSet.cmd_RemoteStartAutoCoolSeatsOnDriver();
                     break;
                 // A key without a command mapping is only logged.

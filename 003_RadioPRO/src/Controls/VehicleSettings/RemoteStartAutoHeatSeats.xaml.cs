@@ -66,16 +66,16 @@ namespace RadioPRO.Controls.VehicleSettings
             List<KeyValuePair<int, string>> rsahsEnumOptions = new List<KeyValuePair<int, string>>();
 
             if (m_vehSet.RemoteStartAutoHeatSeatsStatusOffAvailable())
-                rsahsEnumOptions.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_RemoteStartAutoHeatSeats.OFF, "Off"));
+                rsahsEnumOptions.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_RemoteStartAutoHeatSeats.Off, "Off"));
 
             if (m_vehSet.RemoteStartAutoHeatSeatsStatusOnAvailable())
-                rsahsEnumOptions.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_RemoteStartAutoHeatSeats.ON, "On"));
+                rsahsEnumOptions.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_RemoteStartAutoHeatSeats.On, "On"));
 
             if (m_vehSet.RemoteStartAutoHeatSeatsStatusOnDriverAndPassengerAvailable())
-                rsahsEnumOptions.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_RemoteStartAutoHeatSeats.ON_DRIVER_AND_PASSENGER, "On Driver And Passenger"));
+                rsahsEnumOptions.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_RemoteStartAutoHeatSeats.OnDriverAndPassenger, "On Driver And Passenger"));
 
             if (m_vehSet.RemoteStartAutoHeatSeatsStatusOnDriverAvailable())
-                rsahsEnumOptions.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_RemoteStartAutoHeatSeats.ON_DRIVER, "On Driver"));
+                rsahsEnumOptions.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_RemoteStartAutoHeatSeats.OnDriver, "On Driver"));
 
             ui_setting.ui_combobox.ItemsSource = rsahsEnumOptions;
 
@@ -173,16 +173,16 @@ namespace RadioPRO.Controls.VehicleSettings
 
             switch ((VehicleSettingsEnum.STATUS_RemoteStartAutoHeatSeats)kv.Key)
             {
-                case VehicleSettingsEnum.STATUS_RemoteStartAutoHeatSeats.OFF:
+                case VehicleSettingsEnum.STATUS_RemoteStartAutoHeatSeats.Off:
                     m_vehSet.cmd_RemoteStartAutoHeatSeatsOff();
                     break;
-                case VehicleSettingsEnum.STATUS_RemoteStartAutoHeatSeats.ON:
+                case VehicleSettingsEnum.STATUS_RemoteStartAutoHeatSeats.On:
                     m_vehSet.cmd_RemoteStartAutoHeatSeatsOn();
                     break;
-                case VehicleSettingsEnum.STATUS_RemoteStartAutoHeatSeats.ON_DRIVER_AND_PASSENGER:
+                case VehicleSettingsEnum.STATUS_RemoteStartAutoHeatSeats.OnDriverAndPassenger:
                     m_vehSet.cmd_RemoteStartAutoHeatSeatsOnDriverAndPassenger();
                     break;
-                case VehicleSettingsEnum.STATUS_RemoteStartAutoHeatSeats.ON_DRIVER:
+                case VehicleSettingsEnum.STATUS_RemoteStartAutoHeatSeats.OnDriver:
                     m_vehSet.cmd_RemoteStartAutoHeatSeatsOnDriver();
                     break;
                 // A key without a command mapping is only logged.

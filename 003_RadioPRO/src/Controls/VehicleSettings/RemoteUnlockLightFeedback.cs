@@ -144,10 +144,10 @@ namespace RadioPRO.Controls.VehicleSettings
 
             switch ((VehicleSettingsEnum.STATUS_RemoteUnlockLightFeedback)kvp.Key)
             {
-                case (VehicleSettingsEnum.STATUS_RemoteUnlockLightFeedback.RemoteUnlockLightFeedback_OFF):
+                case (VehicleSettingsEnum.STATUS_RemoteUnlockLightFeedback.Off):
                     m_vehSet.cmd_RemoteUnlockLightFeedbackOff();
                     break;
-                case (VehicleSettingsEnum.STATUS_RemoteUnlockLightFeedback.RemoteUnlockLightFeedback_ON):
+                case (VehicleSettingsEnum.STATUS_RemoteUnlockLightFeedback.On):
                     m_vehSet.cmd_RemoteUnlockLightFeedbackOn();
                     break;
                 default:

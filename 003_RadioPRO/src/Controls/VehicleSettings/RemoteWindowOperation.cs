@@ -136,10 +136,10 @@ namespace RadioPRO.Controls.VehicleSettings
 
             switch ((VehicleSettingsEnum.STATUS_RemoteWindowOperation)kvp.Key)
             {
-                case (VehicleSettingsEnum.STATUS_RemoteWindowOperation.RemoteWindowOperation_OFF):
+                case (VehicleSettingsEnum.STATUS_RemoteWindowOperation.Off):
                     m_vehSet.cmd_RemoteWindowOperationOff();
                     break;
-                case (VehicleSettingsEnum.STATUS_RemoteWindowOperation.RemoteWindowOperation_ON):
+                case (VehicleSettingsEnum.STATUS_RemoteWindowOperation.On):
                     m_vehSet.cmd_RemoteWindowOperationOn();
                     break;
                 default:

@@ -134,10 +134,10 @@ namespace RadioPRO.Controls.VehicleSettings
 
             switch ((VehicleSettingsEnum.STATUS_ReverseCameraActiveGuidelines)kvp.Key)
             {
-                case (VehicleSettingsEnum.STATUS_ReverseCameraActiveGuidelines.ReverseCameraActiveGuidelines_OFF):
+                case (VehicleSettingsEnum.STATUS_ReverseCameraActiveGuidelines.Off):
                     m_vehSet.cmd_ReverseCameraActiveGuidelinesOff();
                     break;
-                case (VehicleSettingsEnum.STATUS_ReverseCameraActiveGuidelines.ReverseCameraActiveGuidelines_ON):
+                case (VehicleSettingsEnum.STATUS_ReverseCameraActiveGuidelines.On):
                     m_vehSet.cmd_ReverseCameraActiveGuidelinesOn();
                     break;
                 default:

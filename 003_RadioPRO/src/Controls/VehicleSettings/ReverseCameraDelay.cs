@@ -133,10 +133,10 @@ namespace RadioPRO.Controls.VehicleSettings
 
             switch ((VehicleSettingsEnum.STATUS_ReverseCameraDelay)kvp.Key)
             {
-                case (VehicleSettingsEnum.STATUS_ReverseCameraDelay.ReverseCameraDelay_OFF):
+                case (VehicleSettingsEnum.STATUS_ReverseCameraDelay.Off):
                     m_vehSet.cmd_ReverseCameraDelayOff();
                     break;
-                case (VehicleSettingsEnum.STATUS_ReverseCameraDelay.ReverseCameraDelay_ON):
+                case (VehicleSettingsEnum.STATUS_ReverseCameraDelay.On):
                     m_vehSet.cmd_ReverseCameraDelayOn();
                     break;
                 default:

@@ -1,4 +1,3 @@
-using RadioPRO.Configuration;
 using RadioPRO.Utilities;
 using System;
 using System.Collections.Generic;

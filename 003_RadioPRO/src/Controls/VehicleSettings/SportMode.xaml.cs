@@ -65,42 +65,42 @@ namespace RadioPRO.Controls.VehicleSettings
             // warning.
             if (m_vehSet.SportModeStatusOffAvailable())
             {
-                langClrValues.Add(new System.Collections.Generic.KeyValuePair<int,string>((int)VehicleSettingsEnum.STATUS_SportMode.STATUS_SPORT_MODE_OFF, "Off"));
+                langClrValues.Add(new System.Collections.Generic.KeyValuePair<int,string>((int)VehicleSettingsEnum.STATUS_SportMode.Off, "Off"));
             }
 
             if (m_vehSet.SportModeStatusOnAvailable())
             {
-                langClrValues.Add(new System.Collections.Generic.KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_SportMode.STATUS_SPORT_MODE_ON, "On"));
+                langClrValues.Add(new System.Collections.Generic.KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_SportMode.On, "On"));
             }
 
             if (m_vehSet.SportModeStatusAutoAvailable())
             {
-                langClrValues.Add(new System.Collections.Generic.KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_SportMode.STATUS_SPORT_MODE_AUTO, "Auto"));
+                langClrValues.Add(new System.Collections.Generic.KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_SportMode.Auto, "Auto"));
             }
 
             if (m_vehSet.SportModeStatusSportAvailable())
             {
-                langClrValues.Add(new System.Collections.Generic.KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_SportMode.STATUS_SPORT_MODE_SPORT, "Sport"));
+                langClrValues.Add(new System.Collections.Generic.KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_SportMode.Sport, "Sport"));
             }
 
             if (m_vehSet.SportModeStatusTourAvailable())
             {
-                langClrValues.Add(new System.Collections.Generic.KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_SportMode.STATUS_SPORT_MODE_TOUR, "Tour"));
+                langClrValues.Add(new System.Collections.Generic.KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_SportMode.Tour, "Tour"));
             }
 
             if (m_vehSet.SportModeStatusTrackAvailable())
             {
-                langClrValues.Add(new System.Collections.Generic.KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_SportMode.STATUS_SPORT_MODE_TRACK, "Track"));
+                langClrValues.Add(new System.Collections.Generic.KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_SportMode.Track, "Track"));
             }
 
             if (m_vehSet.SportModeStatusEcoAvailable())
             {
-                langClrValues.Add(new System.Collections.Generic.KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_SportMode.STATUS_SPORT_MODE_ECO, "Eco"));
+                langClrValues.Add(new System.Collections.Generic.KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_SportMode.Eco, "Eco"));
             }
 
             if (m_vehSet.SportModeStatusCityAvailable())
             {
-                langClrValues.Add(new System.Collections.Generic.KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_SportMode.STATUS_SPORT_MODE_CITY, "City"));
+                langClrValues.Add(new System.Collections.Generic.KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_SportMode.City, "City"));
             }
 
             // A new list replaces the old one on every call, so options the vehicle no longer
@@ -222,42 +222,42 @@ namespace RadioPRO.Controls.VehicleSettings
             // match no case are only logged.
             switch (selectedItem.Key)
             {
-                case (int)VehicleSettingsEnum.COMMAND_SportMode.CMD_SPORT_MODE_OFF:
+                case (int)VehicleSettingsEnum.CMD_STATUS_SportMode.Off:
                 {
                     m_vehSet.cmd_SportModeOff();
                     break;
                 }
-                case (int)VehicleSettingsEnum.COMMAND_SportMode.CMD_SPORT_MODE_ON:
+                case (int)VehicleSettingsEnum.CMD_STATUS_SportMode.On:
                 {
                     m_vehSet.cmd_SportModeOn();
                     break;
                 }
-                case (int)VehicleSettingsEnum.COMMAND_SportMode.CMD_SPORT_MODE_AUTO:
+                case (int)VehicleSettingsEnum.CMD_STATUS_SportMode.Auto:
                 {
                     m_vehSet.cmd_SportModeAuto();
                     break;
                 }
-                case (int)VehicleSettingsEnum.COMMAND_SportMode.CMD_SPORT_MODE_SPORT:
+                case (int)VehicleSettingsEnum.CMD_STATUS_SportMode.Sport:
                 {
                     m_vehSet.cmd_SportModeSport();
                     break;
                 }
-                case (int)VehicleSettingsEnum.COMMAND_SportMode.CMD_SPORT_MODE_TOUR:
+                case (int)VehicleSettingsEnum.CMD_STATUS_SportMode.Tour:
                 {
                     m_vehSet.cmd_SportModeTour();
                     break;
                 }
-                case (int)VehicleSettingsEnum.COMMAND_SportMode.CMD_SPORT_MODE_TRACK:
+                case (int)VehicleSettingsEnum.CMD_STATUS_SportMode.Track:
                 {
                     m_vehSet.cmd_SportModeTrack();
                     break;
                 }
-                case (int)VehicleSettingsEnum.COMMAND_SportMode.CMD_SPORT_MODE_ECO:
+                case (int)VehicleSettingsEnum.CMD_STATUS_SportMode.Eco:
                 {
                     m_vehSet.cmd_SportModeEco();
                     break;
                 }
-                case (int)VehicleSettingsEnum.COMMAND_SportMode.CMD_SPORT_MODE_CITY:
+                case (int)VehicleSettingsEnum.CMD_STATUS_SportMode.City:
                 {
                     m_vehSet.cmd_SportModeCity();
                     break;

@@ -63,42 +63,42 @@ namespace RadioPRO.Controls.VehicleSettings
             // the list is empty and the status lookup will only warn.
             if (m_vehSet.SportSteeringStatusOffAvailable())
             {
-                langClrValues.Add(new System.Collections.Generic.KeyValuePair<int,string>((int)VehicleSettingsEnum.STATUS_SportSteering.STATUS_SPORT_STEERING_OFF, "Off"));
+                langClrValues.Add(new System.Collections.Generic.KeyValuePair<int,string>((int)VehicleSettingsEnum.STATUS_SportSteering.Off, "Off"));
             }
 
             if (m_vehSet.SportSteeringStatusOnAvailable())
             {
-                langClrValues.Add(new System.Collections.Generic.KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_SportSteering.STATUS_SPORT_STEERING_ON, "On"));
+                langClrValues.Add(new System.Collections.Generic.KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_SportSteering.On, "On"));
             }
 
             if (m_vehSet.SportSteeringStatusAutoAvailable())
             {
-                langClrValues.Add(new System.Collections.Generic.KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_SportSteering.STATUS_SPORT_STEERING_AUTO, "Auto"));
+                langClrValues.Add(new System.Collections.Generic.KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_SportSteering.Auto, "Auto"));
             }
 
             if (m_vehSet.SportSteeringStatusSportAvailable())
             {
-                langClrValues.Add(new System.Collections.Generic.KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_SportSteering.STATUS_SPORT_STEERING_SPORT, "Sport"));
+                langClrValues.Add(new System.Collections.Generic.KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_SportSteering.Sport, "Sport"));
             }
 
             if (m_vehSet.SportSteeringStatusTourAvailable())
             {
-                langClrValues.Add(new System.Collections.Generic.KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_SportSteering.STATUS_SPORT_STEERING_TOUR, "Tour"));
+                langClrValues.Add(new System.Collections.Generic.KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_SportSteering.Tour, "Tour"));
             }
 
             if (m_vehSet.SportSteeringStatusTrackAvailable())
             {
-                langClrValues.Add(new System.Collections.Generic.KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_SportSteering.STATUS_SPORT_STEERING_TRACK, "Track"));
+                langClrValues.Add(new System.Collections.Generic.KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_SportSteering.Track, "Track"));
             }
 
             if (m_vehSet.SportSteeringStatusEcoAvailable())
             {
-                langClrValues.Add(new System.Collections.Generic.KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_SportSteering.STATUS_SPORT_STEERING_ECO, "Eco"));
+                langClrValues.Add(new System.Collections.Generic.KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_SportSteering.Eco, "Eco"));
             }
 
             if (m_vehSet.SportSteeringStatusCityAvailable())
             {
-                langClrValues.Add(new System.Collections.Generic.KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_SportSteering.STATUS_SPORT_STEERING_CITY, "City"));
+                langClrValues.Add(new System.Collections.Generic.KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_SportSteering.City, "City"));
             }
 
             // Each call assigns a fresh list, so options that become unavailable are dropped. The
@@ -217,42 +217,42 @@ namespace RadioPRO.Controls.VehicleSettings
             // unmatched key is logged and no command is sent.
             switch (selectedItem.Key)
             {
-                case (int)VehicleSettingsEnum.COMMAND_SportSteering.CMD_SPORT_STEERING_OFF:
+                case (int)VehicleSettingsEnum.CMD_STATUS_SportSteering.Off:
                 {
                     m_vehSet.cmd_SportSteeringOff();
                     break;
                 }
-                case (int)VehicleSettingsEnum.COMMAND_SportSteering.CMD_SPORT_STEERING_ON:
+                case (int)VehicleSettingsEnum.CMD_STATUS_SportSteering.On:
                 {
                     m_vehSet.cmd_SportSteeringOn();
                     break;
                 }
-                case (int)VehicleSettingsEnum.COMMAND_SportSteering.CMD_SPORT_STEERING_AUTO:
+                case (int)VehicleSettingsEnum.CMD_STATUS_SportSteering.Auto:
                 {
                     m_vehSet.cmd_SportSteeringAuto();
                     break;
                 }
-                case (int)VehicleSettingsEnum.COMMAND_SportSteering.CMD_SPORT_STEERING_SPORT:
+                case (int)VehicleSettingsEnum.CMD_STATUS_SportSteering.Sport:
                 {
                     m_vehSet.cmd_SportSteeringSport();
                     break;
                 }
-                case (int)VehicleSettingsEnum.COMMAND_SportSteering.CMD_SPORT_STEERING_TOUR:
+                case (int)VehicleSettingsEnum.CMD_STATUS_SportSteering.Tour:
                 {
                     m_vehSet.cmd_SportSteeringTour();
                     break;
                 }
-                case (int)VehicleSettingsEnum.COMMAND_SportSteering.CMD_SPORT_STEERING_TRACK:
+                case (int)VehicleSettingsEnum.CMD_STATUS_SportSteering.Track:
                 {
                     m_vehSet.cmd_SportSteeringTrack();
                     break;
                 }
-                case (int)VehicleSettingsEnum.COMMAND_SportSteering.CMD_SPORT_STEERING_ECO:
+                case (int)VehicleSettingsEnum.CMD_STATUS_SportSteering.Eco:
                 {
                     m_vehSet.cmd_SportSteeringEco();
                     break;
                 }
-                case (int)VehicleSettingsEnum.COMMAND_SportSteering.CMD_SPORT_STEERING_CITY:
+                case (int)VehicleSettingsEnum.CMD_STATUS_SportSteering.City:
                 {
                     m_vehSet.cmd_SportSteeringCity();
                     break;

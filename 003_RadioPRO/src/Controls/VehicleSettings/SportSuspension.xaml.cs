@@ -61,32 +61,32 @@ namespace RadioPRO.Controls.VehicleSettings
             // options, with no Eco or City.
             if (m_vehSet.SportSuspensionStatusOffAvailable())
             {
-                langClrValues.Add(new System.Collections.Generic.KeyValuePair<int,string>((int)VehicleSettingsEnum.STATUS_SportSuspension.STATUS_SPORT_SUSPENSION_OFF, "Off"));
+                langClrValues.Add(new System.Collections.Generic.KeyValuePair<int,string>((int)VehicleSettingsEnum.STATUS_SportSuspension.Off, "Off"));
             }
 
             if (m_vehSet.SportSuspensionStatusOnAvailable())
             {
-                langClrValues.Add(new System.Collections.Generic.KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_SportSuspension.STATUS_SPORT_SUSPENSION_ON, "On"));
+                langClrValues.Add(new System.Collections.Generic.KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_SportSuspension.On, "On"));
             }
 
             if (m_vehSet.SportSuspensionStatusAutoAvailable())
             {
-                langClrValues.Add(new System.Collections.Generic.KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_SportSuspension.STATUS_SPORT_SUSPENSION_AUTO, "Auto"));
+                langClrValues.Add(new System.Collections.Generic.KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_SportSuspension.Auto, "Auto"));
             }
 
             if (m_vehSet.SportSuspensionStatusSportAvailable())
             {
-                langClrValues.Add(new System.Collections.Generic.KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_SportSuspension.STATUS_SPORT_SUSPENSION_SPORT, "Sport"));
+                langClrValues.Add(new System.Collections.Generic.KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_SportSuspension.Sport, "Sport"));
             }
 
             if (m_vehSet.SportSuspensionStatusTourAvailable())
             {
-                langClrValues.Add(new System.Collections.Generic.KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_SportSuspension.STATUS_SPORT_SUSPENSION_TOUR, "Tour"));
+                langClrValues.Add(new System.Collections.Generic.KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_SportSuspension.Tour, "Tour"));
             }
 
             if (m_vehSet.SportSuspensionStatusTrackAvailable())
             {
-                langClrValues.Add(new System.Collections.Generic.KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_SportSuspension.STATUS_SPORT_SUSPENSION_TRACK, "Track"));
+                langClrValues.Add(new System.Collections.Generic.KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_SportSuspension.Track, "Track"));
             }
 
             // The list is replaced on every setup, so the selection must be set again by
@@ -202,32 +202,32 @@ namespace RadioPRO.Controls.VehicleSettings
             // An unmatched key only produces a warning and sends nothing to the vehicle.
             switch (selectedItem.Key)
             {
-                case (int)VehicleSettingsEnum.COMMAND_SportSuspension.CMD_SPORT_SUSPENSION_OFF:
+                case (int)VehicleSettingsEnum.CMD_STATUS_SportSuspension.Off:
                 {
                     m_vehSet.cmd_SportSuspensionOff();
                     break;
                 }
-                case (int)VehicleSettingsEnum.COMMAND_SportSuspension.CMD_SPORT_SUSPENSION_ON:
+                case (int)VehicleSettingsEnum.CMD_STATUS_SportSuspension.On:
                 {
                     m_vehSet.cmd_SportSuspensionOn();
                     break;
                 }
-                case (int)VehicleSettingsEnum.COMMAND_SportSuspension.CMD_SPORT_SUSPENSION_AUTO:
+                case (int)VehicleSettingsEnum.CMD_STATUS_SportSuspension.Auto:
                 {
                     m_vehSet.cmd_SportSuspensionAuto();
                     break;
                 }
-                case (int)VehicleSettingsEnum.COMMAND_SportSuspension.CMD_SPORT_SUSPENSION_SPORT:
+                case (int)VehicleSettingsEnum.CMD_STATUS_SportSuspension.Sport:
                 {
                     m_vehSet.cmd_SportSuspensionSport();
                     break;
                 }
-                case (int)VehicleSettingsEnum.COMMAND_SportSuspension.CMD_SPORT_SUSPENSION_TOUR:
+                case (int)VehicleSettingsEnum.CMD_STATUS_SportSuspension.Tour:
                 {
                     m_vehSet.cmd_SportSuspensionTour();
                     break;
                 }
-                case (int)VehicleSettingsEnum.COMMAND_SportSuspension.CMD_SPORT_SUSPENSION_TRACK:
+                case (int)VehicleSettingsEnum.CMD_STATUS_SportSuspension.Track:
                 {
                     m_vehSet.cmd_SportSuspensionTrack();
                     break;

@@ -62,57 +62,57 @@ namespace RadioPRO.Controls.VehicleSettings
             // options but adds Snow Ice through Tow Haul, up to eleven entries.
             if (m_vehSet.SportTractionStatusOffAvailable())
             {
-                langClrValues.Add(new System.Collections.Generic.KeyValuePair<int,string>((int)VehicleSettingsEnum.STATUS_SportTraction.STATUS_SPORT_TRACTION_OFF, "Off"));
+                langClrValues.Add(new System.Collections.Generic.KeyValuePair<int,string>((int)VehicleSettingsEnum.STATUS_SportTraction.Off, "Off"));
             }
 
             if (m_vehSet.SportTractionStatusOnAvailable())
             {
-                langClrValues.Add(new System.Collections.Generic.KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_SportTraction.STATUS_SPORT_TRACTION_ON, "On"));
+                langClrValues.Add(new System.Collections.Generic.KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_SportTraction.On, "On"));
             }
 
             if (m_vehSet.SportTractionStatusSportAvailable())
             {
-                langClrValues.Add(new System.Collections.Generic.KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_SportTraction.STATUS_SPORT_TRACTION_SPORT, "Sport"));
+                langClrValues.Add(new System.Collections.Generic.KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_SportTraction.Sport, "Sport"));
             }
 
             if (m_vehSet.SportTractionStatusTourAvailable())
             {
-                langClrValues.Add(new System.Collections.Generic.KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_SportTraction.STATUS_SPORT_TRACTION_TOUR, "Tour"));
+                langClrValues.Add(new System.Collections.Generic.KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_SportTraction.Tour, "Tour"));
             }
 
             if (m_vehSet.SportTractionStatusTrackAvailable())
             {
-                langClrValues.Add(new System.Collections.Generic.KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_SportTraction.STATUS_SPORT_TRACTION_TRACK, "Track"));
+                langClrValues.Add(new System.Collections.Generic.KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_SportTraction.Track, "Track"));
             }
 
             if (m_vehSet.SportTractionStatusSnowIceAvailable())
             {
-                langClrValues.Add(new System.Collections.Generic.KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_SportTraction.STATUS_SPORT_TRACTION_SNOW_ICE, "Snow Ice"));
+                langClrValues.Add(new System.Collections.Generic.KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_SportTraction.SnowIce, "Snow Ice"));
             }
 
             if (m_vehSet.SportTractionStatusOffRoadAvailable())
             {
-                langClrValues.Add(new System.Collections.Generic.KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_SportTraction.STATUS_SPORT_TRACTION_OFF_ROAD, "Off Road"));
+                langClrValues.Add(new System.Collections.Generic.KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_SportTraction.OffRoad, "Off Road"));
             }
 
             if (m_vehSet.SportTractionStatusAwdAvailable())
             {
-                langClrValues.Add(new System.Collections.Generic.KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_SportTraction.STATUS_SPORT_TRACTION_AWD, "Awd"));
+                langClrValues.Add(new System.Collections.Generic.KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_SportTraction.Awd, "Awd"));
             }
 
             if (m_vehSet.SportTractionStatusTerrainAvailable())
             {
-                langClrValues.Add(new System.Collections.Generic.KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_SportTraction.STATUS_SPORT_TRACTION_TERRAIN, "Terrain"));
+                langClrValues.Add(new System.Collections.Generic.KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_SportTraction.Terrain, "Terrain"));
             }
 
             if (m_vehSet.SportTractionStatusZ_ModeAvailable())
             {
-                langClrValues.Add(new System.Collections.Generic.KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_SportTraction.STATUS_SPORT_TRACTION_Z_MODE, "Z_Mode"));
+                langClrValues.Add(new System.Collections.Generic.KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_SportTraction.Z_Mode, "Z_Mode"));
             }
 
             if (m_vehSet.SportTractionStatusTowHaulAvailable())
             {
-                langClrValues.Add(new System.Collections.Generic.KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_SportTraction.STATUS_SPORT_TRACTION_TOW_HAUL, "Tow Haul"));
+                langClrValues.Add(new System.Collections.Generic.KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_SportTraction.TowHaul, "Tow Haul"));
             }
 
             // Each setup installs a new list, which drops options that are no longer supported.
@@ -229,57 +229,57 @@ namespace RadioPRO.Controls.VehicleSettings
             // and no command goes out.
             switch (selectedItem.Key)
             {
-                case (int)VehicleSettingsEnum.COMMAND_SportTraction.CMD_SPORT_TRACTION_OFF:
+                case (int)VehicleSettingsEnum.CMD_STATUS_SportTraction.Off:
                 {
                     m_vehSet.cmd_SportTractionOff();
                     break;
                 }
-                case (int)VehicleSettingsEnum.COMMAND_SportTraction.CMD_SPORT_TRACTION_ON:
+                case (int)VehicleSettingsEnum.CMD_STATUS_SportTraction.On:
                 {
                     m_vehSet.cmd_SportTractionOn();
                     break;
                 }
-                case (int)VehicleSettingsEnum.COMMAND_SportTraction.CMD_SPORT_TRACTION_SPORT:
+                case (int)VehicleSettingsEnum.CMD_STATUS_SportTraction.Sport:
                 {
                     m_vehSet.cmd_SportTractionSport();
                     break;
                 }
-                case (int)VehicleSettingsEnum.COMMAND_SportTraction.CMD_SPORT_TRACTION_TOUR:
+                case (int)VehicleSettingsEnum.CMD_STATUS_SportTraction.Tour:
                 {
                     m_vehSet.cmd_SportTractionTour();
                     break;
                 }
-                case (int)VehicleSettingsEnum.COMMAND_SportTraction.CMD_SPORT_TRACTION_TRACK:
+                case (int)VehicleSettingsEnum.CMD_STATUS_SportTraction.Track:
                 {
                     m_vehSet.cmd_SportTractionTrack();
                     break;
                 }
-                case (int)VehicleSettingsEnum.COMMAND_SportTraction.CMD_SPORT_TRACTION_SNOW_ICE:
+                case (int)VehicleSettingsEnum.CMD_STATUS_SportTraction.SnowIce:
                 {
                     m_vehSet.cmd_SportTractionSnowIce();
                     break;
                 }
-                case (int)VehicleSettingsEnum.COMMAND_SportTraction.CMD_SPORT_TRACTION_OFF_ROAD:
+                case (int)VehicleSettingsEnum.CMD_STATUS_SportTraction.OffRoad:
                 {
                     m_vehSet.cmd_SportTractionOffRoad();
                     break;
                 }
-                case (int)VehicleSettingsEnum.COMMAND_SportTraction.CMD_SPORT_TRACTION_AWD:
+                case (int)VehicleSettingsEnum.CMD_STATUS_SportTraction.Awd:
                 {
                     m_vehSet.cmd_SportTractionAwd();
                     break;
                 }
-                case (int)VehicleSettingsEnum.COMMAND_SportTraction.CMD_SPORT_TRACTION_TERRAIN:
+                case (int)VehicleSettingsEnum.CMD_STATUS_SportTraction.Terrain:
                 {
                     m_vehSet.cmd_SportTractionTerrain();
                     break;
                 }
-                case (int)VehicleSettingsEnum.COMMAND_SportTraction.CMD_SPORT_TRACTION_Z_MODE:
+                case (int)VehicleSettingsEnum.CMD_STATUS_SportTraction.Z_Mode:
                 {
                     m_vehSet.cmd_SportTractionZ_Mode();
                     break;
                 }
-                case (int)VehicleSettingsEnum.COMMAND_SportTraction.CMD_SPORT_TRACTION_TOW_HAUL:
+                case (int)VehicleSettingsEnum.CMD_STATUS_SportTraction.TowHaul:
                 {
                     m_vehSet.cmd_SportTractionTowHaul();
                     break;

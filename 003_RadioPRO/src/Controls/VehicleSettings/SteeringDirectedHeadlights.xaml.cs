@@ -53,9 +53,9 @@ namespace RadioPRO.Controls.VehicleSettings
             // neither is available, the list is empty and no status can be selected.
             List<KeyValuePair<int, string>> list = new List<KeyValuePair<int, string>>();
             if (m_vehSet.SteeringDirectedHeadlightsStatusOffAvailable())
-                list.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_SteeringDirectedHeadlights.OFF, "Off"));
+                list.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_SteeringDirectedHeadlights.Off, "Off"));
             if (m_vehSet.SteeringDirectedHeadlightsStatusOnAvailable())
-                list.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_SteeringDirectedHeadlights.ON, "On"));
+                list.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_SteeringDirectedHeadlights.On, "On"));
             ui_setting.ui_combobox.ItemsSource = list;
 
             // UI visiblity
@@ -137,10 +137,10 @@ namespace RadioPRO.Controls.VehicleSettings
             KeyValuePair<int, string> setting = (KeyValuePair<int, string>)selection;
             switch ((VehicleSettingsEnum.STATUS_SteeringDirectedHeadlights)setting.Key)
             {
-                case VehicleSettingsEnum.STATUS_SteeringDirectedHeadlights.OFF:
+                case VehicleSettingsEnum.STATUS_SteeringDirectedHeadlights.Off:
                     m_vehSet.cmd_SteeringDirectedHeadlightsOff();
                     break;
-                case VehicleSettingsEnum.STATUS_SteeringDirectedHeadlights.ON:
+                case VehicleSettingsEnum.STATUS_SteeringDirectedHeadlights.On:
                     m_vehSet.cmd_SteeringDirectedHeadlightsOn();
                     break;
                 default:

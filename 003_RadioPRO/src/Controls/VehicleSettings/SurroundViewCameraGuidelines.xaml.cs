@@ -49,9 +49,9 @@ namespace RadioPRO.Controls.VehicleSettings
             // disabled.
             List<KeyValuePair<int, string>> list = new List<KeyValuePair<int, string>>();
             if (m_vehSet.SurroundViewCameraGuidelinesStatusOffAvailable())
-                list.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_SurroundViewCameraGuidelines.OFF, "Off"));
+                list.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_SurroundViewCameraGuidelines.Off, "Off"));
             if (m_vehSet.SurroundViewCameraGuidelinesStatusOnAvailable())
-                list.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_SurroundViewCameraGuidelines.ON, "On"));
+                list.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_SurroundViewCameraGuidelines.On, "On"));
             ui_setting.ui_combobox.ItemsSource = list;
 
             // UI visiblity
@@ -126,10 +126,10 @@ namespace RadioPRO.Controls.VehicleSettings
             KeyValuePair<int, string> setting = (KeyValuePair<int, string>)selection;
             switch ((VehicleSettingsEnum.STATUS_SurroundViewCameraGuidelines)setting.Key)
             {
-                case VehicleSettingsEnum.STATUS_SurroundViewCameraGuidelines.OFF:
+                case VehicleSettingsEnum.STATUS_SurroundViewCameraGuidelines.Off:
                     m_vehSet.cmd_SurroundViewCameraGuidelinesOff();
                     break;
-                case VehicleSettingsEnum.STATUS_SurroundViewCameraGuidelines.ON:
+                case VehicleSettingsEnum.STATUS_SurroundViewCameraGuidelines.On:
                     m_vehSet.cmd_SurroundViewCameraGuidelinesOn();
                     break;
                 default:

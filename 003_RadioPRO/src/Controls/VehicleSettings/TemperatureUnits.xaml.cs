@@ -47,9 +47,9 @@ namespace RadioPRO.Controls.VehicleSettings
             // every config change.
             List<KeyValuePair<int, string>> list = new List<KeyValuePair<int, string>>();
             if (m_vehSet.TemperatureUnitsStatusFahrenheitAvailable())
-                list.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_TemperatureUnits.FAHRENHEIT, "Fahrenheit"));
+                list.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_TemperatureUnits.Fahrenheit, "Fahrenheit"));
             if (m_vehSet.TemperatureUnitsStatusCelsiusAvailable())
-                list.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_TemperatureUnits.CELSIUS, "Celsius"));
+                list.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_TemperatureUnits.Celsius, "Celsius"));
             ui_setting.ui_combobox.ItemsSource = list;
 
             // UI visiblity
@@ -126,10 +126,10 @@ namespace RadioPRO.Controls.VehicleSettings
             KeyValuePair<int, string> setting = (KeyValuePair<int, string>)selection;
             switch ((VehicleSettingsEnum.STATUS_TemperatureUnits)setting.Key)
             {
-                case VehicleSettingsEnum.STATUS_TemperatureUnits.FAHRENHEIT:
+                case VehicleSettingsEnum.STATUS_TemperatureUnits.Fahrenheit:
                     m_vehSet.cmd_TemperatureUnitsFahrenheit();
                     break;
-                case VehicleSettingsEnum.STATUS_TemperatureUnits.CELSIUS:
+                case VehicleSettingsEnum.STATUS_TemperatureUnits.Celsius:
                     m_vehSet.cmd_TemperatureUnitsCelsius();
                     break;
                 default:

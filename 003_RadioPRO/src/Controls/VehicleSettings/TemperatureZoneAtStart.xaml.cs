@@ -50,11 +50,11 @@ namespace RadioPRO.Controls.VehicleSettings
             // supported entries. An empty list means no status can match.
             List<KeyValuePair<int, string>> list = new List<KeyValuePair<int, string>>();
             if (m_vehSet.TemperatureZoneAtStartStatusLastSettingAvailable())
-                list.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_TemperatureZoneAtStart.LASTSETTING, "Last Setting"));
+                list.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_TemperatureZoneAtStart.LastSetting, "Last Setting"));
             if (m_vehSet.TemperatureZoneAtStartStatusSingleZoneAvailable())
-                list.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_TemperatureZoneAtStart.SINGLEZONE, "Single Zone"));
+                list.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_TemperatureZoneAtStart.SingleZone, "Single Zone"));
             if (m_vehSet.TemperatureZoneAtStartStatusDualZoneAvailable())
-                list.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_TemperatureZoneAtStart.DUALZONE, "Dual Zone"));
+                list.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_TemperatureZoneAtStart.DualZone, "Dual Zone"));
             ui_setting.ui_combobox.ItemsSource = list;
 
             // UI visiblity
@@ -133,13 +133,13 @@ namespace RadioPRO.Controls.VehicleSettings
             KeyValuePair<int, string> setting = (KeyValuePair<int, string>)selection;
             switch ((VehicleSettingsEnum.STATUS_TemperatureZoneAtStart)setting.Key)
             {
-                case VehicleSettingsEnum.STATUS_TemperatureZoneAtStart.LASTSETTING:
+                case VehicleSettingsEnum.STATUS_TemperatureZoneAtStart.LastSetting:
                     m_vehSet.cmd_TemperatureZoneAtStartLastSetting();
                     break;
-                case VehicleSettingsEnum.STATUS_TemperatureZoneAtStart.SINGLEZONE:
+                case VehicleSettingsEnum.STATUS_TemperatureZoneAtStart.SingleZone:
                     m_vehSet.cmd_TemperatureZoneAtStartSingleZone();
                     break;
-                case VehicleSettingsEnum.STATUS_TemperatureZoneAtStart.DUALZONE:
+                case VehicleSettingsEnum.STATUS_TemperatureZoneAtStart.DualZone:
                     m_vehSet.cmd_TemperatureZoneAtStartDualZone();
                     break;
                 // Unknown keys send no command to the vehicle.

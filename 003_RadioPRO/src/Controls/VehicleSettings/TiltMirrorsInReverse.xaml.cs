@@ -49,15 +49,15 @@ namespace RadioPRO.Controls.VehicleSettings
             // order. A vehicle may offer only some of the five.
             List<KeyValuePair<int, string>> list = new List<KeyValuePair<int, string>>();
             if (m_vehSet.TiltMirrorsInReverseStatusOffAvailable())
-                list.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_TiltMirrorsInReverse.OFF, "Off"));
+                list.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_TiltMirrorsInReverse.Off, "Off"));
             if (m_vehSet.TiltMirrorsInReverseStatusOnAvailable())
-                list.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_TiltMirrorsInReverse.ON, "On"));
+                list.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_TiltMirrorsInReverse.On, "On"));
             if (m_vehSet.TiltMirrorsInReverseStatusDriverAndPassengerAvailable())
-                list.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_TiltMirrorsInReverse.DRIVER_PASSENGER, "Driver And Passenger"));
+                list.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_TiltMirrorsInReverse.DriverAndPassenger, "Driver And Passenger"));
             if (m_vehSet.TiltMirrorsInReverseStatusDriverAvailable())
-                list.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_TiltMirrorsInReverse.DRIVER, "Driver"));
+                list.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_TiltMirrorsInReverse.Driver, "Driver"));
             if (m_vehSet.TiltMirrorsInReverseStatusPassengerAvailable())
-                list.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_TiltMirrorsInReverse.PASSENGER, "Passenger"));
+                list.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_TiltMirrorsInReverse.Passenger, "Passenger"));
             ui_setting.ui_combobox.ItemsSource = list;
 
             // UI visiblity
@@ -137,19 +137,19 @@ namespace RadioPRO.Controls.VehicleSettings
             // here, or it falls to the default.
             switch ((VehicleSettingsEnum.STATUS_TiltMirrorsInReverse)setting.Key)
             {
-                case VehicleSettingsEnum.STATUS_TiltMirrorsInReverse.OFF:
+                case VehicleSettingsEnum.STATUS_TiltMirrorsInReverse.Off:
                     m_vehSet.cmd_TiltMirrorsInReverseOff();
                     break;
-                case VehicleSettingsEnum.STATUS_TiltMirrorsInReverse.ON:
+                case VehicleSettingsEnum.STATUS_TiltMirrorsInReverse.On:
                     m_vehSet.cmd_TiltMirrorsInReverseOn();
                     break;
-                case VehicleSettingsEnum.STATUS_TiltMirrorsInReverse.DRIVER_PASSENGER:
+                case VehicleSettingsEnum.STATUS_TiltMirrorsInReverse.DriverAndPassenger:
                     m_vehSet.cmd_TiltMirrorsInReverseDriverAndPassenger();
                     break;
-                case VehicleSettingsEnum.STATUS_TiltMirrorsInReverse.DRIVER:
+                case VehicleSettingsEnum.STATUS_TiltMirrorsInReverse.Driver:
                     m_vehSet.cmd_TiltMirrorsInReverseDriver();
                     break;
-                case VehicleSettingsEnum.STATUS_TiltMirrorsInReverse.PASSENGER:
+                case VehicleSettingsEnum.STATUS_TiltMirrorsInReverse.Passenger:
                     m_vehSet.cmd_TiltMirrorsInReversePassenger();
                     break;
                 default:

@@ -62,12 +62,12 @@ namespace RadioPRO.Controls.VehicleSettings
             // Set up pairs for string
             if (m_vehSet.TireFillAssistStatusOffAvailable())
             {
-                pairs.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_TireFillAssist.OFF, "Off"));
+                pairs.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_TireFillAssist.Off, "Off"));
             }
 
             if (m_vehSet.TireFillAssistStatusOnAvailable())
             {
-                pairs.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_TireFillAssist.ON, "On"));
+                pairs.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_TireFillAssist.On, "On"));
             }
 
             ui_setting.ui_combobox.ItemsSource = pairs;
@@ -164,10 +164,10 @@ namespace RadioPRO.Controls.VehicleSettings
 
             switch (selectedPair.Key)
             {
-                case (int)VehicleSettingsEnum.STATUS_TireFillAssist.OFF:
+                case (int)VehicleSettingsEnum.STATUS_TireFillAssist.Off:
                     m_vehSet.cmd_TireFillAssistOff();
                     break;
-                case (int)VehicleSettingsEnum.STATUS_TireFillAssist.ON:
+                case (int)VehicleSettingsEnum.STATUS_TireFillAssist.On:
                     m_vehSet.cmd_TireFillAssistOn();
                     break;
                 default:

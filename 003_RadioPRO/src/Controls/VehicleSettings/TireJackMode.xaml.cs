@@ -61,12 +61,12 @@ namespace RadioPRO.Controls.VehicleSettings
             // Set up pairs for string
             if (m_vehSet.TireJackModeStatusOffAvailable())
             {
-                pairs.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_TireJackMode.OFF, "Off"));
+                pairs.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_TireJackMode.Off, "Off"));
             }
 
             if (m_vehSet.TireJackModeStatusOnAvailable())
             {
-                pairs.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_TireJackMode.ON, "On"));
+                pairs.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_TireJackMode.On, "On"));
             }
 
             ui_setting.ui_combobox.ItemsSource = pairs;
@@ -157,10 +157,10 @@ namespace RadioPRO.Controls.VehicleSettings
 
             switch (selectedPair.Key)
             {
-                case (int)VehicleSettingsEnum.STATUS_TireJackMode.OFF:
+                case (int)VehicleSettingsEnum.STATUS_TireJackMode.Off:
                     m_vehSet.cmd_TireJackModeOff();
                     break;
-                case (int)VehicleSettingsEnum.STATUS_TireJackMode.ON:
+                case (int)VehicleSettingsEnum.STATUS_TireJackMode.On:
                     m_vehSet.cmd_TireJackModeOn();
                     break;
                 default:

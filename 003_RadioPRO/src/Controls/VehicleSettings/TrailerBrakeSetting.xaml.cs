@@ -62,27 +62,27 @@ namespace RadioPRO.Controls.VehicleSettings
             // Set up pairs for status
             if (m_vehSet.TrailerBrakeSettingStatusOffAvailable())
             {
-                pairs.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_TrailerBrakeSetting.OFF, "Off"));
+                pairs.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_TrailerBrakeSetting.Off, "Off"));
             }
 
             if (m_vehSet.TrailerBrakeSettingStatusLightElectricAvailable())
             {
-                pairs.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_TrailerBrakeSetting.LIGHT_ELECTRIC, "Light Electric"));
+                pairs.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_TrailerBrakeSetting.LightElectric, "Light Electric"));
             }
 
             if (m_vehSet.TrailerBrakeSettingStatusHeavyElectricAvailable())
             {
-                pairs.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_TrailerBrakeSetting.HEAVY_ELECTRIC, "Heavy Electric"));
+                pairs.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_TrailerBrakeSetting.HeavyElectric, "Heavy Electric"));
             }
 
             if (m_vehSet.TrailerBrakeSettingStatusLightElectricOverHydraulicAvailable())
             {
-                pairs.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_TrailerBrakeSetting.LIGHT_ELECTRIC_OVER_HYDRAULIC, "Light Electric Over Hydraulic"));
+                pairs.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_TrailerBrakeSetting.LightElectricOverHydraulic, "Light Electric Over Hydraulic"));
             }
 
             if (m_vehSet.TrailerBrakeSettingStatusHeavyElectricOverHydraulicAvailable())
             {
-                pairs.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_TrailerBrakeSetting.HEAVY_ELECTRIC_OVER_HYDRAULIC, "Heavy Electric Over Hydraulic"));
+                pairs.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_TrailerBrakeSetting.HeavyElectricOverHydraulic, "Heavy Electric Over Hydraulic"));
             }
 
             ui_setting.ui_combobox.ItemsSource = pairs;
@@ -172,19 +172,19 @@ namespace RadioPRO.Controls.VehicleSettings
 
             switch (selectedPair.Key)
             {
-                case (int)VehicleSettingsEnum.STATUS_TrailerBrakeSetting.OFF:
+                case (int)VehicleSettingsEnum.STATUS_TrailerBrakeSetting.Off:
                     m_vehSet.cmd_TrailerBrakeSettingOff();
                     break;
-                case (int)VehicleSettingsEnum.STATUS_TrailerBrakeSetting.LIGHT_ELECTRIC:
+                case (int)VehicleSettingsEnum.STATUS_TrailerBrakeSetting.LightElectric:
                     m_vehSet.cmd_TrailerBrakeSettingLightElectric();
                     break;
-                case (int)VehicleSettingsEnum.STATUS_TrailerBrakeSetting.HEAVY_ELECTRIC:
+                case (int)VehicleSettingsEnum.STATUS_TrailerBrakeSetting.HeavyElectric:
                     m_vehSet.cmd_TrailerBrakeSettingHeavyElectric();
                     break;
-                case (int)VehicleSettingsEnum.STATUS_TrailerBrakeSetting.LIGHT_ELECTRIC_OVER_HYDRAULIC:
+                case (int)VehicleSettingsEnum.STATUS_TrailerBrakeSetting.LightElectricOverHydraulic:
                     m_vehSet.cmd_TrailerBrakeSettingLightElectricOverHydraulic();
                     break;
-                case (int)VehicleSettingsEnum.STATUS_TrailerBrakeSetting.HEAVY_ELECTRIC_OVER_HYDRAULIC:
+                case (int)VehicleSettingsEnum.STATUS_TrailerBrakeSetting.HeavyElectricOverHydraulic:
                     m_vehSet.cmd_TrailerBrakeSettingHeavyElectricOverHydraulic();
                     break;
                 default:

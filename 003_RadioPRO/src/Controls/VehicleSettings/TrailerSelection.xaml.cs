@@ -61,22 +61,22 @@ namespace RadioPRO.Controls.VehicleSettings
             // Set up pairs for status
             if (m_vehSet.TrailerSelectionStatusSelection1Available())
             {
-                pairs.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_TrailerSelection.SELECTION_1, "Selection 1"));
+                pairs.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_TrailerSelection.Selection1, "Selection 1"));
             }
 
             if (m_vehSet.TrailerSelectionStatusSelection2Available())
             {
-                pairs.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_TrailerSelection.SELECTION_2, "Selection 2"));
+                pairs.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_TrailerSelection.Selection2, "Selection 2"));
             }
 
             if (m_vehSet.TrailerSelectionStatusSelection3Available())
             {
-                pairs.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_TrailerSelection.SELECTION_3, "Selection 3"));
+                pairs.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_TrailerSelection.Selection3, "Selection 3"));
             }
 
             if (m_vehSet.TrailerSelectionStatusSelection4Available())
             {
-                pairs.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_TrailerSelection.SELECTION_4, "Selection 4"));
+                pairs.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_TrailerSelection.Selection4, "Selection 4"));
             }
 
             ui_setting.ui_combobox.ItemsSource = pairs;
@@ -166,16 +166,16 @@ namespace RadioPRO.Controls.VehicleSettings
 
             switch (selectedPair.Key)
             {
-                case (int)VehicleSettingsEnum.STATUS_TrailerSelection.SELECTION_1:
+                case (int)VehicleSettingsEnum.STATUS_TrailerSelection.Selection1:
                     m_vehSet.cmd_TrailerSelectionSelection1();
                     break;
-                case (int)VehicleSettingsEnum.STATUS_TrailerSelection.SELECTION_2:
+                case (int)VehicleSettingsEnum.STATUS_TrailerSelection.Selection2:
                     m_vehSet.cmd_TrailerSelectionSelection2();
                     break;
-                case (int)VehicleSettingsEnum.STATUS_TrailerSelection.SELECTION_3:
+                case (int)VehicleSettingsEnum.STATUS_TrailerSelection.Selection3:
                     m_vehSet.cmd_TrailerSelectionSelection3();
                     break;
-                case (int)VehicleSettingsEnum.STATUS_TrailerSelection.SELECTION_4:
+                case (int)VehicleSettingsEnum.STATUS_TrailerSelection.Selection4:
                     m_vehSet.cmd_TrailerSelectionSelection4();
                     break;
                 default:

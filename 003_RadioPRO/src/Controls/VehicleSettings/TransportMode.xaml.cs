@@ -60,12 +60,12 @@ namespace RadioPRO.Controls.VehicleSettings
             // Set up pairs for string
             if (m_vehSet.TransportModeStatusOffAvailable())
             {
-                pairs.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_TransportMode.OFF, "Off"));
+                pairs.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_TransportMode.Off, "Off"));
             }
 
             if (m_vehSet.TransportModeStatusOnAvailable())
             {
-                pairs.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_TransportMode.ON, "On"));
+                pairs.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_TransportMode.On, "On"));
             }
 
             ui_setting.ui_combobox.ItemsSource = pairs;
@@ -155,10 +155,10 @@ namespace RadioPRO.Controls.VehicleSettings
 
             switch (selectedPair.Key)
             {
-                case (int)VehicleSettingsEnum.STATUS_TransportMode.OFF:
+                case (int)VehicleSettingsEnum.STATUS_TransportMode.Off:
                     m_vehSet.cmd_TransportModeOff();
                     break;
-                case (int)VehicleSettingsEnum.STATUS_TransportMode.ON:
+                case (int)VehicleSettingsEnum.STATUS_TransportMode.On:
                     m_vehSet.cmd_TransportModeOn();
                     break;
                 default:

@@ -61,23 +61,23 @@ namespace RadioPRO.Controls.VehicleSettings
 
             if (m_vehSet.UnitsStatusEnglishAvailable())
             {
-                dropDownItems.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_Units.UNITS_ENGLISH_NV, "English"));
+                dropDownItems.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_Units.English, "English"));
             }
             if (m_vehSet.UnitsStatusUsAvailable())
             {
-                dropDownItems.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_Units.UNITS_US_NV, "Us"));
+                dropDownItems.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_Units.Us, "Us"));
             }
             if (m_vehSet.UnitsStatusMetricAvailable())
             {
-                dropDownItems.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_Units.UNITS_METRIC_NV, "Metric"));
+                dropDownItems.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_Units.Metric, "Metric"));
             }
             if (m_vehSet.UnitsStatusCustomAvailable())
             {
-                dropDownItems.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_Units.UNITS_CUSTOM_NV, "Custom"));
+                dropDownItems.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_Units.Custom, "Custom"));
             }
             if (m_vehSet.UnitsStatusImperialAvailable())
             {
-                dropDownItems.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_Units.UNITS_IMPERIAL_NV, "Imperial"));
+                dropDownItems.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_Units.Imperial, "Imperial"));
             }
 
             this.ui_setting.ui_combobox.ItemsSource = dropDownItems;
@@ -165,23 +165,23 @@ namespace RadioPRO.Controls.VehicleSettings
 
             switch (val)
             {
-                case (int)VehicleSettingsEnum.STATUS_Units.UNITS_ENGLISH_NV:
+                case (int)VehicleSettingsEnum.STATUS_Units.English:
                     m_vehSet.cmd_UnitsEnglish();
                     break;
 
-                case (int)VehicleSettingsEnum.STATUS_Units.UNITS_US_NV:
+                case (int)VehicleSettingsEnum.STATUS_Units.Us:
                     m_vehSet.cmd_UnitsUs();
                     break;
 
-                case (int)VehicleSettingsEnum.STATUS_Units.UNITS_METRIC_NV:
+                case (int)VehicleSettingsEnum.STATUS_Units.Metric:
                     m_vehSet.cmd_UnitsMetric();
                     break;
 
-                case (int)VehicleSettingsEnum.STATUS_Units.UNITS_CUSTOM_NV:
+                case (int)VehicleSettingsEnum.STATUS_Units.Custom:
                     m_vehSet.cmd_UnitsCustom();
                     break;
 
-                case (int)VehicleSettingsEnum.STATUS_Units.UNITS_IMPERIAL_NV:
+                case (int)VehicleSettingsEnum.STATUS_Units.Imperial:
                     m_vehSet.cmd_UnitsImperial();
                     break;
 

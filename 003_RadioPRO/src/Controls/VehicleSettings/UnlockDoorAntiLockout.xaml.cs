@@ -53,11 +53,11 @@ namespace RadioPRO.Controls.VehicleSettings
 
             if (m_vehSet.UnlockDoorAntiLockoutStatusOffAvailable())
             {
-                dropDownItems.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_UnlockDoorAntiLockout.UNLOCK_DOOR_ANTI_LOCKOUT_OFF_NV, "Off"));
+                dropDownItems.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_UnlockDoorAntiLockout.Off, "Off"));
             }
             if (m_vehSet.UnlockDoorAntiLockoutStatusOnAvailable())
             {
-                dropDownItems.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_UnlockDoorAntiLockout.UNLOCK_DOOR_ANTI_LOCKOUT_ON_NV, "On"));
+                dropDownItems.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_UnlockDoorAntiLockout.On, "On"));
             }
 
             this.ui_setting.ui_combobox.ItemsSource = dropDownItems;
@@ -137,11 +137,11 @@ namespace RadioPRO.Controls.VehicleSettings
 
             switch (val)
             {
-                case (int)VehicleSettingsEnum.STATUS_UnlockDoorAntiLockout.UNLOCK_DOOR_ANTI_LOCKOUT_OFF_NV:
+                case (int)VehicleSettingsEnum.STATUS_UnlockDoorAntiLockout.Off:
                     m_vehSet.cmd_UnlockDoorAntiLockoutOff();
                     break;
 
-                case (int)VehicleSettingsEnum.STATUS_UnlockDoorAntiLockout.UNLOCK_DOOR_ANTI_LOCKOUT_ON_NV:
+                case (int)VehicleSettingsEnum.STATUS_UnlockDoorAntiLockout.On:
                     m_vehSet.cmd_UnlockDoorAntiLockoutOn();
                     break;
 

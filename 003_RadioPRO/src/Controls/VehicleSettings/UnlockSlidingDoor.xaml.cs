@@ -53,11 +53,11 @@ namespace RadioPRO.Controls.VehicleSettings
 
             if (m_vehSet.UnlockSlidingDoorStatusUnlockAllDoorsAvailable())
             {
-                dropDownItems.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_UnlockSlidingDoor.UNLOCK_ALL_DOORS_NV, "Unlock All Doors"));
+                dropDownItems.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_UnlockSlidingDoor.UnlockAllDoors, "Unlock All Doors"));
             }
             if (m_vehSet.UnlockSlidingDoorStatusSecurityAvailable())
             {
-                dropDownItems.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_UnlockSlidingDoor.UNLOCK_SECURITY_NV, "Security"));
+                dropDownItems.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_UnlockSlidingDoor.Security, "Security"));
             }
 
             this.ui_setting.ui_combobox.ItemsSource = dropDownItems;
@@ -137,11 +137,11 @@ namespace RadioPRO.Controls.VehicleSettings
 
             switch (val)
             {
-                case (int)VehicleSettingsEnum.STATUS_UnlockSlidingDoor.UNLOCK_ALL_DOORS_NV:
+                case (int)VehicleSettingsEnum.STATUS_UnlockSlidingDoor.UnlockAllDoors:
                     m_vehSet.cmd_UnlockSlidingDoorUnlockAllDoors();
                     break;
 
-                case (int)VehicleSettingsEnum.STATUS_UnlockSlidingDoor.UNLOCK_SECURITY_NV:
+                case (int)VehicleSettingsEnum.STATUS_UnlockSlidingDoor.Security:
                     m_vehSet.cmd_UnlockSlidingDoorSecurity();
                     break;
 

@@ -53,11 +53,11 @@ namespace RadioPRO.Controls.VehicleSettings
 
             if (m_vehSet.VehicleLocatorLightsStatusOffAvailable())
             {
-                dropDownItems.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_VehicleLocatorLights.VEHICLE_LOCATOR_LIGHTS_OFF_NV, "Off"));
+                dropDownItems.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_VehicleLocatorLights.Off, "Off"));
             }
             if (m_vehSet.VehicleLocatorLightsStatusOnAvailable())
             {
-                dropDownItems.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_VehicleLocatorLights.VEHICLE_LOCATOR_LIGHTS_ON_NV, "On"));
+                dropDownItems.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_VehicleLocatorLights.On, "On"));
             }
 
             this.ui_setting.ui_combobox.ItemsSource = dropDownItems;
@@ -137,11 +137,11 @@ namespace RadioPRO.Controls.VehicleSettings
 
             switch (val)
             {
-                case (int)VehicleSettingsEnum.STATUS_VehicleLocatorLights.VEHICLE_LOCATOR_LIGHTS_OFF_NV:
+                case (int)VehicleSettingsEnum.STATUS_VehicleLocatorLights.Off:
                     m_vehSet.cmd_VehicleLocatorLightsOff();
                     break;
 
-                case (int)VehicleSettingsEnum.STATUS_VehicleLocatorLights.VEHICLE_LOCATOR_LIGHTS_ON_NV:
+                case (int)VehicleSettingsEnum.STATUS_VehicleLocatorLights.On:
                     m_vehSet.cmd_VehicleLocatorLightsOn();
                     break;
 

@@ -53,11 +53,11 @@ namespace RadioPRO.Controls.VehicleSettings
 
             if (m_vehSet.VehicleRemoteStartStatusOffAvailable())
             {
-                dropDownItems.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_VehicleRemoteStart.VEHICLE_REMOTE_START_OFF_NV, "Off"));
+                dropDownItems.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_VehicleRemoteStart.Off, "Off"));
             }
             if (m_vehSet.VehicleRemoteStartStatusOnAvailable())
             {
-                dropDownItems.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_VehicleRemoteStart.VEHICLE_REMOTE_START_ON_NV, "On"));
+                dropDownItems.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_VehicleRemoteStart.On, "On"));
             }
 
             this.ui_setting.ui_combobox.ItemsSource = dropDownItems;
@@ -137,11 +137,11 @@ namespace RadioPRO.Controls.VehicleSettings
 
             switch (val)
             {
-                case (int)VehicleSettingsEnum.STATUS_VehicleRemoteStart.VEHICLE_REMOTE_START_OFF_NV:
+                case (int)VehicleSettingsEnum.STATUS_VehicleRemoteStart.Off:
                     m_vehSet.cmd_VehicleRemoteStartOff();
                     break;
 
-                case (int)VehicleSettingsEnum.STATUS_VehicleRemoteStart.VEHICLE_REMOTE_START_ON_NV:
+                case (int)VehicleSettingsEnum.STATUS_VehicleRemoteStart.On:
                     m_vehSet.cmd_VehicleRemoteStartOn();
                     break;
 
