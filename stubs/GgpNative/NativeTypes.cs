@@ -2,6 +2,7 @@
 // had here): generated from the wrappers' call sites, the native structs and holder types. Each one hands its
 // call to NativeEngine.
 using ggpWin32;
+using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 
 #pragma warning disable CS1591
@@ -114,9 +115,9 @@ public unsafe partial struct QGGPInternalCameraControl
     [FieldOffset(16)] public int qmobileovdatasetCurrent;
     [FieldOffset(24)] public int m_qggpinternalcontrolcommon;
     [FieldOffset(32)] public QGGPInternalCameraControl_CameraControl CameraControl;
-    public int CameraSettingsCam1Out1([System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)System.Runtime.CompilerServices.Unsafe.AsPointer(ref this));
-    public int DigitalCameraSettings([System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)System.Runtime.CompilerServices.Unsafe.AsPointer(ref this));
-    public int ExternalTrigger([System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)System.Runtime.CompilerServices.Unsafe.AsPointer(ref this));
+    public int CameraSettingsCam1Out1([CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)Unsafe.AsPointer(ref this));
+    public int DigitalCameraSettings([CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)Unsafe.AsPointer(ref this));
+    public int ExternalTrigger([CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)Unsafe.AsPointer(ref this));
 }
 
 [StructLayout(LayoutKind.Explicit, Size = 88)]
@@ -241,8 +242,8 @@ public unsafe partial struct QGGPVehicleSettings_adaptiveHighBeam
     [FieldOffset(32)] public int Status;
     [FieldOffset(40)] public int enabled;
     [FieldOffset(48)] public byte configuration;
-    public void queueStatus(global::AdaptiveHighBeam.STATUS_AdaptiveHighBeam p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), p0); }
-    public bool setStatus(global::AdaptiveHighBeam.STATUS_AdaptiveHighBeam p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), p0);
+    public void queueStatus(global::AdaptiveHighBeam.STATUS_AdaptiveHighBeam p0, [CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)Unsafe.AsPointer(ref this), p0); }
+    public bool setStatus(global::AdaptiveHighBeam.STATUS_AdaptiveHighBeam p0, [CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)Unsafe.AsPointer(ref this), p0);
 }
 
 [StructLayout(LayoutKind.Explicit, Size = 40)]
@@ -251,8 +252,8 @@ public unsafe partial struct QGGPVehicleSettings_aeroMode
     [FieldOffset(16)] public int Status_Available;
     [FieldOffset(24)] public int Status;
     [FieldOffset(32)] public int cmd;
-    public void queueStatus(global::AeroMode.STATUS_AeroMode p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), p0); }
-    public bool setStatus(global::AeroMode.STATUS_AeroMode p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), p0);
+    public void queueStatus(global::AeroMode.STATUS_AeroMode p0, [CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)Unsafe.AsPointer(ref this), p0); }
+    public bool setStatus(global::AeroMode.STATUS_AeroMode p0, [CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)Unsafe.AsPointer(ref this), p0);
 }
 
 [StructLayout(LayoutKind.Explicit, Size = 56)]
@@ -263,8 +264,8 @@ public unsafe partial struct QGGPVehicleSettings_alertType
     [FieldOffset(32)] public int Status;
     [FieldOffset(40)] public int enabled;
     [FieldOffset(48)] public byte configuration;
-    public void queueStatus(global::AlertType.STATUS_AlertType p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), p0); }
-    public bool setStatus(global::AlertType.STATUS_AlertType p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), p0);
+    public void queueStatus(global::AlertType.STATUS_AlertType p0, [CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)Unsafe.AsPointer(ref this), p0); }
+    public bool setStatus(global::AlertType.STATUS_AlertType p0, [CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)Unsafe.AsPointer(ref this), p0);
 }
 
 [StructLayout(LayoutKind.Explicit, Size = 56)]
@@ -275,8 +276,8 @@ public unsafe partial struct QGGPVehicleSettings_autoAirDistribution
     [FieldOffset(32)] public int Status;
     [FieldOffset(40)] public int enabled;
     [FieldOffset(48)] public byte configuration;
-    public void queueStatus(global::AutoAirDistribution.STATUS_AutoAirDistribution p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), p0); }
-    public bool setStatus(global::AutoAirDistribution.STATUS_AutoAirDistribution p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), p0);
+    public void queueStatus(global::AutoAirDistribution.STATUS_AutoAirDistribution p0, [CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)Unsafe.AsPointer(ref this), p0); }
+    public bool setStatus(global::AutoAirDistribution.STATUS_AutoAirDistribution p0, [CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)Unsafe.AsPointer(ref this), p0);
 }
 
 [StructLayout(LayoutKind.Explicit, Size = 56)]
@@ -287,8 +288,8 @@ public unsafe partial struct QGGPVehicleSettings_autoAirRecirculation
     [FieldOffset(32)] public int Status;
     [FieldOffset(40)] public int enabled;
     [FieldOffset(48)] public byte configuration;
-    public void queueStatus(global::AutoAirRecirculation.STATUS_AutoAirRecirculation p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), p0); }
-    public bool setStatus(global::AutoAirRecirculation.STATUS_AutoAirRecirculation p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), p0);
+    public void queueStatus(global::AutoAirRecirculation.STATUS_AutoAirRecirculation p0, [CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)Unsafe.AsPointer(ref this), p0); }
+    public bool setStatus(global::AutoAirRecirculation.STATUS_AutoAirRecirculation p0, [CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)Unsafe.AsPointer(ref this), p0);
 }
 
 [StructLayout(LayoutKind.Explicit, Size = 56)]
@@ -299,8 +300,8 @@ public unsafe partial struct QGGPVehicleSettings_autoCooledSeats
     [FieldOffset(32)] public int Status;
     [FieldOffset(40)] public int enabled;
     [FieldOffset(48)] public byte configuration;
-    public void queueStatus(global::AutoCooledSeats.STATUS_AutoCooledSeats p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), p0); }
-    public bool setStatus(global::AutoCooledSeats.STATUS_AutoCooledSeats p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), p0);
+    public void queueStatus(global::AutoCooledSeats.STATUS_AutoCooledSeats p0, [CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)Unsafe.AsPointer(ref this), p0); }
+    public bool setStatus(global::AutoCooledSeats.STATUS_AutoCooledSeats p0, [CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)Unsafe.AsPointer(ref this), p0);
 }
 
 [StructLayout(LayoutKind.Explicit, Size = 48)]
@@ -420,8 +421,8 @@ public unsafe partial struct QGGPVehicleSettings_radar24Ghz
     [FieldOffset(32)] public int Status;
     [FieldOffset(40)] public int enabled;
     [FieldOffset(48)] public byte configuration;
-    public void queueStatus(global::Radar24Ghz.STATUS_Radar24Ghz p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), p0); }
-    public bool setStatus(global::Radar24Ghz.STATUS_Radar24Ghz p0, [System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), p0);
+    public void queueStatus(global::Radar24Ghz.STATUS_Radar24Ghz p0, [CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)Unsafe.AsPointer(ref this), p0); }
+    public bool setStatus(global::Radar24Ghz.STATUS_Radar24Ghz p0, [CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)Unsafe.AsPointer(ref this), p0);
 }
 
 [StructLayout(LayoutKind.Explicit, Size = 224)]
@@ -440,7 +441,7 @@ public unsafe partial struct QGGPVehicleStatus
     [FieldOffset(200)] public int baseObj;
     [FieldOffset(208)] public int qggpvehiclestatus;
     [FieldOffset(216)] public QGGPVehicleStatus_m_qvehiclestatus* m_qvehiclestatus;
-    public int geth([System.Runtime.CompilerServices.CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)System.Runtime.CompilerServices.Unsafe.AsPointer(ref this));
+    public int geth([CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)Unsafe.AsPointer(ref this));
 }
 
 [StructLayout(LayoutKind.Explicit, Size = 40)]
