@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 
-using Qt = ClrItemsEnum;
 using Qe = VehicleSettingsEnum;
 
 public partial class ClrGGPVehicleSettings : ClrCommon, IDisposable

@@ -17,11 +17,6 @@ public unsafe partial struct aw
 }
 
 [StructLayout(LayoutKind.Explicit, Size = 16)]
-public unsafe partial struct ClrItemsEnum
-{
-}
-
-[StructLayout(LayoutKind.Explicit, Size = 16)]
 public unsafe partial struct GGPbase
 {
 }
