@@ -127,12 +127,12 @@ namespace RadioPRO.ConfigurePages
 
             if (m_ggpDevice.m_ggpiuo.ReverseOutputStatusCameraControlModeAvailable())
             {
-                items.Add(new KeyValuePair<int, string>((int)IuoEnum.STATUS_ReverseOutput.CAMERA_CONTROL_MODE, "I am not using analog triggers on the VS41"));
+                items.Add(new KeyValuePair<int, string>((int)IuoEnum.STATUS_ReverseOutput.CameraControlMode, "I am not using analog triggers on the VS41"));
             }
 
             if (m_ggpDevice.m_ggpiuo.ReverseOutputStatusReverseGearModeAvailable())
             {
-                items.Add(new KeyValuePair<int, string>((int)IuoEnum.STATUS_ReverseOutput.REVERSE_GEAR_MODE, "I am using analog triggers on the VS41"));
+                items.Add(new KeyValuePair<int, string>((int)IuoEnum.STATUS_ReverseOutput.ReverseGearMode, "I am using analog triggers on the VS41"));
             }
 
             // Setup the combobox

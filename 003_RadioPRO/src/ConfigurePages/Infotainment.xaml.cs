@@ -39,24 +39,24 @@ namespace RadioPRO.ConfigurePages
             // cleared only at the end.
             this.UpdatingValues = true;
 
-            if ((bool)this.Allevia.GetValue(global::Allevia.AlleviaDevice.AlleviaModules.Infotainment, (int)global::Allevia.AlleviaDevice.InfotainmentIndexes.InfotainmentAvailable) == true)
+            if ((bool)this.Allevia.GetValue(global::Allevia.AlleviaDevice.AlleviaModules.Infotainment, (int)global::Allevia.AlleviaDevice.InfotainmentKeys.AmpGainReqAvail) == true)
             {
-                this.SliderGain.Value = (int)this.Allevia.GetValue(global::Allevia.AlleviaDevice.AlleviaModules.Infotainment, (int)global::Allevia.AlleviaDevice.InfotainmentIndexes.InfotainmentGainValue);
+                this.SliderGain.Value = (int)this.Allevia.GetValue(global::Allevia.AlleviaDevice.AlleviaModules.Infotainment, (int)global::Allevia.AlleviaDevice.InfotainmentKeys.GetAmpGain);
                 this.SliderGain.Minimum = 0;
-                this.SliderGain.Maximum = (int)this.Allevia.GetValue(global::Allevia.AlleviaDevice.AlleviaModules.Infotainment, (int)global::Allevia.AlleviaDevice.InfotainmentIndexes.InfotainmentMaxGainValue);
+                this.SliderGain.Maximum = (int)this.Allevia.GetValue(global::Allevia.AlleviaDevice.AlleviaModules.Infotainment, (int)global::Allevia.AlleviaDevice.InfotainmentKeys.AmpMaxGain);
                 this.GainDP.Visibility = Visibility.Visible;
                 // A disabled DockPanel also disables its slider. The row stays visible but locked.
-                this.GainDP.IsEnabled=(bool)this.Allevia.GetValue(global::Allevia.AlleviaDevice.AlleviaModules.Infotainment, (int)global::Allevia.AlleviaDevice.InfotainmentIndexes.InfotainmentArgumentToChangeGain);
+                this.GainDP.IsEnabled=(bool)this.Allevia.GetValue(global::Allevia.AlleviaDevice.AlleviaModules.Infotainment, (int)global::Allevia.AlleviaDevice.InfotainmentKeys.AmpGainSetAvail);
             }
             else
             {
                 this.GainDP.Visibility = Visibility.Collapsed;
             }
 
-            if ((bool)this.Allevia.GetValue(global::Allevia.AlleviaDevice.AlleviaModules.Infotainment, (int)global::Allevia.AlleviaDevice.InfotainmentIndexes.InfotainmentFadeAvailable) == true)
+            if ((bool)this.Allevia.GetValue(global::Allevia.AlleviaDevice.AlleviaModules.Infotainment, (int)global::Allevia.AlleviaDevice.InfotainmentKeys.AmpFadeReqAvail) == true)
             {
                 int tmpmax;
-                tmpmax = (int)this.Allevia.GetValue(global::Allevia.AlleviaDevice.AlleviaModules.Infotainment, (int)global::Allevia.AlleviaDevice.InfotainmentIndexes.InfotainmentFadeMaxValue);
+                tmpmax = (int)this.Allevia.GetValue(global::Allevia.AlleviaDevice.AlleviaModules.Infotainment, (int)global::Allevia.AlleviaDevice.InfotainmentKeys.AmpMaxFade);
                 // The device counts from 0 to tmpmax, and the slider is centred on zero. Integer
                 // division truncates toward zero. For example, tmpmax 14 gives a slider range of
                 // -7 to 7.
@@ -65,8 +65,8 @@ namespace RadioPRO.ConfigurePages
                 // This turns the device value into a slider position by adding Minimum. With
                 // tmpmax 14, device 0 becomes -7 and device 7 becomes 0. The range is set first so
                 // that the converted value fits inside it.
-                this.SliderFade.Value = (int)this.Allevia.GetValue(global::Allevia.AlleviaDevice.AlleviaModules.Infotainment, (int)global::Allevia.AlleviaDevice.InfotainmentIndexes.InfotainmentFadeValue) + this.SliderFade.Minimum;
-                this.FadeDP.IsEnabled = (bool)this.Allevia.GetValue(global::Allevia.AlleviaDevice.AlleviaModules.Infotainment, (int)global::Allevia.AlleviaDevice.InfotainmentIndexes.InfotainmentArgumentToChangeFade);
+                this.SliderFade.Value = (int)this.Allevia.GetValue(global::Allevia.AlleviaDevice.AlleviaModules.Infotainment, (int)global::Allevia.AlleviaDevice.InfotainmentKeys.GetAmpFade) + this.SliderFade.Minimum;
+                this.FadeDP.IsEnabled = (bool)this.Allevia.GetValue(global::Allevia.AlleviaDevice.AlleviaModules.Infotainment, (int)global::Allevia.AlleviaDevice.InfotainmentKeys.AmpFadeSetAvail);
                 this.FadeDP.Visibility = Visibility.Visible;
             }
             else
@@ -74,14 +74,14 @@ namespace RadioPRO.ConfigurePages
                 this.FadeDP.Visibility = Visibility.Collapsed;
             }
 
-            if ((bool)this.Allevia.GetValue(global::Allevia.AlleviaDevice.AlleviaModules.Infotainment, (int)global::Allevia.AlleviaDevice.InfotainmentIndexes.InfotainmentBalanceAvailable) == true)
+            if ((bool)this.Allevia.GetValue(global::Allevia.AlleviaDevice.AlleviaModules.Infotainment, (int)global::Allevia.AlleviaDevice.InfotainmentKeys.AmpBalReqAvail) == true)
             {
                 int tmpmax;
-                tmpmax = (int)this.Allevia.GetValue(global::Allevia.AlleviaDevice.AlleviaModules.Infotainment, (int)global::Allevia.AlleviaDevice.InfotainmentIndexes.InfotainmentBalanceMaxValue);
+                tmpmax = (int)this.Allevia.GetValue(global::Allevia.AlleviaDevice.AlleviaModules.Infotainment, (int)global::Allevia.AlleviaDevice.InfotainmentKeys.AmpMaxBalance);
                 this.SliderBalance.Minimum = tmpmax / -2;
                 this.SliderBalance.Maximum = tmpmax / 2;
-                this.SliderBalance.Value = (int)this.Allevia.GetValue(global::Allevia.AlleviaDevice.AlleviaModules.Infotainment, (int)global::Allevia.AlleviaDevice.InfotainmentIndexes.InfotainmentBalanceValue) + this.SliderBalance.Minimum;
-                this.BalDP.IsEnabled = (bool)this.Allevia.GetValue(global::Allevia.AlleviaDevice.AlleviaModules.Infotainment, (int)global::Allevia.AlleviaDevice.InfotainmentIndexes.InfotainmentArgumentToChangeBalance);
+                this.SliderBalance.Value = (int)this.Allevia.GetValue(global::Allevia.AlleviaDevice.AlleviaModules.Infotainment, (int)global::Allevia.AlleviaDevice.InfotainmentKeys.GetAmpBalance) + this.SliderBalance.Minimum;
+                this.BalDP.IsEnabled = (bool)this.Allevia.GetValue(global::Allevia.AlleviaDevice.AlleviaModules.Infotainment, (int)global::Allevia.AlleviaDevice.InfotainmentKeys.AmpBalSetAvail);
                 this.BalDP.Visibility = Visibility.Visible;
             }
             else
@@ -89,14 +89,14 @@ namespace RadioPRO.ConfigurePages
                 this.BalDP.Visibility = Visibility.Collapsed;
             }
 
-            if ((bool)this.Allevia.GetValue(global::Allevia.AlleviaDevice.AlleviaModules.Infotainment, (int)global::Allevia.AlleviaDevice.InfotainmentIndexes.InfotainmentTrebleAvailable) == true)
+            if ((bool)this.Allevia.GetValue(global::Allevia.AlleviaDevice.AlleviaModules.Infotainment, (int)global::Allevia.AlleviaDevice.InfotainmentKeys.AmpTrebleReqAvail) == true)
             {
                 int tmpmax;
-                tmpmax = (int)this.Allevia.GetValue(global::Allevia.AlleviaDevice.AlleviaModules.Infotainment, (int)global::Allevia.AlleviaDevice.InfotainmentIndexes.InfotainmentTrebleMaxValue);
+                tmpmax = (int)this.Allevia.GetValue(global::Allevia.AlleviaDevice.AlleviaModules.Infotainment, (int)global::Allevia.AlleviaDevice.InfotainmentKeys.AmpMaxTreble);
                 this.SliderTreble.Minimum = tmpmax / -2;
                 this.SliderTreble.Maximum = tmpmax / 2;
-                this.SliderTreble.Value = (int)this.Allevia.GetValue(global::Allevia.AlleviaDevice.AlleviaModules.Infotainment, (int)global::Allevia.AlleviaDevice.InfotainmentIndexes.InfotainmentTrebleValue) + this.SliderTreble.Minimum;
-                this.TrebleDP.IsEnabled = (bool)this.Allevia.GetValue(global::Allevia.AlleviaDevice.AlleviaModules.Infotainment, (int)global::Allevia.AlleviaDevice.InfotainmentIndexes.InfotainmentArgumentToChangeTreble);
+                this.SliderTreble.Value = (int)this.Allevia.GetValue(global::Allevia.AlleviaDevice.AlleviaModules.Infotainment, (int)global::Allevia.AlleviaDevice.InfotainmentKeys.GetAmpTreble) + this.SliderTreble.Minimum;
+                this.TrebleDP.IsEnabled = (bool)this.Allevia.GetValue(global::Allevia.AlleviaDevice.AlleviaModules.Infotainment, (int)global::Allevia.AlleviaDevice.InfotainmentKeys.AmpTrebleSetAvail);
                 this.TrebleDP.Visibility = Visibility.Visible;
             }
             else
@@ -104,14 +104,14 @@ namespace RadioPRO.ConfigurePages
                 this.TrebleDP.Visibility = Visibility.Collapsed;
             }
 
-            if ((bool)this.Allevia.GetValue(global::Allevia.AlleviaDevice.AlleviaModules.Infotainment, (int)global::Allevia.AlleviaDevice.InfotainmentIndexes.InfotainmentMidAvailable) == true)
+            if ((bool)this.Allevia.GetValue(global::Allevia.AlleviaDevice.AlleviaModules.Infotainment, (int)global::Allevia.AlleviaDevice.InfotainmentKeys.AmpMidReqAvail) == true)
             {
                 int tmpmax;
-                tmpmax = (int)this.Allevia.GetValue(global::Allevia.AlleviaDevice.AlleviaModules.Infotainment, (int)global::Allevia.AlleviaDevice.InfotainmentIndexes.InfotainmentMidMaxValue);
+                tmpmax = (int)this.Allevia.GetValue(global::Allevia.AlleviaDevice.AlleviaModules.Infotainment, (int)global::Allevia.AlleviaDevice.InfotainmentKeys.AmpMaxMid);
                 this.SliderMid.Minimum = tmpmax / -2;
                 this.SliderMid.Maximum = tmpmax / 2;
-                this.SliderMid.Value = (int)this.Allevia.GetValue(global::Allevia.AlleviaDevice.AlleviaModules.Infotainment, (int)global::Allevia.AlleviaDevice.InfotainmentIndexes.InfotainmentMidValue) + this.SliderMid.Minimum;
-                this.MidDP.IsEnabled = (bool)this.Allevia.GetValue(global::Allevia.AlleviaDevice.AlleviaModules.Infotainment, (int)global::Allevia.AlleviaDevice.InfotainmentIndexes.InfotainmentArgumentToChangeMid);
+                this.SliderMid.Value = (int)this.Allevia.GetValue(global::Allevia.AlleviaDevice.AlleviaModules.Infotainment, (int)global::Allevia.AlleviaDevice.InfotainmentKeys.GetAmpMid) + this.SliderMid.Minimum;
+                this.MidDP.IsEnabled = (bool)this.Allevia.GetValue(global::Allevia.AlleviaDevice.AlleviaModules.Infotainment, (int)global::Allevia.AlleviaDevice.InfotainmentKeys.AmpMidSetAvail);
                 this.MidDP.Visibility = Visibility.Visible;
             }
             else
@@ -119,14 +119,14 @@ namespace RadioPRO.ConfigurePages
                 this.MidDP.Visibility = Visibility.Collapsed;
             }
 
-            if ((bool)this.Allevia.GetValue(global::Allevia.AlleviaDevice.AlleviaModules.Infotainment, (int)global::Allevia.AlleviaDevice.InfotainmentIndexes.InfotainmentBassAvailable) == true)
+            if ((bool)this.Allevia.GetValue(global::Allevia.AlleviaDevice.AlleviaModules.Infotainment, (int)global::Allevia.AlleviaDevice.InfotainmentKeys.AmpBassReqAvail) == true)
             {
                 int tmpmax;
-                tmpmax = (int)this.Allevia.GetValue(global::Allevia.AlleviaDevice.AlleviaModules.Infotainment, (int)global::Allevia.AlleviaDevice.InfotainmentIndexes.InfotainmentBassMaxValue);
+                tmpmax = (int)this.Allevia.GetValue(global::Allevia.AlleviaDevice.AlleviaModules.Infotainment, (int)global::Allevia.AlleviaDevice.InfotainmentKeys.AmpMaxBass);
                 this.SliderBass.Minimum = tmpmax / -2;
                 this.SliderBass.Maximum = tmpmax / 2;
-                this.SliderBass.Value = (int)this.Allevia.GetValue(global::Allevia.AlleviaDevice.AlleviaModules.Infotainment, (int)global::Allevia.AlleviaDevice.InfotainmentIndexes.InfotainmentBassValue) + this.SliderBass.Minimum;
-                this.BassDP.IsEnabled = (bool)this.Allevia.GetValue(global::Allevia.AlleviaDevice.AlleviaModules.Infotainment, (int)global::Allevia.AlleviaDevice.InfotainmentIndexes.InfotainmentArgumentToChangeBass);
+                this.SliderBass.Value = (int)this.Allevia.GetValue(global::Allevia.AlleviaDevice.AlleviaModules.Infotainment, (int)global::Allevia.AlleviaDevice.InfotainmentKeys.GetAmpBass) + this.SliderBass.Minimum;
+                this.BassDP.IsEnabled = (bool)this.Allevia.GetValue(global::Allevia.AlleviaDevice.AlleviaModules.Infotainment, (int)global::Allevia.AlleviaDevice.InfotainmentKeys.AmpBassSetAvail);
                 this.BassDP.Visibility = Visibility.Visible;
             }
             else
@@ -136,9 +136,9 @@ namespace RadioPRO.ConfigurePages
 
             // Surround is handled only when infotainment as a whole is available. When it is not,
             // the visibility of SurroundDP is left unchanged.
-            if ((bool)this.Allevia.GetValue(global::Allevia.AlleviaDevice.AlleviaModules.Infotainment, (int)global::Allevia.AlleviaDevice.InfotainmentIndexes.InfotainmentAvailable) == true)
+            if ((bool)this.Allevia.GetValue(global::Allevia.AlleviaDevice.AlleviaModules.Infotainment, (int)global::Allevia.AlleviaDevice.InfotainmentKeys.AmpGainReqAvail) == true)
             {
-                if ((bool)this.Allevia.GetValue(global::Allevia.AlleviaDevice.AlleviaModules.Infotainment, (int)global::Allevia.AlleviaDevice.InfotainmentIndexes.InfotainmentSurroundAvailable) == true)
+                if ((bool)this.Allevia.GetValue(global::Allevia.AlleviaDevice.AlleviaModules.Infotainment, (int)global::Allevia.AlleviaDevice.InfotainmentKeys.SurroundModeReqAvail) == true)
                 {
                     // Items are only ever added here, never removed. Checking Contains first keeps
                     // repeated calls from adding duplicates. Item order follows the order of these
@@ -148,7 +148,7 @@ namespace RadioPRO.ConfigurePages
                         this.SurroundModeCombo.Items.Add("Off");
                     }
 
-                    if ((bool)this.Allevia.GetValue(global::Allevia.AlleviaDevice.AlleviaModules.Infotainment, (int)global::Allevia.AlleviaDevice.InfotainmentIndexes.InfotainmentSurroundOnAvailable) == true)
+                    if ((bool)this.Allevia.GetValue(global::Allevia.AlleviaDevice.AlleviaModules.Infotainment, (int)global::Allevia.AlleviaDevice.InfotainmentKeys.SurroundModeOnOffAvail) == true)
                     {
                         if (!this.SurroundModeCombo.Items.Contains("On"))
                         {
@@ -156,7 +156,7 @@ namespace RadioPRO.ConfigurePages
                         }
                     }
 
-                    if ((bool)this.Allevia.GetValue(global::Allevia.AlleviaDevice.AlleviaModules.Infotainment, (int)global::Allevia.AlleviaDevice.InfotainmentIndexes.InfotainmentSurroundAllAvailable) == true)
+                    if ((bool)this.Allevia.GetValue(global::Allevia.AlleviaDevice.AlleviaModules.Infotainment, (int)global::Allevia.AlleviaDevice.InfotainmentKeys.SurroundModeAllAvail) == true)
                     {
                         if (!this.SurroundModeCombo.Items.Contains("All"))
                         {
@@ -164,7 +164,7 @@ namespace RadioPRO.ConfigurePages
                         }
                     }
 
-                    if ((bool)this.Allevia.GetValue(global::Allevia.AlleviaDevice.AlleviaModules.Infotainment, (int)global::Allevia.AlleviaDevice.InfotainmentIndexes.InfotainmentSurroundDriverAvailable) == true)
+                    if ((bool)this.Allevia.GetValue(global::Allevia.AlleviaDevice.AlleviaModules.Infotainment, (int)global::Allevia.AlleviaDevice.InfotainmentKeys.SurroundModeDriverAvail) == true)
                     {
                         if (!this.SurroundModeCombo.Items.Contains("Driver"))
                         {
@@ -172,7 +172,7 @@ namespace RadioPRO.ConfigurePages
                         }
                     }
 
-                    if ((bool)this.Allevia.GetValue(global::Allevia.AlleviaDevice.AlleviaModules.Infotainment, (int)global::Allevia.AlleviaDevice.InfotainmentIndexes.InfotainmentSurroundPassengerAvailable) == true)
+                    if ((bool)this.Allevia.GetValue(global::Allevia.AlleviaDevice.AlleviaModules.Infotainment, (int)global::Allevia.AlleviaDevice.InfotainmentKeys.SurroundModePassengerAvail) == true)
                     {
                         if (!this.SurroundModeCombo.Items.Contains("Passenger"))
                         {
@@ -180,7 +180,7 @@ namespace RadioPRO.ConfigurePages
                         }
                     }
 
-                    if ((bool)this.Allevia.GetValue(global::Allevia.AlleviaDevice.AlleviaModules.Infotainment, (int)global::Allevia.AlleviaDevice.InfotainmentIndexes.InfotainmentSurroundRearAvailable) == true)
+                    if ((bool)this.Allevia.GetValue(global::Allevia.AlleviaDevice.AlleviaModules.Infotainment, (int)global::Allevia.AlleviaDevice.InfotainmentKeys.SurroundModeRearAvail) == true)
                     {
                         if (!this.SurroundModeCombo.Items.Contains("Rear"))
                         {
@@ -191,7 +191,7 @@ namespace RadioPRO.ConfigurePages
                     // IndexOf returns -1 when the reported mode was never added to the list.
                     // Setting SelectedIndex to -1 clears the selection. A mode value not listed in
                     // the cases leaves the previous selection in place.
-                    switch ((global::Allevia.AlleviaDevice.InfotainmentSurroundModeValues)this.Allevia.GetValue(global::Allevia.AlleviaDevice.AlleviaModules.Infotainment, (int)global::Allevia.AlleviaDevice.InfotainmentIndexes.InfotainmentSurroundModeValue))
+                    switch ((global::Allevia.AlleviaDevice.InfotainmentSurroundModeValues)this.Allevia.GetValue(global::Allevia.AlleviaDevice.AlleviaModules.Infotainment, (int)global::Allevia.AlleviaDevice.InfotainmentKeys.GetSurrundMode))
                     {
                         case global::Allevia.AlleviaDevice.InfotainmentSurroundModeValues.Off:
                             this.SurroundModeCombo.SelectedIndex = this.SurroundModeCombo.Items.IndexOf("Off");
@@ -216,7 +216,7 @@ namespace RadioPRO.ConfigurePages
                     // SurroundDP is enabled and made visible after the selection is set. The combo
                     // uses DropDownClosed rather than SelectionChanged, so setting SelectedIndex
                     // here sends nothing to the device.
-                    this.SurroundDP.IsEnabled = (bool)this.Allevia.GetValue(global::Allevia.AlleviaDevice.AlleviaModules.Infotainment, (int)global::Allevia.AlleviaDevice.InfotainmentIndexes.InfotainmentArgumentToChangeSurround);
+                    this.SurroundDP.IsEnabled = (bool)this.Allevia.GetValue(global::Allevia.AlleviaDevice.AlleviaModules.Infotainment, (int)global::Allevia.AlleviaDevice.InfotainmentKeys.SurroundModeSetAvail);
                     this.SurroundDP.Visibility = Visibility.Visible;
                 }
                 else
@@ -245,7 +245,7 @@ namespace RadioPRO.ConfigurePages
             // With IsSnapToTickEnabled and TickFrequency 1, NewValue is a whole number, so the
             // cast does not drop a fraction.
             int tmpval = (int)e.NewValue;
-            this.Allevia.SetValue(global::Allevia.AlleviaDevice.AlleviaModules.Infotainment, (int)global::Allevia.AlleviaDevice.InfotainmentIndexes.InfotainmentGainSet, tmpval);
+            this.Allevia.SetValue(global::Allevia.AlleviaDevice.AlleviaModules.Infotainment, (int)global::Allevia.AlleviaDevice.InfotainmentKeys.SetAmpGain, tmpval);
         }
 
         private void SliderFade_ValueChanged(object sender, RoutedPropertyChangedEventArgs<double> e)
@@ -260,7 +260,7 @@ namespace RadioPRO.ConfigurePages
             // of 0 is sent as 7 and -7 is sent as 0. Minimum must still hold the range read from
             // the device.
             tmpval = tmpval - (int)this.SliderFade.Minimum;
-            this.Allevia.SetValue(global::Allevia.AlleviaDevice.AlleviaModules.Infotainment, (int)global::Allevia.AlleviaDevice.InfotainmentIndexes.InfotainmentFadeSet, tmpval);
+            this.Allevia.SetValue(global::Allevia.AlleviaDevice.AlleviaModules.Infotainment, (int)global::Allevia.AlleviaDevice.InfotainmentKeys.SetAmpFade, tmpval);
         }
 
         private void SliderBalance_ValueChanged(object sender, RoutedPropertyChangedEventArgs<double> e)
@@ -274,7 +274,7 @@ namespace RadioPRO.ConfigurePages
             // Same conversion as fade: the slider position minus Minimum gives the device's
             // 0-based value.
             tmpval = tmpval - (int)this.SliderBalance.Minimum;
-            this.Allevia.SetValue(global::Allevia.AlleviaDevice.AlleviaModules.Infotainment, (int)global::Allevia.AlleviaDevice.InfotainmentIndexes.InfotainmentBalanceSet, tmpval);
+            this.Allevia.SetValue(global::Allevia.AlleviaDevice.AlleviaModules.Infotainment, (int)global::Allevia.AlleviaDevice.InfotainmentKeys.SetAmpBalance, tmpval);
         }
 
         private void SliderTreble_ValueChanged(object sender, RoutedPropertyChangedEventArgs<double> e)
@@ -288,7 +288,7 @@ namespace RadioPRO.ConfigurePages
             // Same conversion as fade: the slider position minus Minimum gives the device's
             // 0-based value.
             tmpval = tmpval - (int)this.SliderTreble.Minimum;
-            this.Allevia.SetValue(global::Allevia.AlleviaDevice.AlleviaModules.Infotainment, (int)global::Allevia.AlleviaDevice.InfotainmentIndexes.InfotainmentTrebleSet, tmpval);
+            this.Allevia.SetValue(global::Allevia.AlleviaDevice.AlleviaModules.Infotainment, (int)global::Allevia.AlleviaDevice.InfotainmentKeys.SetAmpTreble, tmpval);
         }
 
         private void SliderMid_ValueChanged(object sender, RoutedPropertyChangedEventArgs<double> e)
@@ -302,7 +302,7 @@ namespace RadioPRO.ConfigurePages
             // Same conversion as fade: the slider position minus Minimum gives the device's
             // 0-based value.
             tmpval = tmpval - (int)this.SliderMid.Minimum;
-            this.Allevia.SetValue(global::Allevia.AlleviaDevice.AlleviaModules.Infotainment, (int)global::Allevia.AlleviaDevice.InfotainmentIndexes.InfotainmentMidSet, tmpval);
+            this.Allevia.SetValue(global::Allevia.AlleviaDevice.AlleviaModules.Infotainment, (int)global::Allevia.AlleviaDevice.InfotainmentKeys.SetAmpMid, tmpval);
         }
 
         private void SliderBass_ValueChanged(object sender, RoutedPropertyChangedEventArgs<double> e)
@@ -316,7 +316,7 @@ namespace RadioPRO.ConfigurePages
             // Same conversion as fade: the slider position minus Minimum gives the device's
             // 0-based value.
             tmpval = tmpval - (int)this.SliderBass.Minimum;
-            this.Allevia.SetValue(global::Allevia.AlleviaDevice.AlleviaModules.Infotainment, (int)global::Allevia.AlleviaDevice.InfotainmentIndexes.InfotainmentBassSet, tmpval);
+            this.Allevia.SetValue(global::Allevia.AlleviaDevice.AlleviaModules.Infotainment, (int)global::Allevia.AlleviaDevice.InfotainmentKeys.SetAmpBass, tmpval);
         }
 
         /// <summary>
@@ -338,7 +338,7 @@ namespace RadioPRO.ConfigurePages
                 "Rear" => global::Allevia.AlleviaDevice.InfotainmentSurroundModeValues.Rear,
                 _ => global::Allevia.AlleviaDevice.InfotainmentSurroundModeValues.Off,
             };
-            this.Allevia.SetValue(global::Allevia.AlleviaDevice.AlleviaModules.Infotainment, (int)global::Allevia.AlleviaDevice.InfotainmentIndexes.InfotainmentSurroundModeSet, tmpsur);
+            this.Allevia.SetValue(global::Allevia.AlleviaDevice.AlleviaModules.Infotainment, (int)global::Allevia.AlleviaDevice.InfotainmentKeys.SetSurroundMode, tmpsur);
         }
     }
 }

@@ -2,7 +2,7 @@ using LanlaVik;
 using System.Collections.Generic;
 using System.Windows;
 using System.Windows.Controls;
-using static LanlaVik.ClrGGPIuo;
+using static ClrGGPIuo;
 
 namespace RadioPRO.ConfigurePages
 {
@@ -71,13 +71,13 @@ namespace RadioPRO.ConfigurePages
             var modeSettings = new List<KeyValuePair<int, string>>();
             if (m_ggpDevice.m_ggpiuo.SwcModeStatusOeModeAvailable())
             {
-                modeSettings.Add(new KeyValuePair<int, string>((int)IuoEnum.STATUS_SwcMode.siriAlexaCortana, "Siri/Google/Alexa"));
+                modeSettings.Add(new KeyValuePair<int, string>((int)IuoEnum.STATUS_SwcMode.AftermarketMode, "Siri/Google/Alexa"));
             }
             // Both entries are gated by the same availability check, so they are either both
             // listed or both absent.
             if (m_ggpDevice.m_ggpiuo.SwcModeStatusOeModeAvailable())
             {
-                modeSettings.Add(new KeyValuePair<int, string>((int)IuoEnum.STATUS_SwcMode.onStar, "OnStar"));
+                modeSettings.Add(new KeyValuePair<int, string>((int)IuoEnum.STATUS_SwcMode.OeMode, "OnStar"));
             }
             ui_swcModeSmartComboBox.ItemsSource = modeSettings;
 
@@ -134,10 +134,10 @@ namespace RadioPRO.ConfigurePages
             // being matched and any unmatched value falls to the warning.
             switch ((IuoEnum.STATUS_SwcMode)(byte)keyValuePair.Key)
             {
-                case IuoEnum.STATUS_SwcMode.siriAlexaCortana:
+                case IuoEnum.STATUS_SwcMode.AftermarketMode:
                     m_ggpDevice.m_ggpiuo.cmd_SwcModeSetToAftermarketMode();
                     break;
-                case IuoEnum.STATUS_SwcMode.onStar:
+                case IuoEnum.STATUS_SwcMode.OeMode:
                     m_ggpDevice.m_ggpiuo.cmd_SwcModeSetToOeMode();
                     break;
                 default:
