@@ -1,0 +1,183 @@
+using System.Collections.Generic;
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Documents;
+using System.Windows.Input;
+using RadioPRO.Utilities;
+
+namespace RadioPRO.Controls.VehicleSettings
+{
+    /// <summary>
+    /// Interaction logic for LaneSenseStrength.xaml
+    /// </summary>
+    public partial class LaneSenseStrength : System.Windows.Controls.UserControl
+    {
+        private ClrGGPVehicleSettings m_vehSet;
+        private EnabledChangedDelegate m_enabledChanged;
+        private bool m_enabled;
+        private Utilities.Logging log = new Utilities.Logging("VehSetLaneSenseStrength", Utilities.Logging.LogLevel.ERROR);
+
+        public LaneSenseStrength(ClrGGPVehicleSettings clrVehSet, EnabledChangedDelegate del = null)
+        {
+            InitializeComponent();
+            
+            this.m_vehSet = clrVehSet;
+
+            this.m_vehSet.AddModuleBlockActiveChangedDelegate(this.ModuleBlockActiveChanged);
+            this.m_vehSet.AddLaneSenseStrengthChanged(this.LaneSenseStrengthChanged);
+            this.m_vehSet.AddLaneSenseStrengthConfigChanged(this.LaneSenseStrengthConfigChanged);
+
+            this.ui_setting.ui_combobox.userSelectionChanged += this.UserSelectionChanged;
+
+            // Options must be populated before LaneSenseStrengthUpdate_UI searches them for the current
+            // status.
+            SetupUI();
+            LaneSenseStrengthUpdate_UI();
+
+            // Attached after setup, so construction fires no enabled notification. m_enabled
+            // starts false.
+            if(del != null)
+            {
+                this.m_enabledChanged += del;
+            }
+        }
+
+        private void SetupUI()
+        {
+            List<KeyValuePair<int, string>> items = new List<KeyValuePair<int, string>>();
+            // Only the modes the vehicle reports as available are listed. An empty list means no
+            // status can be selected, and a warning is logged.
+            if (this.m_vehSet.LaneSenseStrengthStatusOffAvailable())
+            {
+                items.Add(new KeyValuePair<int, string>((int)(VehicleSettingsEnum.STATUS_LaneSenseStrength.Off), "Off"));
+            }
+            if (this.m_vehSet.LaneSenseStrengthStatusLowAvailable())
+            {
+                items.Add(new KeyValuePair<int, string>((int)(VehicleSettingsEnum.STATUS_LaneSenseStrength.Low), "Low"));
+            }
+            if (this.m_vehSet.LaneSenseStrengthStatusMediumAvailable())
+            {
+                items.Add(new KeyValuePair<int, string>((int)(VehicleSettingsEnum.STATUS_LaneSenseStrength.Medium), "Medium"));
+            }
+            if (this.m_vehSet.LaneSenseStrengthStatusHighAvailable())
+            {
+                items.Add(new KeyValuePair<int, string>((int)(VehicleSettingsEnum.STATUS_LaneSenseStrength.High), "High"));
+            }
+
+            // Replacing ItemsSource clears the selection until the next status update reselects
+            // it.
+            this.ui_setting.ui_combobox.ItemsSource = items;
+
+            this.Visibility = (this.m_vehSet.LaneSenseStrengthEnabled() && this.m_vehSet.ModuleBlockActive()) ? Visibility.Visible : Visibility.Collapsed;
+        }
+
+        #region ClrVehicleSettingsInterface
+
+        public void LaneSenseStrengthChanged(VehicleSettingsEnum.STATUS_LaneSenseStrength status)
+        {
+            // Marshals to the UI thread. This does nothing if Application.Current or its
+            // dispatcher is null.
+            Application.Current?.Dispatcher?.Invoke(() =>
+            {
+                LaneSenseStrengthUpdate_UI();
+            });
+        }
+
+        private void LaneSenseStrengthUpdate_UI()
+        {
+            int status = (int)(this.m_vehSet.LaneSenseStrengthStatus());
+            bool avail = this.m_vehSet.LaneSenseStrengthCmdAvail();
+
+            this.ui_setting.SetAvailable(avail);
+
+            bool found = false;
+            foreach (KeyValuePair<int, string> kp in this.ui_setting.ui_combobox.ItemsSource)
+            {
+                if (kp.Key == status)
+                {
+                    // A programmatic selection, so it is not sent back as a user command.
+                    this.ui_setting.ui_combobox.SetSelectedItem(kp);
+                    found = true;
+                    break;
+                }
+            }
+            if (!found)
+            {
+                log.warn($"LaneSenseStrengthUpdate_UI:: Value {status} not found in the dropdown list.");
+            }
+        }
+
+        public void LaneSenseStrengthConfigChanged(bool laneSenseStrengthEnabled, byte laneSenseStrengthConfiguration)
+        {
+            Application.Current?.Dispatcher?.Invoke(() =>
+            {
+                ConfigChanged_UI();
+            });
+        }
+
+        private void ConfigChanged_UI()
+        {
+            // Options and visibility are refreshed first; the enabled-change notification fires
+            // only when the enabled-and-active state actually flips.
+            SetupUI();
+
+            bool newEnabled = this.m_vehSet.LaneSenseStrengthEnabled() && this.m_vehSet.ModuleBlockActive();
+            if (this.m_enabled != newEnabled)
+            {
+                this.m_enabled = newEnabled;
+                this.m_enabledChanged?.Invoke(this.m_enabled);
+            }
+        }
+
+        private void UserSelectionChanged(object selection)
+        {
+            if (selection == null)
+            {
+                log.warn("Selection is null");
+                return;
+            }
+
+            // Every item is a KeyValuePair<int, string>, as built in SetupUI.
+            KeyValuePair<int, string> option = (KeyValuePair<int, string>)selection;
+
+            switch (option.Key)
+            {
+                case ((int)VehicleSettingsEnum.STATUS_LaneSenseStrength.Off):
+                {
+                    this.m_vehSet.cmd_LaneSenseStrengthOff();
+                    break;
+                }
+                case ((int)VehicleSettingsEnum.STATUS_LaneSenseStrength.Low):
+                {
+                    this.m_vehSet.cmd_LaneSenseStrengthLow();
+                    break;
+                }
+                case ((int)VehicleSettingsEnum.STATUS_LaneSenseStrength.Medium):
+                {
+                    this.m_vehSet.cmd_LaneSenseStrengthMedium();
+                    break;
+                }
+                case ((int)VehicleSettingsEnum.STATUS_LaneSenseStrength.High):
+                {
+                    this.m_vehSet.cmd_LaneSenseStrengthHigh();
+                    break;
+                }
+                default:
+                {
+                    log.warn($"No command for status {option.Key} | {option.Value}");
+                    break;
+                }
+            }
+        }
+
+
+        private void ModuleBlockActiveChanged(bool moduleActive)
+        {
+            Application.Current?.Dispatcher?.Invoke(() =>
+            {
+                ConfigChanged_UI();
+            });
+        }
+        #endregion ClrVehicleSettingsInterface
+    }
+}
