@@ -107,7 +107,7 @@ namespace RadioPRO.ConfigurePages
 
             // Both on and off must be available, because a single check box sends either command.
             ui_realTimeFadeCheckBox.IsEnabled = ggpIuo.RealTimeFadeCmdAvail() && ggpIuo.RealTimeFadeCmdOffAvailable() && ggpIuo.RealTimeFadeCmdOnAvailable();
-            ui_realTimeFadeCheckBox.IsChecked = ggpIuo.RealTimeFadeStatus() == IuoEnum.STATUS_RealTimeFade.STATUS_On;
+            ui_realTimeFadeCheckBox.IsChecked = ggpIuo.RealTimeFadeStatus() == IuoEnum.STATUS_RealTimeFade.On;
         }
 
         private void RealTimeFadeCheckBox_Click(object sender, RoutedEventArgs e)
@@ -312,15 +312,15 @@ namespace RadioPRO.ConfigurePages
             {
                 // The Lo status is labelled high power and Hi is labelled standard output, so the
                 // text here deliberately does not follow the enum names.
-                items.Add(new KeyValuePair<int, string>((int)IuoEnum.STATUS_RadioInputGain.STATUS_Lo, "High Power (greater than 50w)"));
+                items.Add(new KeyValuePair<int, string>((int)IuoEnum.STATUS_RadioInputGain.Low, "High Power (greater than 50w)"));
             }
             if (m_ggpIuo.RadioInputGainStatusMedAvailable())
             {
-                items.Add(new KeyValuePair<int, string>((int)IuoEnum.STATUS_RadioInputGain.STATUS_Med, "Medium"));
+                items.Add(new KeyValuePair<int, string>((int)IuoEnum.STATUS_RadioInputGain.Med, "Medium"));
             }
             if (m_ggpIuo.RadioInputGainStatusHiAvailable())
             {
-                items.Add(new KeyValuePair<int, string>((int)IuoEnum.STATUS_RadioInputGain.STATUS_Hi, "Standard Output (50w or less)"));
+                items.Add(new KeyValuePair<int, string>((int)IuoEnum.STATUS_RadioInputGain.Hi, "Standard Output (50w or less)"));
             }
 
             ui_radioInputGainSmartComboBox.ItemsSource = items;
@@ -383,13 +383,13 @@ namespace RadioPRO.ConfigurePages
             IuoEnum.STATUS_RadioInputGain selectedGain = (IuoEnum.STATUS_RadioInputGain)(byte)normalizedSelection.Key;
             switch (selectedGain)
             {
-                case IuoEnum.STATUS_RadioInputGain.STATUS_Lo:
+                case IuoEnum.STATUS_RadioInputGain.Low:
                     m_ggpDevice.m_ggpiuo.cmd_RadioInputGainLow();
                     break;
-                case IuoEnum.STATUS_RadioInputGain.STATUS_Med:
+                case IuoEnum.STATUS_RadioInputGain.Med:
                     m_ggpDevice.m_ggpiuo.cmd_RadioInputGainMed();
                     break;
-                case IuoEnum.STATUS_RadioInputGain.STATUS_Hi:
+                case IuoEnum.STATUS_RadioInputGain.Hi:
                     m_ggpDevice.m_ggpiuo.cmd_RadioInputGainHi();
                     break;
                 default:
