@@ -39,6 +39,7 @@ namespace UsbDevice
         public static Stream Open()
         {
             Current = new Link();
+            GgpV0.PlugIn();
             return Current;
         }
 
@@ -61,7 +62,11 @@ namespace UsbDevice
 
         private static void Receive(byte[] p)
         {
-            if (ProductId == (int)UsbId.PID_V2A && p[0] == 0xAA && p[1] == 0x55)
+            if (ProductId == (int)UsbId.PID_V2A && GgpV0.Selected && (p[0] == 0xA0 || p[0] == 0xAA))
+            {
+                GgpV0.Receive(p);                                // a GGP v0 device: GGP packets, no Allevia frames
+            }
+            else if (ProductId == (int)UsbId.PID_V2A && p[0] == 0xAA && p[1] == 0x55)
             {
                 AlleviaFrame?.Invoke(p);
             }
