@@ -368,70 +368,49 @@ namespace RadioPRO
                                 {
                                     InterfaceUserOptionsPage = new ConfigurePages.InterfaceUserOptions(Allevia);
                                 }
-                                else
-                                {
-                                    Content = InterfaceUserOptionsPage;
-                                }
+                                Content = InterfaceUserOptionsPage;
                                 break;
                             case AlleviaDevice.AlleviaModules.Infotainment:
                                 if (InfotainmentPage == null)
                                 {
                                     InfotainmentPage = new ConfigurePages.Infotainment(Allevia);
                                 }
-                                else
-                                {
-                                    Content = InfotainmentPage;
-                                }
+                                Content = InfotainmentPage;
                                 break;
                             case AlleviaDevice.AlleviaModules.HVAC:
                                 if (HvacPage == null)
                                 {
                                     HvacPage = new ConfigurePages.Hvac(Allevia);
                                 }
-                                else
-                                {
-                                    Content = HvacPage;
-                                }
+                                Content = HvacPage;
                                 break;
                             case AlleviaDevice.AlleviaModules.VehicleSettings:
                                 if (VehicleSettingsPage == null)
                                 {
                                     VehicleSettingsPage = new ConfigurePages.VehicleSettings(Allevia);
                                 }
-                                else
-                                {
-                                    Content = VehicleSettingsPage;
-                                }
+                                Content = VehicleSettingsPage;
                                 break;
                             case AlleviaDevice.AlleviaModules.SWC:
                                 if (SwcPage == null)
                                 {
                                     SwcPage = new ConfigurePages.SWC(Allevia);
                                 }
-                                else
-                                {
-                                    Content = SwcPage;
-                                }
+                                Content = SwcPage;
                                 break;
                             case AlleviaDevice.AlleviaModules.Diagnostics:
                                 if (DiagnosticsPage == null)
                                 {
                                     DiagnosticsPage = new ConfigurePages.Diagnostics(Allevia);
                                 }
-                                else
-                                {
-                                    Content = DiagnosticsPage;
-                                }
+                                Content = DiagnosticsPage;
                                 break;
                             case AlleviaDevice.AlleviaModules.DriverAssistance:
                                 if (DriverAssistancePage == null)
                                 {
                                     DriverAssistancePage = new ConfigurePages.DriverAssistance(Allevia);
                                 }
-                                else
-                                {
-                                    Content = DriverAssistancePage;
-                                }
+                                Content = DriverAssistancePage;
                                 break;
                             default:
                                 break;
@@ -537,20 +516,14 @@ namespace RadioPRO
                                 {
                                     InterfaceUserOptionsPage_GGP = new ConfigurePages.InterfaceUserOptions_GGP(GGPDev);
                                 }
-                                else
-                                {
-                                    Content = InterfaceUserOptionsPage_GGP;
-                                }
+                                Content = InterfaceUserOptionsPage_GGP;
                                 break;
                             case GGPDevice.Group_Key_Enum.INFOTAINMENT:
                                 if (InfotainmentPage_GGP == null)
                                 {
                                     InfotainmentPage_GGP = new ConfigurePages.Infotainment_GGP(GGPDev);
                                 }
-                                else
-                                {
-                                    Content = InfotainmentPage_GGP;
-                                }
+                                Content = InfotainmentPage_GGP;
                                 break;
                             case GGPDevice.Group_Key_Enum.VEHICLE_SETTINGS:
                                 if (VehicleSettingsPage_GGP == null)
@@ -558,20 +531,14 @@ namespace RadioPRO
                                     VehicleSettingsPage_GGP = new ConfigurePages.GGP_Page(GGPDev);
                                     VehicleSettingsPage_GGP.SetupPage(GGP.GGPDevice.Group_Key_Enum.VEHICLE_SETTINGS);
                                 }
-                                else
-                                {
-                                    Content = VehicleSettingsPage_GGP;
-                                }
+                                Content = VehicleSettingsPage_GGP;
                                 break;
                             case GGPDevice.Group_Key_Enum.TELEMATICS:
                                 if (TelematicsPage_GGP == null)
                                 {
                                     TelematicsPage_GGP = new ConfigurePages.Telematics_GGP(GGPDev);
                                 }
-                                else
-                                {
-                                    Content = TelematicsPage_GGP;
-                                }
+                                Content = TelematicsPage_GGP;
                                 break;
                             case GGPDevice.Group_Key_Enum.CAMERA_SETTINGS:
                                 if (CameraPage_GGP == null)
@@ -579,10 +546,7 @@ namespace RadioPRO
                                     CameraPage_GGP = new ConfigurePages.GGP_Page(GGPDev);
                                     CameraPage_GGP.SetupPage(GGP.GGPDevice.Group_Key_Enum.CAMERA_SETTINGS);
                                 }
-                                else
-                                {
-                                    Content = CameraPage_GGP;
-                                }
+                                Content = CameraPage_GGP;
                                 break;
                         }
                     }

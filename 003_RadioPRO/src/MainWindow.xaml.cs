@@ -57,7 +57,7 @@ namespace RadioPRO
         private enum UIUpdate { USB, Device };
         MainWindows CurrentSelection = MainWindows.Default;
         private Pages.About AboutPage;
-        private Pages.Configure ConfigurePage;
+        private Configure ConfigurePage;
         private Pages.Updater UpdaterPage;
         private Pages.Support SupportPage;
         Button[] SideButtons;
@@ -119,7 +119,7 @@ namespace RadioPRO
             UpdaterPage = new Pages.Updater();
             UpdaterPage.AddDelegate(UpdateUi_UpdaterPage);
             AboutPage = new Pages.About(UpdaterPage);
-            ConfigurePage = new Pages.Configure(Allevia, GGPdev, m_ggpWinDev);
+            ConfigurePage = new Configure(Allevia, GGPdev, m_ggpWinDev);
             SupportPage = new Pages.Support();
             // Every page must exist before this call, because LoadMainWindow dereferences them
             // without null checks.
