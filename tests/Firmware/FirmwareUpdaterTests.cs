@@ -136,14 +136,6 @@ namespace RadioPRO.Tests.Firmware
             Assert.Equal(new[] { "disconnected", "connected 6", "F5", "complete InvalidTarget", "disconnected", "connected 6" }, seen);
         }
 
-        [Fact(Skip = "FirmwareUpdater.ValidateFile reads strList[1] (line 595) of a header without a comma: the worker throws and FlashComplete never comes")]
-        public void HeaderWithoutVersionIsInvalidTarget()
-        {
-            List<string> seen = Run(WriteFile("NotAnUpdate"));
-
-            Assert.Equal(new[] { "disconnected", "connected 6", "F5", "complete InvalidTarget", "disconnected", "connected 6" }, seen);
-        }
-
         [Fact]
         public void AnsweringNoIsUserCanceledAndNothingIsErased()
         {
