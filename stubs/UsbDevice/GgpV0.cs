@@ -11,7 +11,11 @@ namespace UsbDevice
 {
     public static class GgpV0
     {
-        public static bool Selected => Environment.GetEnvironmentVariable("RADIOPRO_USB_STANDIN_GGP") == "0";
+        public static bool Selected => Version >= 0;
+
+        // RADIOPRO_USB_STANDIN_GGP=1 makes it answer as a GGP version 1 device, whose packets
+        // after the version belong to ggpWin32's engine: it answers only the version request.
+        private static int Version => Environment.GetEnvironmentVariable("RADIOPRO_USB_STANDIN_GGP") switch { "0" => 0, "1" => 1, _ => -1 };
 
         private sealed class Setting
         {
@@ -57,11 +61,17 @@ namespace UsbDevice
             {
                 return;                                         // an Allevia frame: not this device's
             }
+            if (p[1] == 0x01 && p[2] == 0)                      // version request
+            {
+                StandIn.Reply(new byte[] { 0xA0, 0x81, (byte)Version });
+                return;
+            }
+            if (Version != 0)
+            {
+                return;
+            }
             switch (p[1])
             {
-                case 0x01:                                      // version request
-                    StandIn.Reply(new byte[] { 0xA0, 0x81, 0 });
-                    break;
                 case 0x02:                                      // groups request: one packet a group
                     for (int g = 1; g < Groups.Length; g++)
                     {
