@@ -22,6 +22,7 @@ namespace USB
         private static UsbUpdate Updates;
         private static Stream Link;
         private static UInt16 ConnectedPid;
+        private static bool Checked;
 
         static UsbComm()
         {
@@ -65,7 +66,8 @@ namespace USB
 
         /// <summary>
         /// Opens the device when it is there and the link is not, closes the link when the device
-        /// is gone or shows another product id (it restarted in the other mode).
+        /// is gone or shows another product id (it restarted in the other mode). The first check
+        /// reports the state also when nothing is connected.
         /// </summary>
         public static void CheckForConnection()
         {
@@ -91,8 +93,14 @@ namespace USB
                     Close();
                 }
                 HidStream hidStream = null;
+                bool first = !Checked;
+                Checked = true;
                 if (pid == 0 || (hid != null && !hid.TryOpen(out hidStream)))
                 {
+                    if (first)
+                    {
+                        Notify(0, new byte[] { 0 });
+                    }
                     return;
                 }
                 Link = hid == null ? UsbDevice.StandIn.Open() : hidStream;
