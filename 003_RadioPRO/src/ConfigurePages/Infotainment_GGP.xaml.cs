@@ -294,6 +294,19 @@ namespace RadioPRO.ConfigurePages
         private void SurroundModeCombo_DropDownClosed(object sender, EventArgs e)
         {
             ComboBox combo = (ComboBox)sender;
+            if (UpdatingValues == true)
+            {
+                return;
+            }
+            List<GGPDevice.GGP_Setting> optList = GGPDev.GetSettings(GGPDevice.Group_Key_Enum.INFOTAINMENT);
+
+            GGPDevice.GGP_Setting surround_set = optList.Find(x => x.id == 45062);
+            if (surround_set.id > 0)
+            {
+                // "Off" is the page's own first item; an item the device does not list goes as 0.
+                int sel = surround_set.enumValueList.Find(x => x.name == (string)combo.SelectedItem).key;
+                GGPDev.SetSetting(GGPDevice.Group_Key_Enum.INFOTAINMENT, surround_set.key, (byte)sel, sel);
+            }
         }
 
 
