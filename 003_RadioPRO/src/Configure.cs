@@ -368,49 +368,70 @@ namespace RadioPRO
                                 {
                                     InterfaceUserOptionsPage = new ConfigurePages.InterfaceUserOptions(Allevia);
                                 }
-                                Content = InterfaceUserOptionsPage;
+                                else
+                                {
+                                    Content = InterfaceUserOptionsPage;
+                                }
                                 break;
                             case AlleviaDevice.AlleviaModules.Infotainment:
                                 if (InfotainmentPage == null)
                                 {
                                     InfotainmentPage = new ConfigurePages.Infotainment(Allevia);
                                 }
-                                Content = InfotainmentPage;
+                                else
+                                {
+                                    Content = InfotainmentPage;
+                                }
                                 break;
                             case AlleviaDevice.AlleviaModules.HVAC:
                                 if (HvacPage == null)
                                 {
                                     HvacPage = new ConfigurePages.Hvac(Allevia);
                                 }
-                                Content = HvacPage;
+                                else
+                                {
+                                    Content = HvacPage;
+                                }
                                 break;
                             case AlleviaDevice.AlleviaModules.VehicleSettings:
                                 if (VehicleSettingsPage == null)
                                 {
                                     VehicleSettingsPage = new ConfigurePages.VehicleSettings(Allevia);
                                 }
-                                Content = VehicleSettingsPage;
+                                else
+                                {
+                                    Content = VehicleSettingsPage;
+                                }
                                 break;
                             case AlleviaDevice.AlleviaModules.SWC:
                                 if (SwcPage == null)
                                 {
                                     SwcPage = new ConfigurePages.SWC(Allevia);
                                 }
-                                Content = SwcPage;
+                                else
+                                {
+                                    Content = SwcPage;
+                                }
                                 break;
                             case AlleviaDevice.AlleviaModules.Diagnostics:
                                 if (DiagnosticsPage == null)
                                 {
                                     DiagnosticsPage = new ConfigurePages.Diagnostics(Allevia);
                                 }
-                                Content = DiagnosticsPage;
+                                else
+                                {
+                                    Content = DiagnosticsPage;
+                                }
                                 break;
                             case AlleviaDevice.AlleviaModules.DriverAssistance:
                                 if (DriverAssistancePage == null)
                                 {
                                     DriverAssistancePage = new ConfigurePages.DriverAssistance(Allevia);
                                 }
-                                Content = DriverAssistancePage;
+                                else
+                                {
+                                    Content = DriverAssistancePage;
+                                }
                                 break;
                             default:
                                 break;
@@ -516,14 +537,20 @@ namespace RadioPRO
                                 {
                                     InterfaceUserOptionsPage_GGP = new ConfigurePages.InterfaceUserOptions_GGP(GGPDev);
                                 }
-                                Content = InterfaceUserOptionsPage_GGP;
+                                else
+                                {
+                                    Content = InterfaceUserOptionsPage_GGP;
+                                }
                                 break;
                             case GGPDevice.Group_Key_Enum.INFOTAINMENT:
                                 if (InfotainmentPage_GGP == null)
                                 {
                                     InfotainmentPage_GGP = new ConfigurePages.Infotainment_GGP(GGPDev);
                                 }
-                                Content = InfotainmentPage_GGP;
+                                else
+                                {
+                                    Content = InfotainmentPage_GGP;
+                                }
                                 break;
                             case GGPDevice.Group_Key_Enum.VEHICLE_SETTINGS:
                                 if (VehicleSettingsPage_GGP == null)
@@ -531,14 +558,20 @@ namespace RadioPRO
                                     VehicleSettingsPage_GGP = new ConfigurePages.GGP_Page(GGPDev);
                                     VehicleSettingsPage_GGP.SetupPage(GGP.GGPDevice.Group_Key_Enum.VEHICLE_SETTINGS);
                                 }
-                                Content = VehicleSettingsPage_GGP;
+                                else
+                                {
+                                    Content = VehicleSettingsPage_GGP;
+                                }
                                 break;
                             case GGPDevice.Group_Key_Enum.TELEMATICS:
                                 if (TelematicsPage_GGP == null)
                                 {
                                     TelematicsPage_GGP = new ConfigurePages.Telematics_GGP(GGPDev);
                                 }
-                                Content = TelematicsPage_GGP;
+                                else
+                                {
+                                    Content = TelematicsPage_GGP;
+                                }
                                 break;
                             case GGPDevice.Group_Key_Enum.CAMERA_SETTINGS:
                                 if (CameraPage_GGP == null)
@@ -546,7 +579,10 @@ namespace RadioPRO
                                     CameraPage_GGP = new ConfigurePages.GGP_Page(GGPDev);
                                     CameraPage_GGP.SetupPage(GGP.GGPDevice.Group_Key_Enum.CAMERA_SETTINGS);
                                 }
-                                Content = CameraPage_GGP;
+                                else
+                                {
+                                    Content = CameraPage_GGP;
+                                }
                                 break;
                         }
                     }
