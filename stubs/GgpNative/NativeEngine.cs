@@ -61,6 +61,25 @@ namespace ggpWin32
             lock (sync) modules[module] = wrapper;
         }
 
+        /// <summary>The base handle of the module whose native object holds <paramref name="address"/>.</summary>
+        public static int Handle(nint address)
+        {
+            return (int)(ModuleOf(address) << 20);
+        }
+
+        /// <summary>
+        /// A command written straight into a setting's native structure: the CMD_ constant of
+        /// <paramref name="constants"/> that has the written value names the cmd_ member, which
+        /// runs as if the wrapper had called the engine.
+        /// </summary>
+        public static void WriteCommand(nint address, Type constants, int command)
+        {
+            FieldInfo bit = constants.GetFields().FirstOrDefault(f => f.IsLiteral && f.Name.StartsWith("CMD_") && (int)f.GetValue(null) == command);
+            if (bit == null) return;
+            string value = string.Concat(bit.Name.Substring(4).Split('_').Select(w => w[0] + w.Substring(1).ToLowerInvariant()));
+            Invoke("cmd_" + constants.Name + value, ModuleOf(address), new object[0]);
+        }
+
         static byte* Block(Type type, int module, int depth)
         {
             byte* p = (byte*)NativeMemory.AllocZeroed(BlockSize);
@@ -114,7 +133,11 @@ namespace ggpWin32
                 else if (member.StartsWith("cmd_", StringComparison.Ordinal))
                 {
                     var (name, value) = Command(wrapper, member.Substring(4));
-                    if (name != null) state[(module, name + "Status")] = value;
+                    if (value != null) state[(module, name + "Status")] = value;
+                    // The values a command carries are stored under its parameters' names, which
+                    // are the names of the wrapper's getters for them.
+                    ParameterInfo[] ps = wrapper?.GetType().GetMethods().FirstOrDefault(m => m.Name == member && m.GetParameters().Length == args.Length)?.GetParameters();
+                    for (int i = 0; ps != null && i < ps.Length; i++) state[(module, ps[i].Name)] = args[i];
                     setting = name;
                 }
                 else if (member == "RequestAllsubmoduleStatus" || member == "RequestAllsubmoduleConfig")
@@ -147,21 +170,21 @@ namespace ggpWin32
             return null;
         }
 
-        // cmd_<Setting><Value>: the setting is the one whose <Setting>Status getter returns an enum
-        // that names <Value>.
+        // cmd_<Setting><Value>: the setting is the one whose <Setting>Status getter returns an enum;
+        // the status is the longest member whose name <Value> ends with, starting at a word of
+        // <Value> (Ignition does not end with On), none when no member matches.
         static (string, object) Command(object wrapper, string rest)
         {
             if (wrapper == null) return (null, null);
-            string norm(string s) => s.Replace("_", "").ToLowerInvariant();
             for (int i = rest.Length - 1; i > 0; i--)
             {
                 MethodInfo getter = wrapper.GetType().GetMethod(rest.Substring(0, i) + "Status", Type.EmptyTypes);
                 if (getter == null || !getter.ReturnType.IsEnum) continue;
-                string wanted = norm(rest.Substring(i));
-                foreach (string n in Enum.GetNames(getter.ReturnType))
-                    if (norm(n) == wanted || norm(n).EndsWith(wanted))
-                        return (rest.Substring(0, i), Enum.Parse(getter.ReturnType, n));
-                return (rest.Substring(0, i), null);
+                string tail = rest.Substring(i).Replace("_", "");
+                string match = Enum.GetNames(getter.ReturnType)
+                    .Where(n => n.Replace("_", "").Length > 0 && tail.EndsWith(n.Replace("_", ""), StringComparison.OrdinalIgnoreCase) && !char.IsLower(tail[tail.Length - n.Replace("_", "").Length]))
+                    .OrderByDescending(n => n.Replace("_", "").Length).FirstOrDefault();
+                return (rest.Substring(0, i), match == null ? null : Enum.Parse(getter.ReturnType, match));
             }
             return (null, null);
         }
@@ -179,7 +202,8 @@ namespace ggpWin32
         }
 
         // Fills the callback's arguments from the wrapper's own getters, so a handler sees the
-        // same values the wrapper reports.
+        // same values the wrapper reports: a status parameter from <Setting>Status, a value from
+        // <Setting><Parameter>, <Parameter> or <Setting>.
         static void Fire(object wrapper, string setting, bool config)
         {
             string field = "m_" + char.ToLowerInvariant(setting[0]) + setting.Substring(1) + (config ? "ConfigChangedDelegate" : "ChangedDelegate");
@@ -190,7 +214,7 @@ namespace ggpWin32
             for (int i = 0; i < ps.Length; i++)
             {
                 string cap = char.ToUpperInvariant(ps[i].Name[0]) + ps[i].Name.Substring(1);
-                values[i] = Getter(wrapper, ps[i].ParameterType, setting + cap, cap, setting + "Status", setting)
+                values[i] = Getter(wrapper, ps[i].ParameterType, setting + cap, cap, setting)
                     ?? (ps[i].ParameterType.IsValueType ? Activator.CreateInstance(ps[i].ParameterType) : null);
             }
             try { slot.DynamicInvoke(values); }

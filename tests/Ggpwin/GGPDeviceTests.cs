@@ -49,6 +49,17 @@ namespace RadioPRO.Tests.Ggpwin
         }
 
         [Fact]
+        public void CommandValueReachesItsCallbackAndGetter()
+        {
+            var inf = dev.m_ggpinfotainment;
+            int? got = null;
+            inf.AddVolumeChanged((s, v) => got = v);
+            inf.cmd_VolumeOn(22);
+            Assert.Equal(22, got);
+            Assert.Equal(22, inf.Volume());
+        }
+
+        [Fact]
         public void ConfigRequestReachesConfigChangedCallback()
         {
             bool? enabled = null;
