@@ -240,7 +240,7 @@ public static unsafe partial class GGPInterface
     public static void Hvac_cmd_VentilatedPassengerSeatOff(global::QGGPHvac* p0, [CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
     public static void Hvac_cmd_VentilatedPassengerSeatOn(global::QGGPHvac* p0, uint p1, [CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
     public static void Hvac_cmd_VentilatedPassengerSeatToggle(global::QGGPHvac* p0, [CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
-    public static void Hvac_DisableAllSubmodules(int p0, global::QGGPHvac* p1, [CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, (nint)p1); }
+    public static void Hvac_DisableAllSubmodules(int p0, global::QGGPHvac* p1, [CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p1); }
     public static bool Hvac_DriverTemperature_AddHalfDegree(global::QGGPHvac* p0, [CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
     public static bool Hvac_DriverTemperature_AddHalfDegreeAvail(global::QGGPHvac* p0, [CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
     public static bool Hvac_DriverTemperature_CmdAvail(global::QGGPHvac* p0, [CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
@@ -563,8 +563,8 @@ public static unsafe partial class GGPInterface
     public static int Hvac_Recirculate_Status(global::QGGPHvac* p0, [CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
     public static bool Hvac_Recirculate_StatusOffAvailable(global::QGGPHvac* p0, [CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
     public static bool Hvac_Recirculate_StatusOnAvailable(global::QGGPHvac* p0, [CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0);
-    public static void Hvac_RequestAllsubmoduleConfig(int p0, global::QGGPHvac* p1, [CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, (nint)p1); }
-    public static void Hvac_RequestAllsubmoduleStatus(int p0, global::QGGPHvac* p1, [CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, (nint)p1); }
+    public static void Hvac_RequestAllsubmoduleConfig(int p0, global::QGGPHvac* p1, [CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p1); }
+    public static void Hvac_RequestAllsubmoduleStatus(int p0, global::QGGPHvac* p1, [CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p1); }
     public static bool Hvac_set_AcStatus(global::QGGPHvac* p0, global::GGPWin32.ProxiAcEnum.AcStatus p1, [CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
     public static bool Hvac_set_AutoStatus(global::QGGPHvac* p0, global::GGPWin32.ProxiAutoEnum.AutoStatus p1, [CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
     public static bool Hvac_set_DriverTemperatureAddHalfDegree(global::QGGPHvac* p0, bool p1, [CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
@@ -4870,14 +4870,14 @@ public static unsafe partial class NativeBare
     public static int AXOutput1Settings_InitalSwitchPositionDelayTimeMsMsb(int p0, [CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
     public static int AXOutput1Settings_PostSwitchPositionDelayTimeMsLsb(int p0, [CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
     public static int AXOutput1Settings_PostSwitchPositionDelayTimeMsMsb(int p0, [CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)p0);
-    public static void CamerCmd_queueCameraOutputCameraOutputGuiStatus(int p0, int p1, [CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p1, p0); }
-    public static void CamerCmd_queueCameraOutputCameraOutputSwitchStatus(int p0, int p1, [CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p1, p0); }
+    public static void CamerCmd_queueCameraOutputCameraOutputGuiStatus(int p0, int p1, [CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
+    public static void CamerCmd_queueCameraOutputCameraOutputSwitchStatus(int p0, int p1, [CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
     public static void CamerCmd_queueCameraOutputShowVideoActive(int p0, byte p1, [CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
-    public static void CamerCmd_queueCameraOutputStatus(int p0, int p1, [CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p1, p0); }
-    public static bool CamerCmd_SetCameraOutputCameraOutputGuiStatus(int p0, int p1, [CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p1, p0);
-    public static bool CamerCmd_SetCameraOutputCameraOutputSwitchStatus(int p0, int p1, [CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p1, p0);
+    public static void CamerCmd_queueCameraOutputStatus(int p0, int p1, [CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
+    public static bool CamerCmd_SetCameraOutputCameraOutputGuiStatus(int p0, int p1, [CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
+    public static bool CamerCmd_SetCameraOutputCameraOutputSwitchStatus(int p0, int p1, [CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
     public static bool CamerCmd_SetCameraOutputShowVideoActive(int p0, byte p1, [CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
-    public static bool CamerCmd_SetCameraOutputStatus(int p0, int p1, [CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p1, p0);
+    public static bool CamerCmd_SetCameraOutputStatus(int p0, int p1, [CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
     public static void CmdQ_Output1SettingsDefault(int p0, [CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
     public static void CmdQ_Output1SettingsSet(int p0, byte p1, byte p2, byte p3, byte p4, byte p5, byte p6, byte p7, [CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1, p2, p3, p4, p5, p6, p7); }
     public static void CmdQ_Output1ToggleRequestToViewCam1(int p0, [CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
@@ -5580,9 +5580,9 @@ public static unsafe partial class NativeBare
     public static void Set_Output1SettingsPostSwitchPositionDelayTimeMsLsb(int p0, byte p1, [CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
     public static void Set_Output1SettingsPostSwitchPositionDelayTimeMsMsb(int p0, byte p1, [CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
     public static void Set_Output1SettingsReverseOutputWhenShowVideoActiveEnabled(int p0, byte p1, [CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
-    public static void Set_Output1SettingsStatus(int p0, int p1, [CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p1, p0); }
+    public static void Set_Output1SettingsStatus(int p0, int p1, [CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
     public static void Set_Output1ShowVideoActive(int p0, byte p1, [CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
-    public static void Set_Output1Status(int p0, int p1, [CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p1, p0); }
+    public static void Set_Output1Status(int p0, int p1, [CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
     public static bool SetSe_Output1AutoTriggerActive(int p0, byte p1, [CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
     public static bool SetSe_Output1AutoTriggerOeCameraActive(int p0, byte p1, [CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
     public static bool SetSe_Output1CameraGuiStatus(int p0, byte p1, [CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
@@ -5594,9 +5594,9 @@ public static unsafe partial class NativeBare
     public static bool SetSe_Output1SettingsPostSwitchPositionDelayTimeMsLsb(int p0, byte p1, [CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
     public static bool SetSe_Output1SettingsPostSwitchPositionDelayTimeMsMsb(int p0, byte p1, [CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
     public static bool SetSe_Output1SettingsReverseOutputWhenShowVideoActiveEnabled(int p0, byte p1, [CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
-    public static bool SetSe_Output1SettingsStatus(int p0, int p1, [CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p1, p0);
+    public static bool SetSe_Output1SettingsStatus(int p0, int p1, [CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
     public static bool SetSe_Output1ShowVideoActive(int p0, byte p1, [CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
-    public static bool SetSe_Output1Status(int p0, int p1, [CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p1, p0);
+    public static bool SetSe_Output1Status(int p0, int p1, [CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
     public static void simcmd__Status_AcceleratorPedal__off(byte* p0, [CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
     public static void simcmd__Status_AcceleratorPedal__on(byte* p0, [CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
     public static void simcmd__Status_AcceleratorPedal__on_percent(byte* p0, byte p1, [CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }

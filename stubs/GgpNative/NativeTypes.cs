@@ -1,6 +1,8 @@
 // Stand-in for the device's native GGP protocol engine (the maker's native code, which cannot be
 // had here): generated from the wrappers' call sites, the native structs and holder types. Each one hands its
-// call to NativeEngine.
+// call to NativeEngine. Handle getters give the module's base handle; the setting structures that
+// the wrappers read straight (Status_Available, cmd, Status) describe a device on which the setting
+// and its commands are present, and a command written into one reaches the engine.
 using ggpWin32;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
@@ -41,7 +43,7 @@ public unsafe partial struct QByteArray
 {
 }
 
-[StructLayout(LayoutKind.Explicit, Size = 16)]
+[StructLayout(LayoutKind.Explicit, Size = 8)]
 public unsafe partial struct QCommon
 {
 }
@@ -110,9 +112,9 @@ public unsafe partial struct QGGPInternalCameraControl
     [FieldOffset(16)] public int qmobileovdatasetCurrent;
     [FieldOffset(24)] public int m_qggpinternalcontrolcommon;
     [FieldOffset(32)] public QGGPInternalCameraControl_CameraControl CameraControl;
-    public int CameraSettingsCam1Out1([CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)Unsafe.AsPointer(ref this));
-    public int DigitalCameraSettings([CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)Unsafe.AsPointer(ref this));
-    public int ExternalTrigger([CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)Unsafe.AsPointer(ref this));
+    public int CameraSettingsCam1Out1() => NativeEngine.Handle((nint)Unsafe.AsPointer(ref this));
+    public int DigitalCameraSettings() => NativeEngine.Handle((nint)Unsafe.AsPointer(ref this));
+    public int ExternalTrigger() => NativeEngine.Handle((nint)Unsafe.AsPointer(ref this));
 }
 
 [StructLayout(LayoutKind.Explicit, Size = 88)]
@@ -232,9 +234,9 @@ public unsafe partial struct QGGPVehicleSettings
 [StructLayout(LayoutKind.Explicit, Size = 56)]
 public unsafe partial struct QGGPVehicleSettings_adaptiveHighBeam
 {
-    [FieldOffset(16)] public int cmd;
-    [FieldOffset(24)] public int Status_Available;
-    [FieldOffset(32)] public int Status;
+    public int cmd { get => -1; set => NativeEngine.WriteCommand((nint)Unsafe.AsPointer(ref this), typeof(AdaptiveHighBeam), value); }
+    public int Status_Available => -1;
+    public int Status => NativeEngine.Call<int>("AdaptiveHighBeamStatus", (nint)Unsafe.AsPointer(ref this));
     [FieldOffset(40)] public int enabled;
     [FieldOffset(48)] public byte configuration;
     public void queueStatus(global::AdaptiveHighBeam.STATUS_AdaptiveHighBeam p0, [CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)Unsafe.AsPointer(ref this), p0); }
@@ -244,9 +246,9 @@ public unsafe partial struct QGGPVehicleSettings_adaptiveHighBeam
 [StructLayout(LayoutKind.Explicit, Size = 40)]
 public unsafe partial struct QGGPVehicleSettings_aeroMode
 {
-    [FieldOffset(16)] public int Status_Available;
-    [FieldOffset(24)] public int Status;
-    [FieldOffset(32)] public int cmd;
+    public int Status_Available => -1;
+    public int Status => NativeEngine.Call<int>("AeroModeStatus", (nint)Unsafe.AsPointer(ref this));
+    public int cmd { get => -1; set => NativeEngine.WriteCommand((nint)Unsafe.AsPointer(ref this), typeof(AeroMode), value); }
     public void queueStatus(global::AeroMode.STATUS_AeroMode p0, [CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)Unsafe.AsPointer(ref this), p0); }
     public bool setStatus(global::AeroMode.STATUS_AeroMode p0, [CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)Unsafe.AsPointer(ref this), p0);
 }
@@ -254,9 +256,9 @@ public unsafe partial struct QGGPVehicleSettings_aeroMode
 [StructLayout(LayoutKind.Explicit, Size = 56)]
 public unsafe partial struct QGGPVehicleSettings_alertType
 {
-    [FieldOffset(16)] public int cmd;
-    [FieldOffset(24)] public int Status_Available;
-    [FieldOffset(32)] public int Status;
+    public int cmd { get => -1; set => NativeEngine.WriteCommand((nint)Unsafe.AsPointer(ref this), typeof(AlertType), value); }
+    public int Status_Available => -1;
+    public int Status => NativeEngine.Call<int>("AlertTypeStatus", (nint)Unsafe.AsPointer(ref this));
     [FieldOffset(40)] public int enabled;
     [FieldOffset(48)] public byte configuration;
     public void queueStatus(global::AlertType.STATUS_AlertType p0, [CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)Unsafe.AsPointer(ref this), p0); }
@@ -266,9 +268,9 @@ public unsafe partial struct QGGPVehicleSettings_alertType
 [StructLayout(LayoutKind.Explicit, Size = 56)]
 public unsafe partial struct QGGPVehicleSettings_autoAirDistribution
 {
-    [FieldOffset(16)] public int cmd;
-    [FieldOffset(24)] public int Status_Available;
-    [FieldOffset(32)] public int Status;
+    public int cmd { get => -1; set => NativeEngine.WriteCommand((nint)Unsafe.AsPointer(ref this), typeof(AutoAirDistribution), value); }
+    public int Status_Available => -1;
+    public int Status => NativeEngine.Call<int>("AutoAirDistributionStatus", (nint)Unsafe.AsPointer(ref this));
     [FieldOffset(40)] public int enabled;
     [FieldOffset(48)] public byte configuration;
     public void queueStatus(global::AutoAirDistribution.STATUS_AutoAirDistribution p0, [CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)Unsafe.AsPointer(ref this), p0); }
@@ -278,9 +280,9 @@ public unsafe partial struct QGGPVehicleSettings_autoAirDistribution
 [StructLayout(LayoutKind.Explicit, Size = 56)]
 public unsafe partial struct QGGPVehicleSettings_autoAirRecirculation
 {
-    [FieldOffset(16)] public int cmd;
-    [FieldOffset(24)] public int Status_Available;
-    [FieldOffset(32)] public int Status;
+    public int cmd { get => -1; set => NativeEngine.WriteCommand((nint)Unsafe.AsPointer(ref this), typeof(AutoAirRecirculation), value); }
+    public int Status_Available => -1;
+    public int Status => NativeEngine.Call<int>("AutoAirRecirculationStatus", (nint)Unsafe.AsPointer(ref this));
     [FieldOffset(40)] public int enabled;
     [FieldOffset(48)] public byte configuration;
     public void queueStatus(global::AutoAirRecirculation.STATUS_AutoAirRecirculation p0, [CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)Unsafe.AsPointer(ref this), p0); }
@@ -290,9 +292,9 @@ public unsafe partial struct QGGPVehicleSettings_autoAirRecirculation
 [StructLayout(LayoutKind.Explicit, Size = 56)]
 public unsafe partial struct QGGPVehicleSettings_autoCooledSeats
 {
-    [FieldOffset(16)] public int cmd;
-    [FieldOffset(24)] public int Status_Available;
-    [FieldOffset(32)] public int Status;
+    public int cmd { get => -1; set => NativeEngine.WriteCommand((nint)Unsafe.AsPointer(ref this), typeof(AutoCooledSeats), value); }
+    public int Status_Available => -1;
+    public int Status => NativeEngine.Call<int>("AutoCooledSeatsStatus", (nint)Unsafe.AsPointer(ref this));
     [FieldOffset(40)] public int enabled;
     [FieldOffset(48)] public byte configuration;
     public void queueStatus(global::AutoCooledSeats.STATUS_AutoCooledSeats p0, [CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)Unsafe.AsPointer(ref this), p0); }
@@ -302,8 +304,8 @@ public unsafe partial struct QGGPVehicleSettings_autoCooledSeats
 [StructLayout(LayoutKind.Explicit, Size = 48)]
 public unsafe partial struct QGGPVehicleSettings_autoDefog
 {
-    [FieldOffset(16)] public int cmd;
-    [FieldOffset(24)] public int Status_Available;
+    public int cmd { get => -1; set => NativeEngine.WriteCommand((nint)Unsafe.AsPointer(ref this), typeof(AutoDefog), value); }
+    public int Status_Available => -1;
     [FieldOffset(32)] public int enabled;
     [FieldOffset(40)] public byte configuration;
 }
@@ -411,9 +413,9 @@ public unsafe partial struct QGGPVehicleSettings_qvehiclesettings_trailerSelecti
 [StructLayout(LayoutKind.Explicit, Size = 56)]
 public unsafe partial struct QGGPVehicleSettings_radar24Ghz
 {
-    [FieldOffset(16)] public int cmd;
-    [FieldOffset(24)] public int Status_Available;
-    [FieldOffset(32)] public int Status;
+    public int cmd { get => -1; set => NativeEngine.WriteCommand((nint)Unsafe.AsPointer(ref this), typeof(Radar24Ghz), value); }
+    public int Status_Available => -1;
+    public int Status => NativeEngine.Call<int>("Radar24GhzStatus", (nint)Unsafe.AsPointer(ref this));
     [FieldOffset(40)] public int enabled;
     [FieldOffset(48)] public byte configuration;
     public void queueStatus(global::Radar24Ghz.STATUS_Radar24Ghz p0, [CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)Unsafe.AsPointer(ref this), p0); }
@@ -436,7 +438,7 @@ public unsafe partial struct QGGPVehicleStatus
     [FieldOffset(200)] public int baseObj;
     [FieldOffset(208)] public int qggpvehiclestatus;
     [FieldOffset(216)] public QGGPVehicleStatus_m_qvehiclestatus* m_qvehiclestatus;
-    public int geth([CallerMemberName] string m = null) => NativeEngine.Call<int>(m, (nint)Unsafe.AsPointer(ref this));
+    public int geth() => NativeEngine.Handle((nint)Unsafe.AsPointer(ref this));
 }
 
 [StructLayout(LayoutKind.Explicit, Size = 40)]
@@ -642,49 +644,49 @@ public unsafe partial struct QSignalDecoder_qdatabaseconnection_m_databaseconnec
 [StructLayout(LayoutKind.Explicit, Size = 24)]
 public unsafe partial struct QSignalDecoder_qdatabaseconnection_m_databaseconnection_ecudata_all_PersonalizationByDriver
 {
-    [FieldOffset(16)] public int personalizationbydriver_status_alias1;
+    public int personalizationbydriver_status_alias1 => NativeEngine.Handle((nint)Unsafe.AsPointer(ref this));
 }
 
 [StructLayout(LayoutKind.Explicit, Size = 24)]
 public unsafe partial struct QSignalDecoder_qdatabaseconnection_m_databaseconnection_ecudata_all_PollutionControl
 {
-    [FieldOffset(16)] public int pollutioncontrol_enabled_alias1;
+    public int pollutioncontrol_enabled_alias1 => NativeEngine.Handle((nint)Unsafe.AsPointer(ref this));
 }
 
 [StructLayout(LayoutKind.Explicit, Size = 24)]
 public unsafe partial struct QSignalDecoder_qdatabaseconnection_m_databaseconnection_ecudata_all_PowerTrainPerformance
 {
-    [FieldOffset(16)] public int powertrainperformance_enabled_alias1;
+    public int powertrainperformance_enabled_alias1 => NativeEngine.Handle((nint)Unsafe.AsPointer(ref this));
 }
 
 [StructLayout(LayoutKind.Explicit, Size = 24)]
 public unsafe partial struct QSignalDecoder_qdatabaseconnection_m_databaseconnection_ecudata_all_RearCrossTrafficAlert
 {
-    [FieldOffset(16)] public int rearcrosstrafficalert_enabled_alias1;
+    public int rearcrosstrafficalert_enabled_alias1 => NativeEngine.Handle((nint)Unsafe.AsPointer(ref this));
 }
 
 [StructLayout(LayoutKind.Explicit, Size = 24)]
 public unsafe partial struct QSignalDecoder_qdatabaseconnection_m_databaseconnection_ecudata_all_RearSeatReminder
 {
-    [FieldOffset(16)] public int rearseatreminder_enabled_alias1;
+    public int rearseatreminder_enabled_alias1 => NativeEngine.Handle((nint)Unsafe.AsPointer(ref this));
 }
 
 [StructLayout(LayoutKind.Explicit, Size = 24)]
 public unsafe partial struct QSignalDecoder_qdatabaseconnection_m_databaseconnection_ecudata_all_RearTemperatureZone
 {
-    [FieldOffset(16)] public int reartemperaturezone_coding_alias1;
+    public int reartemperaturezone_coding_alias1 => NativeEngine.Handle((nint)Unsafe.AsPointer(ref this));
 }
 
 [StructLayout(LayoutKind.Explicit, Size = 24)]
 public unsafe partial struct QSignalDecoder_qdatabaseconnection_m_databaseconnection_ecudata_all_RemoteControlPersonalizing
 {
-    [FieldOffset(16)] public int remotecontrolpersonalizing_enabled_alias1;
+    public int remotecontrolpersonalizing_enabled_alias1 => NativeEngine.Handle((nint)Unsafe.AsPointer(ref this));
 }
 
 [StructLayout(LayoutKind.Explicit, Size = 24)]
 public unsafe partial struct QSignalDecoder_qdatabaseconnection_m_databaseconnection_ecudata_all_RemoteDoorUnlock
 {
-    [FieldOffset(16)] public int remotedoorunlock_enabled_alias1;
+    public int remotedoorunlock_enabled_alias1 => NativeEngine.Handle((nint)Unsafe.AsPointer(ref this));
 }
 
 public enum STATUS_Balance {  }
