@@ -160,7 +160,7 @@ namespace RadioPRO.ConfigurePages
                     {
                         FrontCamModeOptions.Items.RemoveAt(i);
                     }
-                    FrontCamModeOptions.Items.Add("On");
+                    FrontCamModeOptions.Items.Add("Off");
                     FrontCamModeOptions.Items.Add("Manual Only");
                     FrontCamModeOptions.Items.Add("Speed");
                     FrontCamModeOptions.Items.Add("Park Sensors");
@@ -408,8 +408,7 @@ namespace RadioPRO.ConfigurePages
             LoggingFile.LogFile.WriteToLog("Front camera mode changed");
             if (FrontCamModeOptions.SelectedItem != null)
             {
-                bool frontCamModeValue = (FrontCamModeOptions.SelectedItem.ToString() == "On") ? true : false;
-                Allevia.SetValue(AlleviaDevice.AlleviaModules.InterfaceUserOptions, 16, frontCamModeValue);
+                Allevia.SetValue(AlleviaDevice.AlleviaModules.InterfaceUserOptions, 16, FrontCamModeOptions.SelectedIndex);
             }
         }
 
@@ -473,8 +472,7 @@ namespace RadioPRO.ConfigurePages
             LoggingFile.LogFile.WriteToLog("Blindspot camera mode changed");
             if (BlindspotCamModeOptions.SelectedItem != null)
             {
-                bool blindspotCamModeValue = (BlindspotCamModeOptions.SelectedItem.ToString() == "On") ? true : false;
-                Allevia.SetValue(AlleviaDevice.AlleviaModules.InterfaceUserOptions, 12, blindspotCamModeValue);
+                Allevia.SetValue(AlleviaDevice.AlleviaModules.InterfaceUserOptions, 12, BlindspotCamModeOptions.SelectedIndex);
             }
         }
 
