@@ -53,10 +53,14 @@ namespace RadioPRO.Tests.Firmware
         }
 
         /// <summary>
-        /// Connection changes, and the first byte of each packet from the device.
+        /// Connection changes, and the first byte of each packet from the device but its status frame.
         /// </summary>
         private void Record(byte type, byte[] inData)
         {
+            if (type == 1 && UsbCollection.IsStatus(inData))
+            {
+                return;
+            }
             events.Add(type == 0 ? (inData[0] > 0 ? "connected " + UsbComm.GetConnectedPid() : "disconnected") : inData[0].ToString("X2"));
         }
 

@@ -38,7 +38,7 @@ namespace RadioPRO.Tests.Usb
             {
                 changes.Add(inData[0]);
             }
-            else
+            else if (!UsbCollection.IsStatus(inData))
             {
                 packets.Add(inData);
             }

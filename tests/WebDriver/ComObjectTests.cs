@@ -51,6 +51,20 @@ namespace RadioPRO.Tests.WebDriver
             return state;
         }
 
+        /// <summary>
+        /// ReceiveUsb, passing over the Allevia status frame the device sends unasked every 5 s.
+        /// </summary>
+        private string Receive(int timeout)
+        {
+            string packet;
+            do
+            {
+                packet = web.ReceiveUsb(timeout);
+            }
+            while (packet.StartsWith("AA 55 10 06 "));
+            return packet;
+        }
+
         [Fact]
         public void InitChecksTheConnectionAndCallsTheScriptOnEachChange()
         {
@@ -79,7 +93,7 @@ namespace RadioPRO.Tests.WebDriver
             Assert.Equal(-3, web.SendUsb("AA 55 10 03 00"));
             web.Init(60000, null);
             Assert.Equal(0, web.SendUsb("aa5510 0300"));
-            Assert.StartsWith("AA 55 10 02 28 ", web.ReceiveUsb(5000));
+            Assert.StartsWith("AA 55 10 02 28 ", Receive(5000));
             foreach (string malformed in new[] { null, "", " ", "AA 5", "AA 5G", "0x03", new string('0', 130) })
             {
                 Assert.Equal(-1, web.SendUsb(malformed));
@@ -93,10 +107,10 @@ namespace RadioPRO.Tests.WebDriver
         {
             web.Init(60000, null);
             Stopwatch waited = Stopwatch.StartNew();
-            Assert.Equal("", web.ReceiveUsb(200));
+            Assert.Equal("", Receive(200));
             Assert.InRange(waited.ElapsedMilliseconds, 150, 4000);
             web.SendUsb("03 00");                                   // INFO_REQ
-            string reply = web.ReceiveUsb(5000);
+            string reply = Receive(5000);
             Assert.Equal(64 * 3 - 1, reply.Length);
             Assert.StartsWith("04 08 52 61 64 69 6F 50 52 4F 00 ", reply);   // APP_VERSION_RESP "RadioPRO"
         }

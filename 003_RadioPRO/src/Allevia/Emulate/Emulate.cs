@@ -33,11 +33,12 @@ namespace Allevia.Emulate
                 StatusTimer.Tick += new EventHandler(
                     (s, ev) =>
                     {
-                        // The status frame is built and edited on each tick but is never sent or
-                        // stored.
+                        // The status frame is built and edited on each tick, then handed on as
+                        // the reply is.
                         byte[] status = new byte[] { 0xAA, 0x55, 0x10, 0x06, 0x01, 0x00 };
 
                         status[5] = 0x01;
+                        UsbDevice.StandIn.Reply(status);
                     }
                    );
 
