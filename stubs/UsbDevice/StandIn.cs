@@ -2,7 +2,9 @@
 // It plugs in as the application (product id 7), restarts into the bootloader (6) on SYSTEM_RESET
 // and back on RUN_APP, answers the device-info requests and the bootloader's file info, erase and
 // flash with acks, and hands Allevia frames (0xAA 0x55 ...) to AlleviaFrame, which RadioPRO's
-// Allevia.Emulate answers through Reply. The update file's header line is taken as plain text.
+// Allevia.Emulate answers through Reply, and to AlleviaStates, which answers the Interface User
+// Options, HVAC and Infotainment requests Emulate leaves unanswered. The update file's header line
+// is taken as plain text.
 using System;
 using System.Collections.Concurrent;
 using System.IO;
@@ -69,6 +71,7 @@ namespace UsbDevice
             else if (ProductId == (int)UsbId.PID_V2A && p[0] == 0xAA && p[1] == 0x55)
             {
                 AlleviaFrame?.Invoke(p);
+                AlleviaStates.Receive(p);
             }
             else if (ProductId == (int)UsbId.PID_V2A)
             {
