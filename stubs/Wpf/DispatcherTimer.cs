@@ -13,9 +13,18 @@ namespace System.Windows.Threading
 
         public event EventHandler Tick;
 
+        /// <summary>
+        /// Starts ticking, or starts the interval again when it is ticking already.
+        /// </summary>
         public void Start()
         {
+            timer?.Dispose();
             timer = new Timer(_ => Tick?.Invoke(this, EventArgs.Empty), null, Interval, Interval);
+        }
+
+        public void Stop()
+        {
+            timer?.Dispose();
         }
     }
 }
