@@ -181,9 +181,9 @@ namespace ggpWin32
                 MethodInfo getter = wrapper.GetType().GetMethod(rest.Substring(0, i) + "Status", Type.EmptyTypes);
                 if (getter == null || !getter.ReturnType.IsEnum) continue;
                 string tail = rest.Substring(i).Replace("_", "");
-                string match = Enum.GetNames(getter.ReturnType)
-                    .Where(n => n.Replace("_", "").Length > 0 && tail.EndsWith(n.Replace("_", ""), StringComparison.OrdinalIgnoreCase) && !char.IsLower(tail[tail.Length - n.Replace("_", "").Length]))
-                    .OrderByDescending(n => n.Replace("_", "").Length).FirstOrDefault();
+                string match = Enum.GetNames(getter.ReturnType).Select(n => (n, bare: n.Replace("_", "")))
+                    .Where(x => x.bare.Length > 0 && tail.EndsWith(x.bare, StringComparison.OrdinalIgnoreCase) && !char.IsLower(tail[tail.Length - x.bare.Length]))
+                    .OrderByDescending(x => x.bare.Length).Select(x => x.n).FirstOrDefault();
                 return (rest.Substring(0, i), match == null ? null : Enum.Parse(getter.ReturnType, match));
             }
             return (null, null);
