@@ -4,6 +4,8 @@
 // getters return the stored state, set/queue/cmd_ store it, send a frame to the device and fire
 // the module's changed-callback, and RequestAllsubmoduleStatus/Config report every setting of the
 // module. Native objects are zeroed blocks whose int at +8 is the module's base handle.
+// Every setting counts as present (its Enabled/Available getters answer true), and every value
+// setting has the same range: its <Setting>MinVal getter answers 0 and <Setting>MaxVal 40.
 //
 // Frames, one 64-byte report each: [0] 0xA0, [1] module number, [2] n, [3..3+n) the wrapper member
 // (ASCII, at most 57 characters), [60..64) the value (int, little-endian). A frame received from
@@ -23,6 +25,7 @@ namespace ggpWin32
     {
         const int BlockSize = 1 << 16;
         const int NameMax = 57;
+        const int RangeMin = 0, RangeMax = 40;
         static readonly object sync = new object();
         static readonly Dictionary<(long, string), object> state = new Dictionary<(long, string), object>();
         static readonly List<(nint start, long module)> blocks = new List<(nint, long)>();
@@ -203,7 +206,8 @@ namespace ggpWin32
 
         // Fills the callback's arguments from the wrapper's own getters, so a handler sees the
         // same values the wrapper reports: a status parameter from <Setting>Status, a value from
-        // <Setting><Parameter>, <Parameter> or <Setting>.
+        // <Setting><Parameter>, <Parameter> or <Setting>; minValue and maxValue from <Setting>MinVal
+        // and <Setting>MaxVal.
         static void Fire(object wrapper, string setting, bool config)
         {
             string field = "m_" + char.ToLowerInvariant(setting[0]) + setting.Substring(1) + (config ? "ConfigChangedDelegate" : "ChangedDelegate");
@@ -214,7 +218,8 @@ namespace ggpWin32
             for (int i = 0; i < ps.Length; i++)
             {
                 string cap = char.ToUpperInvariant(ps[i].Name[0]) + ps[i].Name.Substring(1);
-                values[i] = Getter(wrapper, ps[i].ParameterType, setting + cap, cap, setting)
+                string range = cap == "MinValue" || cap == "MaxValue" ? setting + cap.Substring(0, 6) : null;
+                values[i] = Getter(wrapper, ps[i].ParameterType, setting + cap, cap, range ?? setting, setting)
                     ?? (ps[i].ParameterType.IsValueType ? Activator.CreateInstance(ps[i].ParameterType) : null);
             }
             try { slot.DynamicInvoke(values); }
@@ -318,6 +323,8 @@ namespace ggpWin32
                 // Until the device says otherwise, every module and setting counts as present.
                 if (target == typeof(bool) && (member.EndsWith("Enabled") || member.EndsWith("Avail") || member.EndsWith("Available") || member.EndsWith("Active")))
                     return (T)(object)true;
+                if (target.IsPrimitive && (member.EndsWith("MinVal") || member.EndsWith("MaxVal")))
+                    return (T)System.Convert.ChangeType(member.EndsWith("MinVal") ? RangeMin : RangeMax, target);
                 return default(T);
             }
             if (value is T t) return t;
