@@ -176,7 +176,7 @@ public unsafe partial class ClrGGPVehicleSettings : ClrCommon, IDisposable
     public VehicleSettingsEnum.STATUS_AutoPowerAssistSteps AutoPowerAssistStepsStatus() { VehicleSettingsEnum.STATUS_AutoPowerAssistSteps result = (VehicleSettingsEnum.STATUS_AutoPowerAssistSteps)Module1.eup(*(int*)((byte*)m_qggpvehiclesettings + 8) + 3540); GC.KeepAlive(this); return result; }
     public void cmd_AutoPowerAssistStepsOff() { Module1.ger(*(int*)((byte*)m_qggpvehiclesettings + 8) + 3540); GC.KeepAlive(this); }
     public void cmd_AutoPowerAssistStepsOn() { Module1.ges(*(int*)((byte*)m_qggpvehiclesettings + 8) + 3540); GC.KeepAlive(this); }
-    public void cmd_AutoPowerAssistStepsExtended() { Module1.geu(*(int*)((byte*)m_qggpvehiclesettings + 8) + 3540); GC.KeepAlive(this); }
+    public void cmd_AutoPowerAssistStepsExtended() { Module1.get(*(int*)((byte*)m_qggpvehiclesettings + 8) + 3540); GC.KeepAlive(this); }
     /// <summary>
     /// The enum is converted by numeric value, so the managed and native enums must stay aligned.
     /// </summary>

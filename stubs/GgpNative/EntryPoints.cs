@@ -3401,7 +3401,7 @@ public static unsafe partial class Module1
     public static byte getStatus_EngineCoolantTemperature_Configuration(int p0, [CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, (nint)p0);
     public static byte getStatus_EngineIntakeTemperature_Configuration(int p0, [CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, (nint)p0);
     public static byte getStatus_TurboPressure_Configuration(int p0, [CallerMemberName] string m = null) => NativeEngine.Call<byte>(m, (nint)p0);
-    public static void geu(int p0, [CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
+    public static void get(int p0, [CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
     public static bool gev(int p0, global::EasyExitOptions.STATUS_EasyExitOptions p1, [CallerMemberName] string m = null) => NativeEngine.Call<bool>(m, (nint)p0, p1);
     public static void gew(int p0, global::EasyExitOptions.STATUS_EasyExitOptions p1, [CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0, p1); }
     public static void gex(int p0, [CallerMemberName] string m = null) { NativeEngine.Call<object>(m, (nint)p0); }
