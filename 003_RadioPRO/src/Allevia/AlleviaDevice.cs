@@ -4458,7 +4458,7 @@ namespace Allevia
                         {
                             if (AlleviaDevice.VehicleSettingActionType.Decrement == action)
                             {
-                                if (setting.CurrentValue > 0)
+                                if (setting.CurrentValue > 0 && setting.CurrentValue > setting.Min)
                                 {
                                     UpdateSettting = true;
                                     payload[0] = (byte)(setting.CurrentValue - 1);
@@ -4476,7 +4476,7 @@ namespace Allevia
                                 }
                                 else
                                 {
-                                    if (setting.CurrentValue <= setting.Max)
+                                    if (setting.CurrentValue < setting.Max)
                                     {
                                         payload[0] = (byte)(setting.CurrentValue + 1);
                                         UpdateSettting = true;
