@@ -152,6 +152,7 @@ namespace RadioPRO.ConfigurePages
                     txt.Text = Convert.ToString(item.enumValue);
 
                     stack.Width = cnt * 7;
+                    stack.Width = cellWidth;
                     
                     stack.Children.Add(lbl);
                     stack.Children.Add(txt);
