@@ -105,6 +105,7 @@ namespace RadioPRO.Controls
 
             // Setup the dropdown UI elements
             SetupAllUiElements_UI();
+            UpdateAllUiElements_UI();
         }
 
         /// <summary>
