@@ -61,8 +61,8 @@ namespace RadioPRO.Controls.VehicleSettings
                 items.Add(new KeyValuePair<int, string>((int)(VehicleSettingsEnum.STATUS_AlertType.SeatVibration), "Seat Vibration"));
             }
 
-            // A new list resets the selection, which AlertTypeUpdate_UI restores only when a
-            // status event arrives.
+            // A new list resets the selection, which AlertTypeUpdate_UI restores after each
+            // rebuild and on status events.
             this.ui_setting.ui_combobox.ItemsSource = items;
 
             this.Visibility = (this.m_vehSet.AlertTypeEnabled() && this.m_vehSet.ModuleBlockActive()) ? Visibility.Visible : Visibility.Collapsed;
@@ -118,6 +118,7 @@ namespace RadioPRO.Controls.VehicleSettings
             // The list is rebuilt before the enabled check so that visibility and options reflect
             // the new config.
             SetupUI();
+            AlertTypeUpdate_UI();
 
             bool newEnabled = this.m_vehSet.AlertTypeEnabled() && this.m_vehSet.ModuleBlockActive();
             if (this.m_enabled != newEnabled)
