@@ -102,6 +102,7 @@ namespace RadioPRO.Controls.VehicleSettings
         private void ConfigChanged_UI()
         {
             SetupUI();
+            AutoAirDistributionUpdate_UI();
             bool state = m_vehSet.AutoAirDistributionEnabled() && m_vehSet.ModuleBlockActive();
             if (m_enabled != state)
             {
