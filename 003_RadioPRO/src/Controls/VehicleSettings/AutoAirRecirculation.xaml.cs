@@ -100,6 +100,7 @@ namespace RadioPRO.Controls.VehicleSettings
         private void ConfigChanged_UI()
         {
             SetupUI();
+            AutoAirRecirculationUpdate_UI();
             bool state = m_vehSet.AutoAirRecirculationEnabled() && m_vehSet.ModuleBlockActive();
             if (m_enabled != state)
             {
