@@ -124,6 +124,7 @@ namespace RadioPRO.Controls.VehicleSettings
     {
       // Rebuilding the list also re-evaluates visibility against the current module state.
       SetupUI();
+      CollisionPreparationUpdate_UI();
 
       bool enabled = m_vehSet.CollisionPreparationEnabled() && m_vehSet.ModuleBlockActive();
       // m_enabled starts false, so listeners hear the first transition to enabled and every later
