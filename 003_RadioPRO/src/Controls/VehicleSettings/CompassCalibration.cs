@@ -130,6 +130,7 @@ namespace RadioPRO.Controls.VehicleSettings
 		private void ConfigChanged_UI()
 		{
 			SetupUI();
+			CompassCalibrationUpdate_UI();
 
 			// Notify parent control if setting has been enabled/disabled
 			var enabled = (m_vehSet.CompassCalibrationEnabled() && m_vehSet.ModuleBlockActive());
