@@ -146,6 +146,7 @@ namespace RadioPRO.Controls.VehicleSettings
 		private void ConfigChanged_UI()
 		{
 			SetupUI();
+			ConsumptionUnitsUpdate_UI();
 
 			// Notify parent control if setting has been enabled/disabled
 			var enabled = (m_vehSet.ConsumptionUnitsEnabled() && m_vehSet.ModuleBlockActive());
