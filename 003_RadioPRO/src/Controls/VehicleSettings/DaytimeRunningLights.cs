@@ -127,6 +127,7 @@ namespace RadioPRO.Controls.VehicleSettings
 		private void ConfigChanged_UI()
 		{
 			SetupUI();
+			DaytimeRunningLightsUpdate_UI();
 
 			// Notify parent control if setting has been enabled/disabled
 			var enabled = (m_vehSet.DaytimeRunningLightsEnabled() && m_vehSet.ModuleBlockActive());
