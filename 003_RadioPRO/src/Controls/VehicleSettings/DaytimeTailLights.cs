@@ -127,6 +127,7 @@ namespace RadioPRO.Controls.VehicleSettings
 		private void ConfigChanged_UI()
 		{
 			SetupUI();
+			DaytimeTailLightsUpdate_UI();
 
 			// Notify parent control if setting has been enabled/disabled
 			var enabled = (m_vehSet.DaytimeTailLightsEnabled() && m_vehSet.ModuleBlockActive());
