@@ -127,6 +127,7 @@ namespace RadioPRO.Controls.VehicleSettings
 		private void ConfigChanged_UI()
 		{
 			SetupUI();
+			DelayedDoorLockUpdate_UI();
 
 			// Notify parent control if setting has been enabled/disabled
 			var enabled = (m_vehSet.DelayedDoorLockEnabled() && m_vehSet.ModuleBlockActive());
