@@ -132,6 +132,7 @@ namespace RadioPRO.Controls.VehicleSettings
         private void ConfigChanged_UI()
         {
             SetupUI();
+            DisplaySuspensionMessagesUpdate_UI();
 
             bool newEnabled = (m_vehSet.DisplaySuspensionMessagesEnabled() && m_vehSet.ModuleBlockActive());
             if (m_enabled != newEnabled)
