@@ -155,6 +155,7 @@ namespace RadioPRO.Controls.VehicleSettings
         private void ConfigChanged_UI()
         {
             SetupUI();
+            EasyExitSteeringColumnUpdate_UI();
 
             // Mirrors SetupUI's visibility rule; listeners hear only real transitions of this
             // combined flag.
