@@ -142,6 +142,7 @@ namespace RadioPRO.Controls.VehicleSettings
         private void ConfigChanged_UI()
         {
             SetupUI();
+            EasyExitSuspensionUpdate_UI();
 
             // Same rule as SetupUI's visibility; notifies only on a real change.
             bool enabled = (m_vehSet.EasyExitSuspensionEnabled() && m_vehSet.ModuleBlockActive());
