@@ -108,6 +108,7 @@ namespace RadioPRO.Controls.VehicleSettings
         private void ConfigChanged_UI()
         {
             SetupUI();
+            FlashLightsWithLowerUpdate_UI();
 
             bool newEnabled = m_vehSet.FlashLightsWithLowerEnabled() && m_vehSet.ModuleBlockActive();
             // Only transitions are reported to listeners.
