@@ -121,6 +121,7 @@ namespace RadioPRO.Controls.VehicleSettings
         private void ConfigChanged_UI()
         {
             SetupUI();
+            ForwardCollisionWarningUpdate_UI();
 
             bool newEnabled = m_vehSet.ForwardCollisionWarningEnabled() && m_vehSet.ModuleBlockActive();
             // Listeners are notified only when the combined flag changes.
