@@ -114,6 +114,7 @@ namespace RadioPRO.Controls.VehicleSettings
         private void ConfigChanged_UI()
         {
             SetupUI();
+            HeadlightWithWipersUpdate_UI();
 
             bool enabled = (m_vehSet.HeadlightWithWipersEnabled() && m_vehSet.ModuleBlockActive());
             // Fires the enabled callback only when the combined state actually flips.
