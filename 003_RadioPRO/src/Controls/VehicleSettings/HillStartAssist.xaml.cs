@@ -129,6 +129,8 @@ namespace RadioPRO.Controls.VehicleSettings
         {
             SetupUI();
 
+            HillStartAssistUpdate_UI();
+
             bool enabled = (m_vehSet.HillStartAssistEnabled() && m_vehSet.ModuleBlockActive());
             if (m_enabled != enabled)
             {
