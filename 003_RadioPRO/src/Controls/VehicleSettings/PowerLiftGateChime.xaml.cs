@@ -32,6 +32,7 @@ namespace RadioPRO.Controls.VehicleSettings
             // Order matters: the list must exist before the status refresh selects from it.
             SetupUI();
             PowerLiftGateChimeUpdate_UI();
+            m_enabled = m_vehSet.PowerLiftGateChimeEnabled() && m_vehSet.ModuleBlockActive();
             // Attached after setup, so the callback only hears later transitions of the enabled
             // state.
             if (del != null)
