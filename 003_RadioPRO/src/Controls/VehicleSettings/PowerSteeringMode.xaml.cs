@@ -33,6 +33,7 @@ namespace RadioPRO.Controls.VehicleSettings
             // this order.
             SetupUI();
             PowerSteeringModeUpdate_UI();
+            m_enabled = m_vehSet.PowerSteeringModeEnabled() && m_vehSet.ModuleBlockActive();
             // The enabled callback sees only changes after construction; the initial state is
             // applied to Visibility alone.
             if (del != null)
