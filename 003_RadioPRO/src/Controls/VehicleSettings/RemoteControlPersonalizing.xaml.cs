@@ -53,6 +53,7 @@ namespace RadioPRO.Controls.VehicleSettings
             // The list must be filled before the status update, because the update loops over
             // ItemsSource and a null source would throw.
             SetupUI();
+            m_enabled = m_vehSet.RemoteControlPersonalizingEnabled() && m_vehSet.ModuleBlockActive();
 
             RemoteControlPersonalizingUpdate_UI();
 
@@ -161,7 +162,7 @@ namespace RadioPRO.Controls.VehicleSettings
 
         /// <summary>
         /// The options are rebuilt first, then m_enabledChanged is raised only when the combined
-        /// enabled state flips from its last value. That value starts as false.
+        /// enabled state flips from its last value. That value starts as the state at construction.
         /// </summary>
         private void ConfigChanged_UI()
         {
