@@ -53,6 +53,7 @@ namespace RadioPRO.Controls.VehicleSettings
             // The options must be built before the status update, which loops over ItemsSource and
             // would throw on a null source.
             SetupUI();
+            m_enabled = m_vehSet.RemoteDoorUnlockEnabled() && m_vehSet.ModuleBlockActive();
 
             RemoteDoorUnlockUpdate_UI();
 
@@ -172,7 +173,7 @@ namespace RadioPRO.Controls.VehicleSettings
 
         /// <summary>
         /// The options and visibility are rebuilt first, then the enabled state is reported only on
-        /// a flip. m_enabled starts false, so the first true result is reported.
+        /// a flip. m_enabled starts from the state at construction, so only later changes are reported.
         /// </summary>
         private void ConfigChanged_UI()
         {
