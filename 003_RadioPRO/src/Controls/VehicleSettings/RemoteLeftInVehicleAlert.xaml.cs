@@ -52,6 +52,7 @@ namespace RadioPRO.Controls.VehicleSettings
             // The list must exist before the status update, which loops over ItemsSource and would
             // throw on null.
             SetupUI();
+            m_enabled = m_vehSet.RemoteLeftInVehicleAlertEnabled() && m_vehSet.ModuleBlockActive();
 
             RemoteLeftInVehicleAlertUpdate_UI();
 
@@ -161,7 +162,7 @@ namespace RadioPRO.Controls.VehicleSettings
 
         /// <summary>
         /// Rebuilds the options, then raises m_enabledChanged only when the combined enabled state
-        /// differs from the last value, which starts as false.
+        /// differs from the last value, which starts as the state at construction.
         /// </summary>
         private void ConfigChanged_UI()
         {
