@@ -152,6 +152,7 @@ namespace RadioPRO.Controls.VehicleSettings
             // Rebuilds the options and visibility first, since a config change may alter which
             // statuses are available.
             SetupUI();
+            RemoteLockFeedbackUpdate_UI();
 
             var active = m_vehSet.RemoteLockFeedbackEnabled() && m_vehSet.ModuleBlockActive();
 
