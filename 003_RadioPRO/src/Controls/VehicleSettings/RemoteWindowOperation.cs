@@ -114,6 +114,7 @@ namespace RadioPRO.Controls.VehicleSettings
         private void ConfigChanged_UI()
         {
             SetupUI();
+            RemoteWindowOperationUpdate_UI();
             // Same condition as in SetupUI, so the enabled notification follows visibility.
             bool newEnabled = m_vehSet.RemoteWindowOperationEnabled() && m_vehSet.ModuleBlockActive();
             // Notifies only on a real change; m_enabled starts false.
