@@ -112,6 +112,7 @@ namespace RadioPRO.Controls.VehicleSettings
         private void ConfigChanged_UI()
         {
             SetupUI();
+            ReverseCameraActiveGuidelinesUpdate_UI();
             // Mirrors the visibility condition in SetupUI.
             bool newEnabled = m_vehSet.ReverseCameraActiveGuidelinesEnabled() && m_vehSet.ModuleBlockActive();
             // Fires only on a transition; the first one can be false to true.
