@@ -181,6 +181,7 @@ namespace RadioPRO.Controls.VehicleSettings
         {
             //Update UI.
             SetupUI();
+            SportModeUpdate_UI();
 
             //Get the new enabled status.
             bool newEnabled = (m_vehSet.SportModeEnabled() && m_vehSet.ModuleBlockActive());
