@@ -177,6 +177,7 @@ namespace RadioPRO.Controls.VehicleSettings
         {
             //Update UI.
             SetupUI();
+            SportSteeringUpdate_UI();
 
             //Get the new enabled status.
             bool newEnabled = (m_vehSet.SportSteeringEnabled() && m_vehSet.ModuleBlockActive());
