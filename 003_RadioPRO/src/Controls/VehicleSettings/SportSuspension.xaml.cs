@@ -163,6 +163,7 @@ namespace RadioPRO.Controls.VehicleSettings
         {
             //Update UI.
             SetupUI();
+            SportSuspensionUpdate_UI();
 
             //Get the new enabled status.
             bool newEnabled = (m_vehSet.SportSuspensionEnabled() && m_vehSet.ModuleBlockActive());
