@@ -39,12 +39,13 @@ namespace RadioPRO.Controls.VehicleSettings
 
             //Update the UI.
             SportTractionUpdate_UI();
+            m_enabled = (m_vehSet.SportTractionEnabled() && m_vehSet.ModuleBlockActive());
 
             //Store delegate.
             if (del != null)
             {
                 // This is attached after setup, so the caller does not learn the initial state
-                // from the constructor. m_enabled stays false until ConfigChanged_UI first runs.
+                // from the constructor.
                 m_enabledChanged += del;
             }
 
@@ -190,6 +191,7 @@ namespace RadioPRO.Controls.VehicleSettings
         {
             //Update UI.
             SetupUI();
+            SportTractionUpdate_UI();
 
             //Get the new enabled status.
             bool newEnabled = (m_vehSet.SportTractionEnabled() && m_vehSet.ModuleBlockActive());
