@@ -41,6 +41,7 @@ namespace RadioPRO.Controls.VehicleSettings
             // lookup searches the list built here.
             SetupUI();
             TireFillAssistUpdate_UI();
+            m_enabled = m_vehSet.TireFillAssistEnabled() && m_vehSet.ModuleBlockActive();
 
             // The delegate is attached after the initial setup, so it never fires during
             // construction. The caller must read the starting state some other way.
@@ -135,6 +136,7 @@ namespace RadioPRO.Controls.VehicleSettings
         private void ConfigChanged_UI()
         {
             SetupUI();
+            TireFillAssistUpdate_UI();
 
             bool newEnabled = m_vehSet.TireFillAssistEnabled() && m_vehSet.ModuleBlockActive();
             // The delegate fires only when the combined state flips. Repeated config events with
