@@ -41,6 +41,7 @@ namespace RadioPRO.Controls.VehicleSettings
             // searches this list.
             SetupUI();
             TireJackModeUpdate_UI();
+            m_enabled = m_vehSet.TireJackModeEnabled() && m_vehSet.ModuleBlockActive();
 
             // The delegate is attached after setup, so construction never calls it.
             if (del != null)
@@ -126,9 +127,10 @@ namespace RadioPRO.Controls.VehicleSettings
 
         private void ConfigChanged_UI()
         {
-            // Replacing ItemsSource drops the current selection. The status is not reselected
-            // here.
+            // Replacing ItemsSource drops the current selection. The status is reselected
+            // afterwards.
             SetupUI();
+            TireJackModeUpdate_UI();
 
             bool newEnabled = m_vehSet.TireJackModeEnabled() && m_vehSet.ModuleBlockActive();
             // The delegate is notified only when the enabled state actually changes.
