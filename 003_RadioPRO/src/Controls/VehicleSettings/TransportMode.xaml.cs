@@ -125,8 +125,9 @@ namespace RadioPRO.Controls.VehicleSettings
 
         private void ConfigChanged_UI()
         {
-            // Replacing ItemsSource drops the current selection, which is not reselected here.
+            // Replacing ItemsSource drops the current selection, so the status is reselected.
             SetupUI();
+            TransportModeUpdate_UI();
 
             bool newEnabled = m_vehSet.TransportModeEnabled() && m_vehSet.ModuleBlockActive();
             // The delegate is notified only when the enabled state actually changes.
