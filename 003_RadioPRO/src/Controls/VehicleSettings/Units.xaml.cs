@@ -141,6 +141,7 @@ namespace RadioPRO.Controls.VehicleSettings
             // m_enabled starts false, so a first call that finds the option enabled always reports
             // true.
             SetupUI();
+            UnitsUpdate_UI();
             bool en = m_vehSet.UnitsEnabled() && m_vehSet.ModuleBlockActive();
             if (m_enabled != en)
             {
