@@ -15,8 +15,8 @@ namespace RadioPRO
         /// </summary>
         private static CustomeMsgBox customeMsgBox;
         /// <summary>
-        /// Result is never reset before showing, so a dialog closed without a button press returns
-        /// the previous dialog's answer.
+        /// Show and Show1 reset Result before showing, so a dialog closed without a button press
+        /// returns false.
         /// </summary>
         private static bool Result;
         /// <summary>
@@ -65,6 +65,7 @@ namespace RadioPRO
         /// </summary>
         public static bool Show1(string Text, string btnOK, string btnCancel, Window owner)
         {
+            Result = false;
             if (Count == 0)
             {
                 Count = 1;
@@ -98,6 +99,7 @@ namespace RadioPRO
 
         public static bool Show(string Text, string btnCancel, Window owner)
         {
+            Result = false;
             if (Count == 0)
             {
                 Count = 1;
