@@ -457,7 +457,7 @@ namespace RadioPRO
 
             if (EraseFlashAckSignal.WaitOne(5000))
             {
-                return 0;
+                return EraseChipAck;
 
             }
             else
@@ -515,7 +515,7 @@ namespace RadioPRO
 
             if (FlashDataAckSignal.WaitOne(50000))
             {
-                return 0;
+                return FlashDataAck;
             }
             else
             {
