@@ -138,9 +138,9 @@ namespace RadioPRO
                 // The short delay lets the window finish loading before the updater process
                 // starts.
                 Thread.Sleep(100);
-                // The path comes from the current working directory, so updater.exe is found only
-                // when the process starts in the folder that holds it.
-                string path = Environment.CurrentDirectory + "\\updater.exe";
+                // The path comes from the application's base directory, so updater.exe is found
+                // beside the executable whatever the working directory is.
+                string path = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "updater.exe");
                 if (System.IO.File.Exists(path)){
                     // Close releases the process handle at once; the result of the update check is
                     // never awaited.
