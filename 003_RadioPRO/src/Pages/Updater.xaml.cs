@@ -466,7 +466,7 @@ namespace RadioPRO.Pages {
                             }
                             // A zero second byte, or both bytes 255, means a single-byte version;
                             // otherwise both bytes are kept.
-                            if(inData[17] == 0 || (inData[16] == 255 && inData[17] == 255)) {
+                            if(inData[16] == 0 || (inData[15] == 255 && inData[16] == 255)) {
                                 AppVersion = new byte[1];
                                 AppVersion[0] = inData[15];
                             } else {
