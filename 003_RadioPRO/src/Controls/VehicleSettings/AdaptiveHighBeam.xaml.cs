@@ -35,6 +35,7 @@ namespace RadioPRO.Controls.VehicleSettings
 
             SetupUI();
             AdaptiveHighBeamUpdate_UI();
+            this.m_enabled = this.m_vehSet.AdaptiveHighBeamEnabled() && this.m_vehSet.ModuleBlockActive();
 
             // The enabled delegate is attached after initial setup, so no change is reported
             // during construction. m_enabled starts false, so the first config event reports true
@@ -127,6 +128,7 @@ namespace RadioPRO.Controls.VehicleSettings
             // Rebuilds the options and visibility before comparing the enabled state, since
             // availability may have changed together with the config.
             SetupUI();
+            AdaptiveHighBeamUpdate_UI();
 
             bool newEnabled = this.m_vehSet.AdaptiveHighBeamEnabled() && this.m_vehSet.ModuleBlockActive();
             if (this.m_enabled != newEnabled)

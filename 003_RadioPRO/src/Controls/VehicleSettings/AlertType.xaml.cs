@@ -35,6 +35,7 @@ namespace RadioPRO.Controls.VehicleSettings
 
             SetupUI();
             AlertTypeUpdate_UI();
+            this.m_enabled = this.m_vehSet.AlertTypeEnabled() && this.m_vehSet.ModuleBlockActive();
 
             // Attached after initial setup, so no enabled change is reported during construction.
             if (del != null)

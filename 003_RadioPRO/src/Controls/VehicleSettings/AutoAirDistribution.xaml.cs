@@ -32,6 +32,7 @@ namespace RadioPRO.Controls.VehicleSettings
             // the current status; with no list assigned yet there is nothing to select.
             SetupUI();
             AutoAirDistributionUpdate_UI();
+            m_enabled = m_vehSet.AutoAirDistributionEnabled() && m_vehSet.ModuleBlockActive();
             // The caller's delegate is attached only after the first setup, so it never hears
             // about the initial state; m_enabled stays false until ConfigChanged_UI first runs.
             if (del != null) m_enabledChanged += del;

@@ -33,6 +33,7 @@ namespace RadioPRO.Controls.VehicleSettings
             // ItemsSource.
             SetupUI();
             AutoAirRecirculationUpdate_UI();
+            m_enabled = m_vehSet.AutoAirRecirculationEnabled() && m_vehSet.ModuleBlockActive();
             // The listener is attached after initial setup and gets no call for the starting
             // state; m_enabled begins false.
             if (del != null) m_enabledChanged += del;

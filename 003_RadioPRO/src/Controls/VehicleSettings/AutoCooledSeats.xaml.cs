@@ -29,6 +29,7 @@ namespace RadioPRO.Controls.VehicleSettings
             // List setup must come before the status update, which selects from ItemsSource.
             SetupUI();
             AutoCooledSeatsUpdate_UI();
+            m_enabled = m_vehSet.AutoCooledSeatsEnabled() && m_vehSet.ModuleBlockActive();
             // The listener is added after setup and is not told the initial state; m_enabled
             // starts false.
             if (del != null) m_enabledChanged += del;
@@ -91,6 +92,7 @@ namespace RadioPRO.Controls.VehicleSettings
         private void ConfigChanged_UI()
         {
             SetupUI();
+            AutoCooledSeatsUpdate_UI();
             bool state = m_vehSet.AutoCooledSeatsEnabled() && m_vehSet.ModuleBlockActive();
             if (m_enabled != state)
             {

@@ -29,6 +29,7 @@ namespace RadioPRO.Controls.VehicleSettings
             // SetupUI fills ItemsSource, which AutoDefogUpdate_UI needs for its lookup.
             SetupUI();
             AutoDefogUpdate_UI();
+            m_enabled = m_vehSet.AutoDefogEnabled() && m_vehSet.ModuleBlockActive();
             // The listener is added after setup, so it is not told the initial state.
             if (del != null) m_enabledChanged += del;
         }
@@ -87,6 +88,7 @@ namespace RadioPRO.Controls.VehicleSettings
         private void ConfigChanged_UI()
         {
             SetupUI();
+            AutoDefogUpdate_UI();
             bool state = m_vehSet.AutoDefogEnabled() && m_vehSet.ModuleBlockActive();
             if (m_enabled != state)
             {

@@ -29,6 +29,7 @@ namespace RadioPRO.Controls.VehicleSettings
             // Setup precedes the status update because the update searches ItemsSource.
             SetupUI();
             AutoDoorLockUpdate_UI();
+            m_enabled = m_vehSet.AutoDoorLockEnabled() && m_vehSet.ModuleBlockActive();
             // The listener attaches after setup and gets no initial call; m_enabled starts false.
             if (del != null) m_enabledChanged += del;
         }
@@ -88,6 +89,7 @@ namespace RadioPRO.Controls.VehicleSettings
         private void ConfigChanged_UI()
         {
             SetupUI();
+            AutoDoorLockUpdate_UI();
             bool state = m_vehSet.AutoDoorLockEnabled() && m_vehSet.ModuleBlockActive();
             if (m_enabled != state)
             {

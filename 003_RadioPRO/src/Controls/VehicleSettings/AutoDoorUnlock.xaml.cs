@@ -36,6 +36,7 @@ namespace RadioPRO.Controls.VehicleSettings
             // Must run after SetupUI, because the lookup walks ItemsSource; with no items set yet
             // the foreach would have nothing to enumerate.
             this.AutoDoorUnlockUpdate_UI();
+            this.m_enabled = this.m_vehSet.AutoDoorUnlockEnabled() && this.m_vehSet.ModuleBlockActive();
 
             // The enabled delegate is attached last, so nothing during construction raises it, and
             // m_enabled starts false even if the feature is already enabled.
@@ -139,6 +140,7 @@ namespace RadioPRO.Controls.VehicleSettings
         private void ConfigChanged_UI()
         {
             this.SetupUI();
+            this.AutoDoorUnlockUpdate_UI();
 
             bool enabled = this.m_vehSet.AutoDoorUnlockEnabled() && this.m_vehSet.ModuleBlockActive();
             if (this.m_enabled != enabled)

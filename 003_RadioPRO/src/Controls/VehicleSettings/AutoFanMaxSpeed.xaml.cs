@@ -32,6 +32,7 @@ namespace RadioPRO.Controls.VehicleSettings
             this.SetupUI();
             // Runs after SetupUI so the status lookup has items to walk.
             this.AutoFanMaxSpeedUpdate_UI();
+            this.m_enabled = this.m_vehSet.AutoFanMaxSpeedEnabled() && this.m_vehSet.ModuleBlockActive();
 
             // Attached after the initial setup, so construction never raises the enabled callback
             // and m_enabled starts false.
@@ -127,6 +128,7 @@ namespace RadioPRO.Controls.VehicleSettings
         private void ConfigChanged_UI()
         {
             this.SetupUI();
+            this.AutoFanMaxSpeedUpdate_UI();
 
             bool enabled = this.m_vehSet.AutoFanMaxSpeedEnabled() && this.m_vehSet.ModuleBlockActive();
             if (this.m_enabled != enabled)

@@ -32,6 +32,7 @@ namespace RadioPRO.Controls.VehicleSettings
             this.SetupUI();
             // Must follow SetupUI so the current status can be matched against the items.
             this.AutoHeatedSeatsUpdate_UI();
+            this.m_enabled = this.m_vehSet.AutoHeatedSeatsEnabled() && this.m_vehSet.ModuleBlockActive();
 
             // Attached last so the initial setup never raises the enabled callback; m_enabled
             // starts false.
@@ -121,6 +122,7 @@ namespace RadioPRO.Controls.VehicleSettings
         private void ConfigChanged_UI()
         {
             this.SetupUI();
+            this.AutoHeatedSeatsUpdate_UI();
 
             bool enabled = this.m_vehSet.AutoHeatedSeatsEnabled() && this.m_vehSet.ModuleBlockActive();
             if (this.m_enabled != enabled)

@@ -32,6 +32,7 @@ namespace RadioPRO.Controls.VehicleSettings
             this.SetupUI();
             // Runs after SetupUI, since the lookup walks the items it sets.
             this.AutoHeatedVentedSeatWheelUpdate_UI();
+            this.m_enabled = this.m_vehSet.AutoHeatedVentedSeatWheelEnabled() && this.m_vehSet.ModuleBlockActive();
 
             // Attached after setup so construction does not raise the enabled callback; m_enabled
             // starts false.
@@ -128,6 +129,7 @@ namespace RadioPRO.Controls.VehicleSettings
         private void ConfigChanged_UI()
         {
             this.SetupUI();
+            this.AutoHeatedVentedSeatWheelUpdate_UI();
 
             bool enabled = this.m_vehSet.AutoHeatedVentedSeatWheelEnabled() && this.m_vehSet.ModuleBlockActive();
             if (this.m_enabled != enabled)

@@ -32,6 +32,7 @@ namespace RadioPRO.Controls.VehicleSettings
             this.SetupUI();
             // Must follow SetupUI so ItemsSource holds the items to match.
             this.AutoHighBeamUpdate_UI();
+            this.m_enabled = this.m_vehSet.AutoHighBeamEnabled() && this.m_vehSet.ModuleBlockActive();
 
             // Attached last so the initial setup never raises the enabled callback; m_enabled
             // starts false.
@@ -131,6 +132,7 @@ namespace RadioPRO.Controls.VehicleSettings
         private void ConfigChanged_UI()
         {
             this.SetupUI();
+            this.AutoHighBeamUpdate_UI();
 
             bool enabled = this.m_vehSet.AutoHighBeamEnabled() && this.m_vehSet.ModuleBlockActive();
             if (this.m_enabled != enabled)

@@ -29,6 +29,7 @@ namespace RadioPRO.Controls.VehicleSettings
             ui_setting.ui_combobox.userSelectionChanged += UserSelectionChanged;
             SetupUI();
             AutoMemoryRecallUpdate_UI();
+            m_enabled = (m_vehSet.AutoMemoryRecallEnabled() && m_vehSet.ModuleBlockActive());
             // The enabled-changed delegate is attached last, so building the panel never raises
             // it; a caller learns the initial state only from later config or module changes.
             if (del != null) m_enabledChanged += del;
@@ -105,6 +106,7 @@ namespace RadioPRO.Controls.VehicleSettings
             // The list is rebuilt first so a newly offered or withdrawn option is present before
             // visibility and the enabled flag are evaluated.
             SetupUI();
+            AutoMemoryRecallUpdate_UI();
 
             bool enabled = (m_vehSet.AutoMemoryRecallEnabled() && m_vehSet.ModuleBlockActive());
             // The delegate fires only on a real transition; m_enabled starts false, so the first

@@ -29,6 +29,7 @@ namespace RadioPRO.Controls.VehicleSettings
             ui_setting.ui_combobox.userSelectionChanged += UserSelectionChanged;
             SetupUI();
             AutoMirrorFoldingUpdate_UI();
+            m_enabled = (m_vehSet.AutoMirrorFoldingEnabled() && m_vehSet.ModuleBlockActive());
             // Attached after the initial setup so construction never raises the enabled-changed
             // delegate.
             if (del != null) m_enabledChanged += del;
@@ -100,6 +101,7 @@ namespace RadioPRO.Controls.VehicleSettings
             // Rebuilding first means the options match the new configuration before the enabled
             // state is reported.
             SetupUI();
+            AutoMirrorFoldingUpdate_UI();
 
             bool enabled = (m_vehSet.AutoMirrorFoldingEnabled() && m_vehSet.ModuleBlockActive());
             // Raised only when the combined enabled state actually flips, so repeated config

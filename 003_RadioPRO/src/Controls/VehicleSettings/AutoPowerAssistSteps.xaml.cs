@@ -29,6 +29,7 @@ namespace RadioPRO.Controls.VehicleSettings
             ui_setting.ui_combobox.userSelectionChanged += UserSelectionChanged;
             SetupUI();
             AutoPowerAssistStepsUpdate_UI();
+            m_enabled = (m_vehSet.AutoPowerAssistStepsEnabled() && m_vehSet.ModuleBlockActive());
             // Added after the first setup and update, so the caller is not notified during
             // construction.
             if (del != null) m_enabledChanged += del;
@@ -102,6 +103,7 @@ namespace RadioPRO.Controls.VehicleSettings
             // Options are rebuilt before recomputing enabled, so a configuration change that adds
             // Extended shows it immediately.
             SetupUI();
+            AutoPowerAssistStepsUpdate_UI();
 
             bool enabled = (m_vehSet.AutoPowerAssistStepsEnabled() && m_vehSet.ModuleBlockActive());
             // Notifies only on a transition; since m_enabled starts false, a panel that never

@@ -27,6 +27,7 @@ namespace RadioPRO.Controls.VehicleSettings
             ui_setting.ui_combobox.userSelectionChanged += UserSelectionChanged;
             SetupUI();
             AutoRearDefogUpdate_UI();
+            m_enabled = (m_vehSet.AutoRearDefogEnabled() && m_vehSet.ModuleBlockActive());
             // Subscribed last so initial setup does not call the enabled-changed delegate.
             if (del != null) m_enabledChanged += del;
         }
@@ -97,6 +98,7 @@ namespace RadioPRO.Controls.VehicleSettings
             // Rebuild before evaluating enabled so options and visibility reflect the new
             // configuration.
             SetupUI();
+            AutoRearDefogUpdate_UI();
 
             bool enabled = (m_vehSet.AutoRearDefogEnabled() && m_vehSet.ModuleBlockActive());
             // Only a change of the combined state is reported to the delegate.

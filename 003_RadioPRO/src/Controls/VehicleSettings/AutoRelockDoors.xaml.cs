@@ -27,6 +27,7 @@ namespace RadioPRO.Controls.VehicleSettings
             ui_setting.ui_combobox.userSelectionChanged += UserSelectionChanged;
             SetupUI();
             AutoRelockDoorsUpdate_UI();
+            m_enabled = (m_vehSet.AutoRelockDoorsEnabled() && m_vehSet.ModuleBlockActive());
             // Hooked after construction work, so no enabled notification is raised while the panel
             // is built.
             if (del != null) m_enabledChanged += del;
@@ -95,6 +96,7 @@ namespace RadioPRO.Controls.VehicleSettings
         {
             // Options are refreshed before the enabled state is recomputed.
             SetupUI();
+            AutoRelockDoorsUpdate_UI();
 
             bool enabled = (m_vehSet.AutoRelockDoorsEnabled() && m_vehSet.ModuleBlockActive());
             // The delegate is invoked only when enabled actually changes value.

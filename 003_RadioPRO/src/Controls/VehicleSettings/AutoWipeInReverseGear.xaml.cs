@@ -43,6 +43,7 @@ namespace RadioPRO.Controls.VehicleSettings
       // current status.
       SetupUI();
       AutoWipeInReverseGearUpdate_UI();
+      m_enabled = m_vehSet.AutoWipeInReverseGearEnabled() && m_vehSet.ModuleBlockActive();
 
       if (del != null)
       {
@@ -115,6 +116,7 @@ namespace RadioPRO.Controls.VehicleSettings
     private void ConfigChanged_UI()
     {
       SetupUI();
+      AutoWipeInReverseGearUpdate_UI();
 
       bool enabled = m_vehSet.AutoWipeInReverseGearEnabled() && m_vehSet.ModuleBlockActive();
       // Listeners are told only when the combined enabled state actually flips, not on every

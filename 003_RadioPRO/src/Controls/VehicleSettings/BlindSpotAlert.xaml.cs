@@ -41,6 +41,7 @@ namespace RadioPRO.Controls.VehicleSettings
       // Items must exist before the update matches the current status against them.
       SetupUI();
       BlindSpotAlertUpdate_UI();
+      m_enabled = m_vehSet.BlindSpotAlertEnabled() && m_vehSet.ModuleBlockActive();
 
       if (del != null)
       {
@@ -122,6 +123,7 @@ namespace RadioPRO.Controls.VehicleSettings
       // Rebuilding replaces ItemsSource, so the shown selection is not reselected here; it follows
       // from the next status update.
       SetupUI();
+      BlindSpotAlertUpdate_UI();
 
       bool enabled = m_vehSet.BlindSpotAlertEnabled() && m_vehSet.ModuleBlockActive();
       // m_enabled starts false, so the first config showing the option as enabled notifies

@@ -38,6 +38,7 @@ namespace RadioPRO.Controls.VehicleSettings
       // Order matters: the update iterates ItemsSource, which SetupUI assigns.
       SetupUI();
       CargoCameraGuidelinesUpdate_UI();
+      m_enabled = m_vehSet.CargoCameraGuidelinesEnabled() && m_vehSet.ModuleBlockActive();
 
       if (del != null)
       {
@@ -111,6 +112,7 @@ namespace RadioPRO.Controls.VehicleSettings
     private void ConfigChanged_UI()
     {
       SetupUI();
+      CargoCameraGuidelinesUpdate_UI();
 
       bool enabled = m_vehSet.CargoCameraGuidelinesEnabled() && m_vehSet.ModuleBlockActive();
       // Only transitions are reported, so repeated identical configs do not re-notify.

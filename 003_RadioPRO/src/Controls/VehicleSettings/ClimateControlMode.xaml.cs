@@ -40,6 +40,7 @@ namespace RadioPRO.Controls.VehicleSettings
       // SetupUI fills ItemsSource first; the status update searches that list.
       SetupUI();
       ClimateControlModeUpdate_UI();
+      m_enabled = m_vehSet.ClimateControlModeEnabled() && m_vehSet.ModuleBlockActive();
 
       if (del != null)
       {
@@ -117,6 +118,7 @@ namespace RadioPRO.Controls.VehicleSettings
     private void ConfigChanged_UI()
     {
       SetupUI();
+      ClimateControlModeUpdate_UI();
 
       // Visibility and this flag use the same rule: option enabled and module block active.
       bool enabled = m_vehSet.ClimateControlModeEnabled() && m_vehSet.ModuleBlockActive();

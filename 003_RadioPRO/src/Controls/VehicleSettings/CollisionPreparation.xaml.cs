@@ -40,6 +40,7 @@ namespace RadioPRO.Controls.VehicleSettings
       // ItemsSource must be set before the status update looks up the current value in it.
       SetupUI();
       CollisionPreparationUpdate_UI();
+      m_enabled = m_vehSet.CollisionPreparationEnabled() && m_vehSet.ModuleBlockActive();
 
       if (del != null)
       {

@@ -44,6 +44,7 @@ namespace RadioPRO.Controls.VehicleSettings
 			// source the foreach would throw.
 			SetupUI();
 			ConsumptionUnitsUpdate_UI();
+			m_enabled = (m_vehSet.ConsumptionUnitsEnabled() && m_vehSet.ModuleBlockActive());
 
 			// The parent delegate is attached only after the initial build, so construction itself
 			// never notifies it.

@@ -42,6 +42,7 @@ namespace RadioPRO.Controls.VehicleSettings
 			// source the foreach would throw.
 			SetupUI();
 			DaytimeTailLightsUpdate_UI();
+			m_enabled = (m_vehSet.DaytimeTailLightsEnabled() && m_vehSet.ModuleBlockActive());
 
 			// The parent delegate is attached only after the initial build, so construction itself
 			// never notifies it.

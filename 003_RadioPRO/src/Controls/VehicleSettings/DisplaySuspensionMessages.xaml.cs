@@ -37,6 +37,7 @@ namespace RadioPRO.Controls.VehicleSettings
             ui_setting.ui_combobox.userSelectionChanged += UserSelectionChanged;
             SetupUI();
             DisplaySuspensionMessagesUpdate_UI();
+            m_enabled = (m_vehSet.DisplaySuspensionMessagesEnabled() && m_vehSet.ModuleBlockActive());
             if (del != null)
             {
                 m_enabledChanged += del;

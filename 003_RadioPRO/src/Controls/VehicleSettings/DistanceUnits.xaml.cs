@@ -38,6 +38,7 @@ namespace RadioPRO.Controls.VehicleSettings
             ui_setting.ui_combobox.userSelectionChanged += UserSelectionChanged;
             SetupUI();
             DistanceUnitsUpdate_UI();
+            m_enabled = (m_vehSet.DistanceUnitsEnabled() && m_vehSet.ModuleBlockActive());
             if (del != null)
             {
                 m_enabledChanged += del;
@@ -134,6 +135,7 @@ namespace RadioPRO.Controls.VehicleSettings
         private void ConfigChanged_UI()
         {
             SetupUI();
+            DistanceUnitsUpdate_UI();
 
             bool newEnabled = (m_vehSet.DistanceUnitsEnabled() && m_vehSet.ModuleBlockActive());
             if (m_enabled != newEnabled)

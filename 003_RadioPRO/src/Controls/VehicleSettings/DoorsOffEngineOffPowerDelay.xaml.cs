@@ -37,6 +37,7 @@ namespace RadioPRO.Controls.VehicleSettings
             ui_setting.ui_combobox.userSelectionChanged += UserSelectionChanged;
             SetupUI();
             DoorsOffEngineOffPowerDelayUpdate_UI();
+            m_enabled = (m_vehSet.DoorsOffEngineOffPowerDelayEnabled() && m_vehSet.ModuleBlockActive());
             if (del != null)
             {
                 m_enabledChanged += del;
@@ -142,6 +143,7 @@ namespace RadioPRO.Controls.VehicleSettings
         private void ConfigChanged_UI()
         {
             SetupUI();
+            DoorsOffEngineOffPowerDelayUpdate_UI();
 
             bool newEnabled = (m_vehSet.DoorsOffEngineOffPowerDelayEnabled() && m_vehSet.ModuleBlockActive());
             if (m_enabled != newEnabled)

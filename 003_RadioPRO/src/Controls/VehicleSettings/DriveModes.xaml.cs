@@ -37,6 +37,7 @@ namespace RadioPRO.Controls.VehicleSettings
             ui_setting.ui_combobox.userSelectionChanged += UserSelectionChanged;
             SetupUI();
             DriveModesUpdate_UI();
+            m_enabled = (m_vehSet.DriveModesEnabled() && m_vehSet.ModuleBlockActive());
             if (del != null)
             {
                 m_enabledChanged += del;
@@ -173,6 +174,7 @@ namespace RadioPRO.Controls.VehicleSettings
         private void ConfigChanged_UI()
         {
             SetupUI();
+            DriveModesUpdate_UI();
 
             bool newEnabled = (m_vehSet.DriveModesEnabled() && m_vehSet.ModuleBlockActive());
             if (m_enabled != newEnabled)

@@ -47,6 +47,7 @@ namespace RadioPRO.Controls.VehicleSettings
 
             // initialize the UI to the current state of the feature
             EasyExitOptionsUpdate_UI();
+            m_enabled = (m_vehSet.EasyExitOptionsEnabled() && m_vehSet.ModuleBlockActive());
 
             // The enabled delegate is attached last, so the constructor itself never notifies it;
             // m_enabled starts false, so the first call to ConfigChanged_UI that finds the option
@@ -154,6 +155,7 @@ namespace RadioPRO.Controls.VehicleSettings
             // SetupUI sets Visibility from the same condition computed next, so visibility is
             // updated even when the notification below is skipped.
             SetupUI();
+            EasyExitOptionsUpdate_UI();
 
             bool enabled = (m_vehSet.EasyExitOptionsEnabled() && m_vehSet.ModuleBlockActive());
             // The delegate fires only on a real transition of the combined flag, so repeated

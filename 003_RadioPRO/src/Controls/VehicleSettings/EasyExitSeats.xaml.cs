@@ -47,6 +47,7 @@ namespace RadioPRO.Controls.VehicleSettings
 
             // initialize the UI to the current state of the feature
             EasyExitSeatsUpdate_UI();
+            m_enabled = (m_vehSet.EasyExitSeatsEnabled() && m_vehSet.ModuleBlockActive());
 
             // Added after SetupUI, so the constructor never notifies; with m_enabled starting
             // false, the first ConfigChanged_UI that finds the option on fires it.
@@ -148,6 +149,7 @@ namespace RadioPRO.Controls.VehicleSettings
         private void ConfigChanged_UI()
         {
             SetupUI();
+            EasyExitSeatsUpdate_UI();
 
             // Same condition as SetupUI's visibility test; notify only on change so duplicate
             // events do not re-trigger listeners.

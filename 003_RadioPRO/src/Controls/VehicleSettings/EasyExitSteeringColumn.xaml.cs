@@ -47,6 +47,7 @@ namespace RadioPRO.Controls.VehicleSettings
 
             // initialize the UI to the current state of the feature
             EasyExitSteeringColumnUpdate_UI();
+            m_enabled = (m_vehSet.EasyExitSteeringColumnEnabled() && m_vehSet.ModuleBlockActive());
 
             // Attached after setup so the constructor does not notify; the first ConfigChanged_UI
             // that sees the option enabled fires, because m_enabled starts false.

@@ -46,6 +46,7 @@ namespace RadioPRO.Controls.VehicleSettings
 
             // initialize the UI to the current state of the feature
             EasyExitSuspensionUpdate_UI();
+            m_enabled = (m_vehSet.EasyExitSuspensionEnabled() && m_vehSet.ModuleBlockActive());
 
             // Added after setup so the constructor never notifies; since m_enabled starts false,
             // the first enabled ConfigChanged_UI does.

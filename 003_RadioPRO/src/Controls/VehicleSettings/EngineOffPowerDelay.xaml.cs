@@ -45,6 +45,7 @@ namespace RadioPRO.Controls.VehicleSettings
 
             // initialize the UI to the current state of the feature
             EngineOffPowerDelayUpdate_UI();
+            m_enabled = (m_vehSet.EngineOffPowerDelayEnabled() && m_vehSet.ModuleBlockActive());
 
             // Attached last so construction does not notify; with m_enabled starting false, the
             // first enabled ConfigChanged_UI fires it.
@@ -150,6 +151,7 @@ namespace RadioPRO.Controls.VehicleSettings
         private void ConfigChanged_UI()
         {
             SetupUI();
+            EngineOffPowerDelayUpdate_UI();
 
             // Same condition as SetupUI's visibility; listeners hear only transitions.
             bool enabled = (m_vehSet.EngineOffPowerDelayEnabled() && m_vehSet.ModuleBlockActive());

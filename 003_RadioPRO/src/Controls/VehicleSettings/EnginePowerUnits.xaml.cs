@@ -42,6 +42,7 @@ namespace RadioPRO.Controls.VehicleSettings
             // and would fail on a null list.
             SetupUI();
             EnginePowerUnitsUpdate_UI();
+            m_enabled = m_vehSet.EnginePowerUnitsEnabled() && m_vehSet.ModuleBlockActive();
 
             // The enabled callback is attached after the initial setup. It fires only from
             // ConfigChanged_UI, and only when the enabled state flips.
@@ -135,6 +136,7 @@ namespace RadioPRO.Controls.VehicleSettings
         {
             // Setup UI
             SetupUI();
+            EnginePowerUnitsUpdate_UI();
 
             // Check if status should be enabled
             bool enable = m_vehSet.EnginePowerUnitsEnabled() && m_vehSet.ModuleBlockActive();

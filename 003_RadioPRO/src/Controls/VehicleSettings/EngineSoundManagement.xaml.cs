@@ -42,6 +42,7 @@ namespace RadioPRO.Controls.VehicleSettings
             // and would fail on a null list.
             SetupUI();
             EngineSoundManagementUpdate_UI();
+            m_enabled = m_vehSet.EngineSoundManagementEnabled() && m_vehSet.ModuleBlockActive();
 
             // The enabled callback is attached after the initial setup. It fires only from
             // ConfigChanged_UI, and only when the enabled state flips.
@@ -166,6 +167,7 @@ namespace RadioPRO.Controls.VehicleSettings
         {
             // Setup UI
             SetupUI();
+            EngineSoundManagementUpdate_UI();
 
             // Check if status should be enabled
             bool enable = m_vehSet.EngineSoundManagementEnabled() && m_vehSet.ModuleBlockActive();

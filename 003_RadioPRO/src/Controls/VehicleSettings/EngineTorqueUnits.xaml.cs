@@ -42,6 +42,7 @@ namespace RadioPRO.Controls.VehicleSettings
             // and would fail on a null list.
             SetupUI();
             EngineTorqueUnitsUpdate_UI();
+            m_enabled = m_vehSet.EngineTorqueUnitsEnabled() && m_vehSet.ModuleBlockActive();
 
             // The enabled callback is attached after the initial setup. It fires only from
             // ConfigChanged_UI, and only when the enabled state flips.
@@ -130,6 +131,7 @@ namespace RadioPRO.Controls.VehicleSettings
         {
             // Setup UI
             SetupUI();
+            EngineTorqueUnitsUpdate_UI();
 
             // Check if status should be enabled
             bool enable = m_vehSet.EngineTorqueUnitsEnabled() && m_vehSet.ModuleBlockActive();

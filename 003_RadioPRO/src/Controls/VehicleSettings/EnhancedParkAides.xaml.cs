@@ -42,6 +42,7 @@ namespace RadioPRO.Controls.VehicleSettings
             // and would fail on a null list.
             SetupUI();
             EnhancedParkAidesUpdate_UI();
+            m_enabled = m_vehSet.EnhancedParkAidesEnabled() && m_vehSet.ModuleBlockActive();
 
             // The enabled callback is attached after the initial setup. It fires only from
             // ConfigChanged_UI, and only when the enabled state flips.
@@ -131,6 +132,7 @@ namespace RadioPRO.Controls.VehicleSettings
         {
             // Setup UI
             SetupUI();
+            EnhancedParkAidesUpdate_UI();
 
             // Check if status should be enabled
             bool enable = m_vehSet.EnhancedParkAidesEnabled() && m_vehSet.ModuleBlockActive();

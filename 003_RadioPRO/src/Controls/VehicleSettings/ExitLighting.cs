@@ -32,6 +32,7 @@ namespace RadioPRO.Controls.VehicleSettings
             // to find the current value and would fail on a null list.
             SetupUI();
             ExitLightingUpdate_UI();
+            m_enabled = m_vehSet.ExitLightingEnabled() && m_vehSet.ModuleBlockActive();
             // The enabled delegate is only raised from ConfigChanged_UI, so construction itself
             // never reports a change; the first report comes with a later config or module-block
             // event.
@@ -129,6 +130,7 @@ namespace RadioPRO.Controls.VehicleSettings
         private void ConfigChanged_UI()
         {
             SetupUI();
+            ExitLightingUpdate_UI();
 
             bool newEnabled = m_vehSet.ExitLightingEnabled() && m_vehSet.ModuleBlockActive();
             // The delegate is raised only on a real change, not on every event.

@@ -32,6 +32,7 @@ namespace RadioPRO.Controls.VehicleSettings
             // current value.
             SetupUI();
             FirstPressOfKeyFobUnlocksUpdate_UI();
+            m_enabled = m_vehSet.FirstPressOfKeyFobUnlocksEnabled() && m_vehSet.ModuleBlockActive();
             // The enabled delegate is raised only from ConfigChanged_UI, so no change is reported
             // during construction.
             if (del != null)
@@ -112,6 +113,7 @@ namespace RadioPRO.Controls.VehicleSettings
         private void ConfigChanged_UI()
         {
             SetupUI();
+            FirstPressOfKeyFobUnlocksUpdate_UI();
 
             bool newEnabled = m_vehSet.FirstPressOfKeyFobUnlocksEnabled() && m_vehSet.ModuleBlockActive();
             // Listeners hear only about transitions, not about repeated equal states.

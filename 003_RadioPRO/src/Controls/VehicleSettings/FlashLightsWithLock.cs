@@ -31,6 +31,7 @@ namespace RadioPRO.Controls.VehicleSettings
             // SetupUI must come before the update, which enumerates ItemsSource.
             SetupUI();
             FlashLightsWithLockUpdate_UI();
+            m_enabled = m_vehSet.FlashLightsWithLockEnabled() && m_vehSet.ModuleBlockActive();
             // The delegate fires only from ConfigChanged_UI, so nothing is reported during
             // construction.
             if (del != null)
@@ -109,6 +110,7 @@ namespace RadioPRO.Controls.VehicleSettings
         private void ConfigChanged_UI()
         {
             SetupUI();
+            FlashLightsWithLockUpdate_UI();
 
             bool newEnabled = m_vehSet.FlashLightsWithLockEnabled() && m_vehSet.ModuleBlockActive();
             // The delegate is invoked only when the combined state actually flips.

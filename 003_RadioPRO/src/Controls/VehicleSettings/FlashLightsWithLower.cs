@@ -31,6 +31,7 @@ namespace RadioPRO.Controls.VehicleSettings
             // ItemsSource has to be populated before FlashLightsWithLowerUpdate_UI iterates it.
             SetupUI();
             FlashLightsWithLowerUpdate_UI();
+            m_enabled = m_vehSet.FlashLightsWithLowerEnabled() && m_vehSet.ModuleBlockActive();
             // The delegate is raised only from ConfigChanged_UI, so construction reports nothing.
             if (del != null)
             {

@@ -32,6 +32,7 @@ namespace RadioPRO.Controls.VehicleSettings
             // ItemsSource to find the current mode.
             SetupUI();
             ForwardCollisionWarningUpdate_UI();
+            m_enabled = m_vehSet.ForwardCollisionWarningEnabled() && m_vehSet.ModuleBlockActive();
             // The delegate is raised only from ConfigChanged_UI, so no change is reported during
             // construction.
             if (del != null)

@@ -38,6 +38,7 @@ namespace RadioPRO.Controls.VehicleSettings
             // the list that SetupUI assigns.
             SetupUI();
             ForwardCollisionWarningActiveBrakingUpdate_UI();
+            m_enabled = m_vehSet.ForwardCollisionWarningActiveBrakingEnabled() && m_vehSet.ModuleBlockActive();
 
             // Added after the initial setup, so nothing is reported from the constructor.
             // m_enabled starts false, so the first ConfigChanged_UI that finds the feature enabled
@@ -116,6 +117,7 @@ namespace RadioPRO.Controls.VehicleSettings
         void ConfigChanged_UI()
         {
             SetupUI();
+            ForwardCollisionWarningActiveBrakingUpdate_UI();
             bool enabled = m_vehSet.ForwardCollisionWarningActiveBrakingEnabled() && m_vehSet.ModuleBlockActive();
             if (m_enabled != enabled)
             {

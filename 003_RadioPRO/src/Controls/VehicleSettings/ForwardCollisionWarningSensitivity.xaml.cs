@@ -35,6 +35,7 @@ namespace RadioPRO.Controls.VehicleSettings
             // SetupUI assigns.
             SetupUI();
             ForwardCollisionWarningSensitivityUpdate_UI();
+            m_enabled = m_vehSet.ForwardCollisionWarningSensitivityEnabled() && m_vehSet.ModuleBlockActive();
 
             // Subscribed after the initial setup, so the constructor reports nothing. m_enabled
             // starts false until ConfigChanged_UI runs.
@@ -107,6 +108,7 @@ namespace RadioPRO.Controls.VehicleSettings
         void ConfigChanged_UI()
         {
             SetupUI();
+            ForwardCollisionWarningSensitivityUpdate_UI();
             bool enabled = m_vehSet.ForwardCollisionWarningSensitivityEnabled() && m_vehSet.ModuleBlockActive();
             if (m_enabled != enabled)
             {

@@ -35,6 +35,7 @@ namespace RadioPRO.Controls.VehicleSettings
             // list that SetupUI assigns.
             SetupUI();
             FrontCameraActiveGuidelinesUpdate_UI();
+            m_enabled = m_vehSet.FrontCameraActiveGuidelinesEnabled() && m_vehSet.ModuleBlockActive();
 
             // No enabled notification is raised here. m_enabled starts false until the first
             // config or module change.
@@ -103,6 +104,7 @@ namespace RadioPRO.Controls.VehicleSettings
         void ConfigChanged_UI()
         {
             SetupUI();
+            FrontCameraActiveGuidelinesUpdate_UI();
             bool enabled = m_vehSet.FrontCameraActiveGuidelinesEnabled() && m_vehSet.ModuleBlockActive();
             if (m_enabled != enabled)
             {

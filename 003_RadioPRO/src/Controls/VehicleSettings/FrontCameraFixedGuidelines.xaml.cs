@@ -35,6 +35,7 @@ namespace RadioPRO.Controls.VehicleSettings
             // list that SetupUI assigns.
             SetupUI();
             FrontCameraFixedGuidelinesUpdate_UI();
+            m_enabled = m_vehSet.FrontCameraFixedGuidelinesEnabled() && m_vehSet.ModuleBlockActive();
 
             // Nothing is reported from the constructor. m_enabled starts false until the first
             // config or module change.
@@ -104,6 +105,7 @@ namespace RadioPRO.Controls.VehicleSettings
         void ConfigChanged_UI()
         {
             SetupUI();
+            FrontCameraFixedGuidelinesUpdate_UI();
             bool enabled = m_vehSet.FrontCameraFixedGuidelinesEnabled() && m_vehSet.ModuleBlockActive();
             if (m_enabled != enabled)
             {

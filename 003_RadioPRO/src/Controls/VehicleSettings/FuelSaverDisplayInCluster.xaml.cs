@@ -37,6 +37,7 @@ namespace RadioPRO.Controls.VehicleSettings
       // fail on a null list.
       SetupUI();
       FuelSaverDisplayInClusterUpdate_UI();
+      m_enabled = m_vehSet.FuelSaverDisplayInClusterEnabled() && m_vehSet.ModuleBlockActive();
 
       if (del != null)
       {
@@ -115,6 +116,7 @@ namespace RadioPRO.Controls.VehicleSettings
     void ConfigChanged_UI()
     {
       SetupUI();
+      FuelSaverDisplayInClusterUpdate_UI();
 
       var enabled = m_vehSet.FuelSaverDisplayInClusterEnabled() && m_vehSet.ModuleBlockActive();
       if (m_enabled != enabled)

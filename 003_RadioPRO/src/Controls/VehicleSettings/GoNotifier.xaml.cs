@@ -26,6 +26,7 @@ namespace RadioPRO.Controls.VehicleSettings
       ui_setting.ui_combobox.userSelectionChanged += UserSelectionChanged;
       SetupUI();
       GoNotifierUpdate_UI();
+      m_enabled = m_vehSet.GoNotifierEnabled() && m_vehSet.ModuleBlockActive();
 
       // m_enabled starts false, so the first time the panel is found enabled, the delegate fires
       // even if the panel was already enabled at construction.
@@ -99,6 +100,7 @@ namespace RadioPRO.Controls.VehicleSettings
     void ConfigChanged_UI()
     {
       SetupUI();
+      GoNotifierUpdate_UI();
 
       // Uses the same rule as the Visibility line in SetupUI, so the notification matches what is
       // shown.

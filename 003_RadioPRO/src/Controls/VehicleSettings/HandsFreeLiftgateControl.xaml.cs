@@ -31,6 +31,7 @@ namespace RadioPRO.Controls.VehicleSettings
       // ItemsSource would throw.
       SetupUI();
       HandsFreeLiftgateControlUpdate_UI();
+      m_enabled = m_vehSet.HandsFreeLiftgateControlEnabled() && m_vehSet.ModuleBlockActive();
 
       // Subscribed after the initial setup, so the caller is not told the starting state;
       // m_enabled stays false until ConfigChanged_UI runs.
@@ -112,6 +113,7 @@ namespace RadioPRO.Controls.VehicleSettings
       // Replacing ItemsSource here changes which choices are shown. The enabled flag below uses
       // the same condition as the panel's visibility.
       SetupUI();
+      HandsFreeLiftgateControlUpdate_UI();
 
       var enabled = m_vehSet.HandsFreeLiftgateControlEnabled() && m_vehSet.ModuleBlockActive();
       if (m_enabled != enabled)

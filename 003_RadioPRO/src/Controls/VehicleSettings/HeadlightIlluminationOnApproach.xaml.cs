@@ -31,6 +31,7 @@ namespace RadioPRO.Controls.VehicleSettings
       // and would throw on null.
       SetupUI();
       HeadlightIlluminationOnApproachUpdate_UI();
+      m_enabled = m_vehSet.HeadlightIlluminationOnApproachEnabled() && m_vehSet.ModuleBlockActive();
 
       // Because m_enabled starts false, an enabled panel reports true on its first configuration
       // or module event, not at construction.
@@ -117,6 +118,7 @@ namespace RadioPRO.Controls.VehicleSettings
     void ConfigChanged_UI()
     {
       SetupUI();
+      HeadlightIlluminationOnApproachUpdate_UI();
 
       var enabled = m_vehSet.HeadlightIlluminationOnApproachEnabled() && m_vehSet.ModuleBlockActive();
       if (m_enabled != enabled)

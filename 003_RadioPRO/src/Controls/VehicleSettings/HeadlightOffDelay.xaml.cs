@@ -43,6 +43,7 @@ namespace RadioPRO.Controls.VehicleSettings
             SetupUI();
 
             HeadlightOffDelayUpdate_UI();
+            m_enabled = (m_vehSet.HeadlightOffDelayEnabled() && m_vehSet.ModuleBlockActive());
 
             if (del != null)
             {
@@ -136,6 +137,7 @@ namespace RadioPRO.Controls.VehicleSettings
         private void ConfigChanged_UI()
         {
             SetupUI();
+            HeadlightOffDelayUpdate_UI();
 
             bool enabled = (m_vehSet.HeadlightOffDelayEnabled() && m_vehSet.ModuleBlockActive());
             // Notifies only on a real transition, so repeated config or module events with the

@@ -41,6 +41,7 @@ namespace RadioPRO.Controls.VehicleSettings
             SetupUI();
 
             HeadlightWithWipersUpdate_UI();
+            m_enabled = (m_vehSet.HeadlightWithWipersEnabled() && m_vehSet.ModuleBlockActive());
 
             if (del != null)
             {

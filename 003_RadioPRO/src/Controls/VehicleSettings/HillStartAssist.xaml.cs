@@ -41,6 +41,7 @@ namespace RadioPRO.Controls.VehicleSettings
             SetupUI();
 
             HillStartAssistUpdate_UI();
+            m_enabled = (m_vehSet.HillStartAssistEnabled() && m_vehSet.ModuleBlockActive());
 
             if (del != null)
             {

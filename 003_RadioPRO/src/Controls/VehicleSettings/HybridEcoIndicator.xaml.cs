@@ -41,6 +41,7 @@ namespace RadioPRO.Controls.VehicleSettings
             SetupUI();
 
             HybridEcoIndicatorUpdate_UI();
+            m_enabled = (m_vehSet.HybridEcoIndicatorEnabled() && m_vehSet.ModuleBlockActive());
 
             if (del != null)
             {
@@ -113,6 +114,7 @@ namespace RadioPRO.Controls.VehicleSettings
         private void ConfigChanged_UI()
         {
             SetupUI();
+            HybridEcoIndicatorUpdate_UI();
 
             bool enabled = (m_vehSet.HybridEcoIndicatorEnabled() && m_vehSet.ModuleBlockActive());
             // Raises the enabled callback only on a real transition.

@@ -41,6 +41,7 @@ namespace RadioPRO.Controls.VehicleSettings
             SetupUI();
 
             IonizerUpdate_UI();
+            m_enabled = (m_vehSet.IonizerEnabled() && m_vehSet.ModuleBlockActive());
 
             if (del != null)
             {
@@ -111,6 +112,7 @@ namespace RadioPRO.Controls.VehicleSettings
         private void ConfigChanged_UI()
         {
             SetupUI();
+            IonizerUpdate_UI();
 
             bool enabled = (m_vehSet.IonizerEnabled() && m_vehSet.ModuleBlockActive());
             // Fires the callback only when the combined enabled state changes.

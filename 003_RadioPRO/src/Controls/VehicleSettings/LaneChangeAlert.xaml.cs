@@ -24,6 +24,7 @@ namespace RadioPRO.Controls.VehicleSettings
 
             SetupUI();
             LaneChangeAlertUpdate_UI();
+            m_enabled = (m_vehSet.LaneChangeAlertEnabled() && m_vehSet.ModuleBlockActive());
 
             // The delegate is attached after the initial setup, so the construction-time state is
             // never reported through it.
@@ -109,6 +110,7 @@ namespace RadioPRO.Controls.VehicleSettings
             // Rebuilding replaces ItemsSource with only the choices available now. The current
             // status is not reselected here; that only happens in LaneChangeAlertUpdate_UI.
             SetupUI();
+            LaneChangeAlertUpdate_UI();
 
             // Visibility and enabled share one rule: the feature must be enabled and the module
             // block active. m_enabled starts false and the constructor never sets it, so the first

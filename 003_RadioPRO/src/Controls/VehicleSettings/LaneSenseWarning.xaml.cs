@@ -33,6 +33,7 @@ namespace RadioPRO.Controls.VehicleSettings
             // status.
             SetupUI();
             LaneSenseWarningUpdate_UI();
+            this.m_enabled = this.m_vehSet.LaneSenseWarningEnabled() && this.m_vehSet.ModuleBlockActive();
 
             // Attached after setup, so construction fires no enabled notification. m_enabled
             // starts false.
@@ -120,6 +121,7 @@ namespace RadioPRO.Controls.VehicleSettings
             // Options and visibility are refreshed first; the enabled-change notification fires
             // only when the enabled-and-active state actually flips.
             SetupUI();
+            LaneSenseWarningUpdate_UI();
 
             bool newEnabled = this.m_vehSet.LaneSenseWarningEnabled() && this.m_vehSet.ModuleBlockActive();
             if (this.m_enabled != newEnabled)

@@ -33,6 +33,7 @@ namespace RadioPRO.Controls.VehicleSettings
             // status.
             SetupUI();
             LanguageUpdate_UI();
+            this.m_enabled = this.m_vehSet.LanguageEnabled() && this.m_vehSet.ModuleBlockActive();
 
             // Attached after setup, so construction fires no enabled notification. m_enabled
             // starts false.
@@ -140,6 +141,7 @@ namespace RadioPRO.Controls.VehicleSettings
             // Options and visibility are refreshed first; the enabled-change notification fires
             // only when the enabled-and-active state actually flips.
             SetupUI();
+            LanguageUpdate_UI();
 
             bool newEnabled = this.m_vehSet.LanguageEnabled() && this.m_vehSet.ModuleBlockActive();
             if (this.m_enabled != newEnabled)

@@ -33,6 +33,7 @@ namespace RadioPRO.Controls.VehicleSettings
             // status.
             SetupUI();
             LightingAdaptiveForwardUpdate_UI();
+            this.m_enabled = this.m_vehSet.LightingAdaptiveForwardEnabled() && this.m_vehSet.ModuleBlockActive();
 
             // Attached after setup, so construction fires no enabled notification. m_enabled
             // starts false.
@@ -120,6 +121,7 @@ namespace RadioPRO.Controls.VehicleSettings
             // Options and visibility are refreshed first; the enabled-change notification fires
             // only when the enabled-and-active state actually flips.
             SetupUI();
+            LightingAdaptiveForwardUpdate_UI();
 
             bool newEnabled = this.m_vehSet.LightingAdaptiveForwardEnabled() && this.m_vehSet.ModuleBlockActive();
             if (this.m_enabled != newEnabled)

@@ -33,6 +33,7 @@ namespace RadioPRO.Controls.VehicleSettings
             // status.
             SetupUI();
             LightingLhdRhdUpdate_UI();
+            this.m_enabled = this.m_vehSet.LightingLhdRhdEnabled() && this.m_vehSet.ModuleBlockActive();
 
             // Attached after setup, so construction fires no enabled notification. m_enabled
             // starts false.
@@ -116,6 +117,7 @@ namespace RadioPRO.Controls.VehicleSettings
             // Options and visibility are refreshed first; the enabled-change notification fires
             // only when the enabled-and-active state actually flips.
             SetupUI();
+            LightingLhdRhdUpdate_UI();
 
             bool newEnabled = this.m_vehSet.LightingLhdRhdEnabled() && this.m_vehSet.ModuleBlockActive();
             if (this.m_enabled != newEnabled)

@@ -42,6 +42,7 @@ namespace RadioPRO.Controls.VehicleSettings
 
             SetupUI();
             PaddleShiftersUpdate_UI();
+            m_enabled = m_vehSet.PaddleShiftersEnabled() && m_vehSet.ModuleBlockActive();
             if (del != null)
             {
                 // Attached only after the initial setup, so the constructor never invokes it.
@@ -132,6 +133,7 @@ namespace RadioPRO.Controls.VehicleSettings
             // Rebuilds the item list and visibility before comparing, since a config change can
             // alter both.
             SetupUI();
+            PaddleShiftersUpdate_UI();
 
             bool newEnabled = m_vehSet.PaddleShiftersEnabled() && m_vehSet.ModuleBlockActive();
             // Notifies only on a real transition, so repeated events with the same result stay

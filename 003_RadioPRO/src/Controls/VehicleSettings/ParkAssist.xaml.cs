@@ -37,6 +37,7 @@ namespace RadioPRO.Controls.VehicleSettings
 
             SetupUI();
             ParkAssistUpdate_UI();
+            m_enabled = m_vehSet.ParkAssistEnabled() && m_vehSet.ModuleBlockActive();
             if (del != null)
             {
                 // Attached after the initial setup, so the constructor never invokes it. Listeners
@@ -131,6 +132,7 @@ namespace RadioPRO.Controls.VehicleSettings
             // Rebuilds the list and visibility first, because either can change with the
             // configuration or module state.
             SetupUI();
+            ParkAssistUpdate_UI();
 
             bool newEnabled = m_vehSet.ParkAssistEnabled() && m_vehSet.ModuleBlockActive();
             // Raises the delegate only when the shown state flips, never on repeated identical

@@ -36,6 +36,7 @@ namespace RadioPRO.Controls.VehicleSettings
 
             SetupUI();
             PassiveDoorLockUpdate_UI();
+            m_enabled = (m_vehSet.PassiveDoorLockEnabled() && m_vehSet.ModuleBlockActive());
 
             if (del != null)
             {
@@ -119,6 +120,7 @@ namespace RadioPRO.Controls.VehicleSettings
         private void ConfigChanged_UI()
         {
             SetupUI();
+            PassiveDoorLockUpdate_UI();
             // Listeners hear only real transitions; m_enabled starts false, so a panel enabled
             // from the start is reported on its first config change.
             Boolean newEnabled = (m_vehSet.PassiveDoorLockEnabled() && m_vehSet.ModuleBlockActive());

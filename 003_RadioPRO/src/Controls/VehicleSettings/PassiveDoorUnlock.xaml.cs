@@ -37,6 +37,7 @@ namespace RadioPRO.Controls.VehicleSettings
 
             SetupUI();
             PassiveDoorUnlockUpdate_UI();
+            m_enabled = (m_vehSet.PassiveDoorUnlockEnabled() && m_vehSet.ModuleBlockActive());
 
             if (del != null)
             {
@@ -123,6 +124,7 @@ namespace RadioPRO.Controls.VehicleSettings
         private void ConfigChanged_UI()
         {
             SetupUI();
+            PassiveDoorUnlockUpdate_UI();
             // m_enabled caches the last reported state so the delegate fires only on a change.
             Boolean newEnabled = (m_vehSet.PassiveDoorUnlockEnabled() && m_vehSet.ModuleBlockActive());
             if (m_enabled != newEnabled)

@@ -37,6 +37,7 @@ namespace RadioPRO.Controls.VehicleSettings
 
             SetupUI();
             PassiveEntryUpdate_UI();
+            m_enabled = (m_vehSet.PassiveEntryEnabled() && m_vehSet.ModuleBlockActive());
 
             if (del != null)
             {
@@ -118,6 +119,7 @@ namespace RadioPRO.Controls.VehicleSettings
         private void ConfigChanged_UI()
         {
             SetupUI();
+            PassiveEntryUpdate_UI();
             Boolean newEnabled = (m_vehSet.PassiveEntryEnabled() && m_vehSet.ModuleBlockActive());
             if (m_enabled != newEnabled)
             {

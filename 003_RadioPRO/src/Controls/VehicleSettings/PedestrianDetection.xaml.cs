@@ -36,6 +36,7 @@ namespace RadioPRO.Controls.VehicleSettings
 
             SetupUI();
             PedestrianDetectionUpdate_UI();
+            m_enabled = (m_vehSet.PedestrianDetectionEnabled() && m_vehSet.ModuleBlockActive());
 
             if (del != null)
             {
@@ -126,6 +127,7 @@ namespace RadioPRO.Controls.VehicleSettings
         private void ConfigChanged_UI()
         {
             SetupUI();
+            PedestrianDetectionUpdate_UI();
             Boolean newEnabled = (m_vehSet.PedestrianDetectionEnabled() && m_vehSet.ModuleBlockActive());
             if (m_enabled != newEnabled)
             {

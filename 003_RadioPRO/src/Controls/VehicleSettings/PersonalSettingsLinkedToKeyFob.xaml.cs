@@ -34,6 +34,7 @@ namespace RadioPRO.Controls.VehicleSettings
             // status against the ItemsSource that SetupUI fills.
             SetupUI();
             PersonalSettingsLinkedToKeyFobUpdate_UI();
+            m_enabled = m_vehSet.PersonalSettingsLinkedToKeyFobEnabled() && m_vehSet.ModuleBlockActive();
             // The enabled callback is attached only after the first SetupUI, so it is not called
             // during construction; m_enabled starts false even when the panel is already visible.
             if (del != null)
@@ -116,6 +117,7 @@ namespace RadioPRO.Controls.VehicleSettings
         private void ConfigChanged_UI()
         {
             SetupUI();
+            PersonalSettingsLinkedToKeyFobUpdate_UI();
             bool enabled = m_vehSet.PersonalSettingsLinkedToKeyFobEnabled() && m_vehSet.ModuleBlockActive();
             if (m_enabled != enabled)
             {

@@ -37,6 +37,7 @@ namespace RadioPRO.Controls.VehicleSettings
 
             SetupUI();
             PersonalizationByDriverUpdate_UI();
+            m_enabled = (m_vehSet.PersonalizationByDriverEnabled() && m_vehSet.ModuleBlockActive());
 
             if (del != null)
             {
@@ -118,6 +119,7 @@ namespace RadioPRO.Controls.VehicleSettings
         private void ConfigChanged_UI()
         {
             SetupUI();
+            PersonalizationByDriverUpdate_UI();
             Boolean newEnabled = (m_vehSet.PersonalizationByDriverEnabled() && m_vehSet.ModuleBlockActive());
             if (m_enabled != newEnabled)
             {

@@ -33,6 +33,7 @@ namespace RadioPRO.Controls.VehicleSettings
             // inside that list.
             SetupUI();
             PollutionControlUpdate_UI();
+            m_enabled = m_vehSet.PollutionControlEnabled() && m_vehSet.ModuleBlockActive();
             // The enabled callback is attached after setup, so the first visibility decision is
             // not reported to it.
             if (del != null)
@@ -109,6 +110,7 @@ namespace RadioPRO.Controls.VehicleSettings
         private void ConfigChanged_UI()
         {
             SetupUI();
+            PollutionControlUpdate_UI();
             bool enabled = m_vehSet.PollutionControlEnabled() && m_vehSet.ModuleBlockActive();
             if (m_enabled != enabled)
             {

@@ -108,6 +108,7 @@ namespace RadioPRO.Controls.VehicleSettings
         private void ConfigChanged_UI()
         {
             SetupUI();
+            PowerLiftGateChimeUpdate_UI();
             bool enabled = m_vehSet.PowerLiftGateChimeEnabled() && m_vehSet.ModuleBlockActive();
             if (m_enabled != enabled)
             {

@@ -115,6 +115,7 @@ namespace RadioPRO.Controls.VehicleSettings
         private void ConfigChanged_UI()
         {
             SetupUI();
+            PowerSteeringModeUpdate_UI();
             bool enabled = m_vehSet.PowerSteeringModeEnabled() && m_vehSet.ModuleBlockActive();
             if (m_enabled != enabled)
             {

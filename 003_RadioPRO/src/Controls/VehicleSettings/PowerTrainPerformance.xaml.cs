@@ -33,6 +33,7 @@ namespace RadioPRO.Controls.VehicleSettings
             // value.
             SetupUI();
             PowerTrainPerformanceUpdate_UI();
+            m_enabled = m_vehSet.PowerTrainPerformanceEnabled() && m_vehSet.ModuleBlockActive();
             // The callback is added after setup and is fired only by later enabled-state
             // transitions.
             if (del != null)
@@ -106,6 +107,7 @@ namespace RadioPRO.Controls.VehicleSettings
         private void ConfigChanged_UI()
         {
             SetupUI();
+            PowerTrainPerformanceUpdate_UI();
             bool enabled = m_vehSet.PowerTrainPerformanceEnabled() && m_vehSet.ModuleBlockActive();
             if (m_enabled != enabled)
             {

@@ -33,6 +33,7 @@ namespace RadioPRO.Controls.VehicleSettings
             // status.
             SetupUI();
             RainSensingWipersUpdate_UI();
+            this.m_enabled = this.m_vehSet.RainSensingWipersEnabled() && this.m_vehSet.ModuleBlockActive();
 
             // Attached after setup, so construction fires no enabled notification. m_enabled
             // starts false.
@@ -112,6 +113,7 @@ namespace RadioPRO.Controls.VehicleSettings
             // Options and visibility are refreshed first; the enabled-change notification fires
             // only when the enabled-and-active state actually flips.
             SetupUI();
+            RainSensingWipersUpdate_UI();
 
             bool newEnabled = this.m_vehSet.RainSensingWipersEnabled() && this.m_vehSet.ModuleBlockActive();
             if (this.m_enabled != newEnabled)

@@ -57,6 +57,7 @@ namespace RadioPRO.Controls.VehicleSettings
             SetupUI();
 
             RearTemperatureZoneUpdate_UI();
+            m_enabled = m_vehSet.RearTemperatureZoneEnabled() && m_vehSet.ModuleBlockActive();
 
             // register for Enable Changed notification
             if (del != null)
@@ -176,6 +177,7 @@ namespace RadioPRO.Controls.VehicleSettings
         private void ConfigChanged_UI()
         {
             SetupUI();
+            RearTemperatureZoneUpdate_UI();
             // This uses the same condition as the visibility rule in SetupUI, so the callback and
             // the panel's visibility agree.
             bool enabled = m_vehSet.RearTemperatureZoneEnabled() && m_vehSet.ModuleBlockActive();

@@ -167,6 +167,7 @@ namespace RadioPRO.Controls.VehicleSettings
         private void ConfigChanged_UI()
         {
             SetupUI();
+            RemoteControlPersonalizingUpdate_UI();
             bool enabled = m_vehSet.RemoteControlPersonalizingEnabled() && m_vehSet.ModuleBlockActive();
             if (m_enabled != enabled)
             {

@@ -178,6 +178,7 @@ namespace RadioPRO.Controls.VehicleSettings
         private void ConfigChanged_UI()
         {
             SetupUI();
+            RemoteDoorUnlockUpdate_UI();
             bool enabled = m_vehSet.RemoteDoorUnlockEnabled() && m_vehSet.ModuleBlockActive();
             if (m_enabled != enabled)
             {

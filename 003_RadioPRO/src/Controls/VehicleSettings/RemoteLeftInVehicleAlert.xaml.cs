@@ -167,6 +167,7 @@ namespace RadioPRO.Controls.VehicleSettings
         private void ConfigChanged_UI()
         {
             SetupUI();
+            RemoteLeftInVehicleAlertUpdate_UI();
             bool enabled = m_vehSet.RemoteLeftInVehicleAlertEnabled() && m_vehSet.ModuleBlockActive();
             if (m_enabled != enabled)
             {

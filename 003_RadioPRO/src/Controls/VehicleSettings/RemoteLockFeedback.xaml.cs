@@ -55,6 +55,7 @@ namespace RadioPRO.Controls.VehicleSettings
             // the current value.
             SetupUI();
             RemoteLockFeedbackUpdate_UI();
+            m_enabled = m_vehSet.RemoteLockFeedbackEnabled() && m_vehSet.ModuleBlockActive();
 
             // Attached after the initial setup, so the caller is not notified of the starting
             // state.

@@ -51,6 +51,7 @@ namespace RadioPRO.Controls.VehicleSettings
             // Options must be built before the status update searches ItemsSource.
             SetupUI();
             RemoteMirrorFoldingUpdate_UI();
+            m_enabled = m_vehSet.RemoteMirrorFoldingEnabled() && m_vehSet.ModuleBlockActive();
 
             // Attached after initial setup, so the starting state is not reported to the caller.
             if (del != null)
@@ -137,6 +138,7 @@ namespace RadioPRO.Controls.VehicleSettings
             // Available states may change with the configuration, so the list is rebuilt before
             // the enabled state is checked.
             SetupUI();
+            RemoteMirrorFoldingUpdate_UI();
 
             var active = m_vehSet.RemoteMirrorFoldingEnabled() && m_vehSet.ModuleBlockActive();
 

@@ -51,6 +51,7 @@ namespace RadioPRO.Controls.VehicleSettings
             // it.
             SetupUI();
             RemoteStartAutoHeatSeatsUpdate_UI();
+            m_enabled = m_vehSet.RemoteStartAutoHeatSeatsEnabled() && m_vehSet.ModuleBlockActive();
 
             // Added last, so the caller is only told of later transitions.
             if (del != null)
@@ -145,6 +146,7 @@ namespace RadioPRO.Controls.VehicleSettings
             // Reconfiguration may change the available states, so the options and visibility are
             // rebuilt first.
             SetupUI();
+            RemoteStartAutoHeatSeatsUpdate_UI();
 
             var active = m_vehSet.RemoteStartAutoHeatSeatsEnabled() && m_vehSet.ModuleBlockActive();
 

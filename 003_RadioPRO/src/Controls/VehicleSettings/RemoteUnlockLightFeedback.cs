@@ -42,6 +42,7 @@ namespace RadioPRO.Controls.VehicleSettings
             SetupUI();
             // Must run after SetupUI, because it searches the ItemsSource that SetupUI builds.
             RemoteUnlockLightFeedbackUpdate_UI();
+            m_enabled = m_vehSet.RemoteUnlockLightFeedbackEnabled() && m_vehSet.ModuleBlockActive();
 
             if (del != null)
             {
@@ -120,6 +121,7 @@ namespace RadioPRO.Controls.VehicleSettings
         private void ConfigChanged_UI()
         {
             SetupUI();
+            RemoteUnlockLightFeedbackUpdate_UI();
             // Uses the same condition as SetupUI, so m_enabled follows the panel's visibility.
             bool newEnabled = m_vehSet.RemoteUnlockLightFeedbackEnabled() && m_vehSet.ModuleBlockActive();
             // m_enabled starts false, so the first callback after construction reports true if the

@@ -41,6 +41,7 @@ namespace RadioPRO.Controls.VehicleSettings
             SetupUI();
             // Must follow SetupUI, since it searches the ItemsSource built there.
             RemoteWindowOperationUpdate_UI();
+            m_enabled = m_vehSet.RemoteWindowOperationEnabled() && m_vehSet.ModuleBlockActive();
 
             if (del != null)
             {

@@ -35,6 +35,7 @@ namespace RadioPRO.Controls.VehicleSettings
             // Builds visibility before availability so the first render matches the vehicle state.
             SetupUI();
             RestoreFactoryDefaultsUpdate_UI();
+            m_enabled = m_vehSet.RestoreFactoryDefaultsEnabled() && m_vehSet.ModuleBlockActive();
 
             if (del != null)
             {
@@ -77,6 +78,7 @@ namespace RadioPRO.Controls.VehicleSettings
         private void ConfigChanged_UI()
         {
             SetupUI();
+            RestoreFactoryDefaultsUpdate_UI();
             // Same condition as in SetupUI; the notification fires only when it flips, from an
             // initial false.
             bool newEnabled = m_vehSet.RestoreFactoryDefaultsEnabled() && m_vehSet.ModuleBlockActive();

@@ -39,6 +39,7 @@ namespace RadioPRO.Controls.VehicleSettings
             SetupUI();
             // Depends on SetupUI having filled ItemsSource first.
             ReverseCameraActiveGuidelinesUpdate_UI();
+            m_enabled = m_vehSet.ReverseCameraActiveGuidelinesEnabled() && m_vehSet.ModuleBlockActive();
 
             if (del != null)
             {

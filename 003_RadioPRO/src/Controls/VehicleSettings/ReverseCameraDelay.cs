@@ -39,6 +39,7 @@ namespace RadioPRO.Controls.VehicleSettings
             SetupUI();
             // Needs the ItemsSource that SetupUI builds.
             ReverseCameraDelayUpdate_UI();
+            m_enabled = m_vehSet.ReverseCameraDelayEnabled() && m_vehSet.ModuleBlockActive();
 
             if (del != null)
             {
@@ -111,6 +112,7 @@ namespace RadioPRO.Controls.VehicleSettings
         private void ConfigChanged_UI()
         {
             SetupUI();
+            ReverseCameraDelayUpdate_UI();
             // Same condition as the visibility in SetupUI.
             bool newEnabled = m_vehSet.ReverseCameraDelayEnabled() && m_vehSet.ModuleBlockActive();
             // Notifies only on a change from the previous value, which starts false.

@@ -38,6 +38,7 @@ namespace RadioPRO.Controls.VehicleSettings
             // Needs the ItemsSource that SetupUI has just set, because the current status is
             // looked up among those items.
             ReverseCameraFixedGuidelinesUpdate_UI();
+            m_enabled = m_vehSet.ReverseCameraFixedGuidelinesEnabled() && m_vehSet.ModuleBlockActive();
 
             if (null != del)
             {
@@ -110,6 +111,7 @@ namespace RadioPRO.Controls.VehicleSettings
             // Rebuilds the option list from the car's current availability, replacing the
             // ItemsSource. The current status is not selected again here.
             SetupUI();
+            ReverseCameraFixedGuidelinesUpdate_UI();
 
             var enabled = m_vehSet.ReverseCameraFixedGuidelinesEnabled() && m_vehSet.ModuleBlockActive();
 

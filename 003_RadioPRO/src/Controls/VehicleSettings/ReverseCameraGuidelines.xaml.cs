@@ -37,6 +37,7 @@ namespace RadioPRO.Controls.VehicleSettings
             SetupUI();
             // Must run after SetupUI, since it searches the ItemsSource that SetupUI builds.
             ReverseCameraGuidelinesUpdate_UI();
+            m_enabled = m_vehSet.ReverseCameraGuidelinesEnabled() && m_vehSet.ModuleBlockActive();
 
             if (null != del)
             {
@@ -103,6 +104,7 @@ namespace RadioPRO.Controls.VehicleSettings
         private void ConfigChanged_UI()
         {
             SetupUI();
+            ReverseCameraGuidelinesUpdate_UI();
 
             var enabled = m_vehSet.ReverseCameraGuidelinesEnabled() && m_vehSet.ModuleBlockActive();
 

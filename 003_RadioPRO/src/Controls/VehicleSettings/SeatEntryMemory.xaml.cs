@@ -36,6 +36,7 @@ namespace RadioPRO.Controls.VehicleSettings
 
             SetupUI();
             SeatEntryMemoryUpdate_UI();
+            m_enabled = m_vehSet.SeatEntryMemoryEnabled() && m_vehSet.ModuleBlockActive();
 
             if (null != del)
             {
@@ -100,6 +101,7 @@ namespace RadioPRO.Controls.VehicleSettings
         private void ConfigChanged_UI()
         {
             SetupUI();
+            SeatEntryMemoryUpdate_UI();
 
             var enabled = m_vehSet.SeatEntryMemoryEnabled() && m_vehSet.ModuleBlockActive();
 

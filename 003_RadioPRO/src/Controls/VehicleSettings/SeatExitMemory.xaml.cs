@@ -36,6 +36,7 @@ namespace RadioPRO.Controls.VehicleSettings
 
             SetupUI();
             SeatExitMemoryUpdate_UI();
+            m_enabled = m_vehSet.SeatExitMemoryEnabled() && m_vehSet.ModuleBlockActive();
 
             if (null != del)
             {
@@ -100,6 +101,7 @@ namespace RadioPRO.Controls.VehicleSettings
         private void ConfigChanged_UI()
         {
             SetupUI();
+            SeatExitMemoryUpdate_UI();
 
             var enabled = m_vehSet.SeatExitMemoryEnabled() && m_vehSet.ModuleBlockActive();
 

@@ -36,6 +36,7 @@ namespace RadioPRO.Controls.VehicleSettings
 
             SetupUI();
             SeatbeltTighteningUpdate_UI();
+            m_enabled = m_vehSet.SeatbeltTighteningEnabled() && m_vehSet.ModuleBlockActive();
 
             if (null != del)
             {
@@ -105,6 +106,7 @@ namespace RadioPRO.Controls.VehicleSettings
         private void ConfigChanged_UI()
         {
             SetupUI();
+            SeatbeltTighteningUpdate_UI();
 
             var enabled = m_vehSet.SeatbeltTighteningEnabled() && m_vehSet.ModuleBlockActive();
 

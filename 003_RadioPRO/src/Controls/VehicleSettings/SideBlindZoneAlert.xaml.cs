@@ -39,6 +39,7 @@ namespace RadioPRO.Controls.VehicleSettings
             // list it builds.
             SetupUI();
             SideBlindZoneAlertUpdate_UI();
+            m_enabled = m_vehSet.SideBlindZoneAlertEnabled() && m_vehSet.ModuleBlockActive();
 
             // The delegate is attached after the initial setup, so it is not called for the first
             // state; m_enabled starts false and is only compared on later config or module
@@ -131,6 +132,7 @@ namespace RadioPRO.Controls.VehicleSettings
         {
             // check if new config allows sbza
             SetupUI();
+            SideBlindZoneAlertUpdate_UI();
 
             // check for control to hide / show
             bool enabled = m_vehSet.SideBlindZoneAlertEnabled() && m_vehSet.ModuleBlockActive();

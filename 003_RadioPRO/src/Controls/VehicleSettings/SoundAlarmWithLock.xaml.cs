@@ -37,6 +37,7 @@ namespace RadioPRO.Controls.VehicleSettings
 
             SetupUI();
             SoundAlarmWithLockUpdate_UI();
+            m_enabled = m_vehSet.SoundAlarmWithLockEnabled() && m_vehSet.ModuleBlockActive();
 
             // The owner's delegate is added last and is not called for the initial state;
             // m_enabled starts false and is compared only on later changes.
@@ -134,6 +135,7 @@ namespace RadioPRO.Controls.VehicleSettings
         {
             // check if new config allows sound alarm with lock
             SetupUI();
+            SoundAlarmWithLockUpdate_UI();
 
             // check for control to hide / show
             bool enabled = m_vehSet.SoundAlarmWithLockEnabled() && m_vehSet.ModuleBlockActive();

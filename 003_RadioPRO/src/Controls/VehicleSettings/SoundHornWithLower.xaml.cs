@@ -36,6 +36,7 @@ namespace RadioPRO.Controls.VehicleSettings
 
             SetupUI();
             SoundHornWithLowerUpdate_UI();
+            m_enabled = m_vehSet.SoundHornWithLowerEnabled() && m_vehSet.ModuleBlockActive();
 
             // The owner is not told of the initial state; m_enabled starts false and only a later
             // change in the combined state calls the delegate.
@@ -127,6 +128,7 @@ namespace RadioPRO.Controls.VehicleSettings
         {
             // check if new config allows sound horn with lower
             SetupUI();
+            SoundHornWithLowerUpdate_UI();
 
             // check for control to hide / show
             bool enabled = m_vehSet.SoundHornWithLowerEnabled() && m_vehSet.ModuleBlockActive();

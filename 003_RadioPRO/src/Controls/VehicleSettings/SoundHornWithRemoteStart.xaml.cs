@@ -37,6 +37,7 @@ namespace RadioPRO.Controls.VehicleSettings
 
             SetupUI();
             SoundHornWithRemoteStartUpdate_UI();
+            m_enabled = m_vehSet.SoundHornWithRemoteStartEnabled() && m_vehSet.ModuleBlockActive();
 
             // The delegate misses the initial state; m_enabled begins false and is only compared
             // when config or module state changes later.
@@ -128,6 +129,7 @@ namespace RadioPRO.Controls.VehicleSettings
         {
             // check if new config allows sound horn with remote start
             SetupUI();
+            SoundHornWithRemoteStartUpdate_UI();
 
             // check for control to hide / show
             bool enabled = m_vehSet.SoundHornWithRemoteStartEnabled() && m_vehSet.ModuleBlockActive();

@@ -37,6 +37,7 @@ namespace RadioPRO.Controls.VehicleSettings
 
             SetupUI();
             SpeedUnitsUpdate_UI();
+            m_enabled = m_vehSet.SpeedUnitsEnabled() && m_vehSet.ModuleBlockActive();
 
             // The owner is not notified of the initial state; m_enabled starts false and changes
             // are reported only from ConfigChanged_UI.
@@ -126,6 +127,7 @@ namespace RadioPRO.Controls.VehicleSettings
         {
             // check if new config allows speed units
             SetupUI();
+            SpeedUnitsUpdate_UI();
 
             // check for control to hide / show
             bool enabled = m_vehSet.SpeedUnitsEnabled() && m_vehSet.ModuleBlockActive();

@@ -40,6 +40,7 @@ namespace RadioPRO.Controls.VehicleSettings
 
             //Update the UI.
             SportModeUpdate_UI();
+            m_enabled = (m_vehSet.SportModeEnabled() && m_vehSet.ModuleBlockActive());
 
             //Store delegate.
             if (del != null)

@@ -39,6 +39,7 @@ namespace RadioPRO.Controls.VehicleSettings
 
             //Update the UI.
             SportSteeringUpdate_UI();
+            m_enabled = (m_vehSet.SportSteeringEnabled() && m_vehSet.ModuleBlockActive());
 
             //Store delegate.
             if (del != null)

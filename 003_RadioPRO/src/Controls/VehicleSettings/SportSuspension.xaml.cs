@@ -38,6 +38,7 @@ namespace RadioPRO.Controls.VehicleSettings
 
             //Update the UI.
             SportSuspensionUpdate_UI();
+            m_enabled = (m_vehSet.SportSuspensionEnabled() && m_vehSet.ModuleBlockActive());
 
             //Store delegate.
             if (del != null)

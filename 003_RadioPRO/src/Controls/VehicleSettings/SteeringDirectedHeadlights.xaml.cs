@@ -41,6 +41,7 @@ namespace RadioPRO.Controls.VehicleSettings
             // fills.
             SetupUI();
             SteeringDirectedHeadlightsUpdate_UI();
+            m_enabled = m_vehSet.SteeringDirectedHeadlightsEnabled() && m_vehSet.ModuleBlockActive();
 
             // delegate used to state if visible/active
             if (del != null)
@@ -114,6 +115,7 @@ namespace RadioPRO.Controls.VehicleSettings
         private void ConfigChanged_UI()
         {
             SetupUI();
+            SteeringDirectedHeadlightsUpdate_UI();
             // this block active
             bool enabled = m_vehSet.SteeringDirectedHeadlightsEnabled() && m_vehSet.ModuleBlockActive();
             if (m_enabled != enabled)

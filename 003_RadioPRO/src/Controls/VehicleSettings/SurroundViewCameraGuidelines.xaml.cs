@@ -37,6 +37,7 @@ namespace RadioPRO.Controls.VehicleSettings
 
             SetupUI();
             SurroundViewCameraGuidelinesUpdate_UI();
+            m_enabled = m_vehSet.SurroundViewCameraGuidelinesEnabled() && m_vehSet.ModuleBlockActive();
 
             // delegate used to state if visible/active
             if (del != null)
@@ -104,6 +105,7 @@ namespace RadioPRO.Controls.VehicleSettings
         private void ConfigChanged_UI()
         {
             SetupUI();
+            SurroundViewCameraGuidelinesUpdate_UI();
             // this block active
             bool enabled = m_vehSet.SurroundViewCameraGuidelinesEnabled() && m_vehSet.ModuleBlockActive();
             if (m_enabled != enabled)

@@ -35,6 +35,7 @@ namespace RadioPRO.Controls.VehicleSettings
             // Fills the dropdown before the status lookup, which iterates the list.
             SetupUI();
             TemperatureUnitsUpdate_UI();
+            m_enabled = m_vehSet.TemperatureUnitsEnabled() && m_vehSet.ModuleBlockActive();
 
             // delegate used to state if visible/active
             if (del != null)
@@ -103,6 +104,7 @@ namespace RadioPRO.Controls.VehicleSettings
             // Replacing ItemsSource here does not reapply the current status. That happens only in
             // the status callback.
             SetupUI();
+            TemperatureUnitsUpdate_UI();
             // this block active
             bool enabled = m_vehSet.TemperatureUnitsEnabled() && m_vehSet.ModuleBlockActive();
             // The listener hears only changes, and no repeated notifications of the same state.

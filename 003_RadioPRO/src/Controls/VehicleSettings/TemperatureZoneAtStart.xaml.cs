@@ -38,6 +38,7 @@ namespace RadioPRO.Controls.VehicleSettings
             SetupUI();
             // Needs the ItemsSource from SetupUI above, because the lookup iterates it.
             TemperatureZoneAtStartUpdate_UI();
+            m_enabled = m_vehSet.TemperatureZoneAtStartEnabled() && m_vehSet.ModuleBlockActive();
 
             // delegate used to state if visible/active
             if (del != null)
@@ -108,6 +109,7 @@ namespace RadioPRO.Controls.VehicleSettings
             // Visibility is set inside SetupUI, and the enabled state below uses the same
             // condition so the two agree.
             SetupUI();
+            TemperatureZoneAtStartUpdate_UI();
             // this block active
             bool enabled = m_vehSet.TemperatureZoneAtStartEnabled() && m_vehSet.ModuleBlockActive();
             // Fires only on a transition, so repeated config events with the same result stay

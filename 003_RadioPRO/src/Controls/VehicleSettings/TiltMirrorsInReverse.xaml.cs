@@ -37,6 +37,7 @@ namespace RadioPRO.Controls.VehicleSettings
 
             SetupUI();
             TiltMirrorsInReverseUpdate_UI();
+            m_enabled = m_vehSet.TiltMirrorsInReverseEnabled() && m_vehSet.ModuleBlockActive();
 
             // delegate used to state if visible/active
             if (del != null)
@@ -111,6 +112,7 @@ namespace RadioPRO.Controls.VehicleSettings
         {
             // The rebuilt list does not reselect the current status here.
             SetupUI();
+            TiltMirrorsInReverseUpdate_UI();
             // this block active
             bool enabled = m_vehSet.TiltMirrorsInReverseEnabled() && m_vehSet.ModuleBlockActive();
             // Only an actual change of the enabled state reaches the listener.

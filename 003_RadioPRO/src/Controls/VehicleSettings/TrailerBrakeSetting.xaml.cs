@@ -40,6 +40,7 @@ namespace RadioPRO.Controls.VehicleSettings
             // The list must be filled before the current status is looked up in it.
             SetupUI();
             TrailerBrakeSettingUpdate_UI();
+            m_enabled = m_vehSet.TrailerBrakeSettingEnabled() && m_vehSet.ModuleBlockActive();
 
             // The delegate is attached after setup, so it is not called during construction.
             if (del != null)
@@ -144,6 +145,7 @@ namespace RadioPRO.Controls.VehicleSettings
         {
             // Rebuilding replaces ItemsSource, and the status is not reselected afterwards.
             SetupUI();
+            TrailerBrakeSettingUpdate_UI();
 
             bool newEnabled = m_vehSet.TrailerBrakeSettingEnabled() && m_vehSet.ModuleBlockActive();
             // The delegate is notified only on a real change of the combined enabled state.

@@ -40,6 +40,7 @@ namespace RadioPRO.Controls.VehicleSettings
             // The list must be built before the current selection is looked up in it.
             SetupUI();
             TrailerSelectionUpdate_UI();
+            m_enabled = m_vehSet.TrailerSelectionEnabled() && m_vehSet.ModuleBlockActive();
 
             // The delegate is attached after setup, so construction never triggers it.
             if (del != null)
@@ -138,6 +139,7 @@ namespace RadioPRO.Controls.VehicleSettings
         {
             // Replacing ItemsSource clears the selection, and this path does not restore it.
             SetupUI();
+            TrailerSelectionUpdate_UI();
 
             bool newEnabled = m_vehSet.TrailerSelectionEnabled() && m_vehSet.ModuleBlockActive();
             // The delegate fires only when the combined state flips.

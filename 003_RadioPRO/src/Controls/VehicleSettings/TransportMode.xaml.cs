@@ -40,6 +40,7 @@ namespace RadioPRO.Controls.VehicleSettings
             // The options must exist before the status is shown, because the lookup searches them.
             SetupUI();
             TransportModeUpdate_UI();
+            m_enabled = m_vehSet.TransportModeEnabled() && m_vehSet.ModuleBlockActive();
 
             // The delegate is attached after setup, so it is not invoked during construction.
             if (del != null)

@@ -44,6 +44,7 @@ namespace RadioPRO.Controls.VehicleSettings
             // Must follow SetupUI, because the current value is matched against the ItemsSource
             // that SetupUI builds.
             UnitsUpdate_UI();
+            m_enabled = m_vehSet.UnitsEnabled() && m_vehSet.ModuleBlockActive();
 
             if (del != null)
             {

@@ -37,6 +37,7 @@ namespace RadioPRO.Controls.VehicleSettings
             SetupUI();
             // Runs after SetupUI so the status is matched against the freshly built list.
             UnlockDoorAntiLockoutUpdate_UI();
+            m_enabled = m_vehSet.UnlockDoorAntiLockoutEnabled() && m_vehSet.ModuleBlockActive();
 
             if (del != null)
             {
@@ -114,6 +115,7 @@ namespace RadioPRO.Controls.VehicleSettings
         private void ConfigChanged_UI()
         {
             SetupUI();
+            UnlockDoorAntiLockoutUpdate_UI();
             bool en = m_vehSet.UnlockDoorAntiLockoutEnabled() && m_vehSet.ModuleBlockActive();
             if (m_enabled != en)
             {

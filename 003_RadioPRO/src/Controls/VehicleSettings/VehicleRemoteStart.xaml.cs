@@ -37,6 +37,7 @@ namespace RadioPRO.Controls.VehicleSettings
             SetupUI();
             // Must follow SetupUI, which supplies the list the status is matched against.
             VehicleRemoteStartUpdate_UI();
+            m_enabled = m_vehSet.VehicleRemoteStartEnabled() && m_vehSet.ModuleBlockActive();
 
             if (del != null)
             {
@@ -114,6 +115,7 @@ namespace RadioPRO.Controls.VehicleSettings
         private void ConfigChanged_UI()
         {
             SetupUI();
+            VehicleRemoteStartUpdate_UI();
             bool en = m_vehSet.VehicleRemoteStartEnabled() && m_vehSet.ModuleBlockActive();
             if (m_enabled != en)
             {

@@ -32,6 +32,7 @@ namespace RadioPRO.Controls.VehicleSettings
             SetupUI();
             //Initialize with what the VehicleSetting are ...
             WheelAlignmentModeUpdate_UI();
+            m_enabled = m_vehSet.WheelAlignmentModeEnabled() && m_vehSet.ModuleBlockActive();
 
             if (del != null)
             {
@@ -99,6 +100,7 @@ namespace RadioPRO.Controls.VehicleSettings
         {
             //In case the availability of the Modes has changed, i.e. not just 'On' available anymore
             SetupUI();
+            WheelAlignmentModeUpdate_UI();
 
             var enabled = m_vehSet.WheelAlignmentModeEnabled() && m_vehSet.ModuleBlockActive();
             // m_enabled starts false, so the first ConfigChanged_UI reports true only if the entry
