@@ -1,10 +1,13 @@
 using System;
+using System.Collections.Concurrent;
 using System.Reflection;
 using System.Threading;
 using Allevia;
 using USB;
+using UsbDevice;
 using Xunit;
 using Modules = Allevia.AlleviaDevice.AlleviaModules;
+using Step = Allevia.AlleviaDevice.VehicleSettingActionType;
 
 namespace RadioPRO.Tests.Allevia
 {
@@ -67,6 +70,54 @@ namespace RadioPRO.Tests.Allevia
 
             device.SetValue(Modules.InterfaceUserOptions, (int)AlleviaDevice.IUOKeys.SetFrontCamMode, (int)AlleviaDevice.IUOFrontCamMode.Speed);
             WaitFor(() => AlleviaDevice.IUOFrontCamMode.Speed.Equals(device.GetValue(Modules.InterfaceUserOptions, (int)AlleviaDevice.IUOKeys.GetFrontCamMode)), "the front camera mode");
+        }
+
+        /// <summary>
+        /// The test plays the vehicle: it reports a TY11 whose headlamp sensitivity (1 to 5, set
+        /// by minor 0x13, state 0x15) is at an end, and reads the set frames AlleviaDevice sends.
+        /// </summary>
+        [Fact]
+        public void AStepPastEitherEndOfANumericTY11SettingSendsNothing()
+        {
+            device = new AlleviaDevice(null);
+            UsbComm.AddDelegate(Record);
+            WaitFor(() => surroundCame, "the Infotainment surround mode");
+            BlockingCollection<byte> sent = new BlockingCollection<byte>();
+            Action<byte[]> emulate = StandIn.AlleviaFrame;
+            StandIn.AlleviaFrame = p =>
+            {
+                emulate?.Invoke(p);
+                if (p[2] == 0x77 && p[3] == 0x13)
+                {
+                    sent.Add(p[5]);
+                }
+            };
+            try
+            {
+                StandIn.Reply(new byte[] { 0xAA, 0x55, 0x70, 0x02, 0x01, 0x02 });
+                StandIn.Reply(new byte[] { 0xAA, 0x55, 0x77, 0xF1, 0x02, 0x02, 0x00 });
+                foreach ((byte end, Step past, Step back, byte expected) in new[] { ((byte)5, Step.Increment, Step.Decrement, (byte)4), ((byte)1, Step.Decrement, Step.Increment, (byte)2) })
+                {
+                    StandIn.Reply(new byte[] { 0xAA, 0x55, 0x77, 0x15, 0x01, end });
+                    WaitFor(() => HeadlampSensitivity() == end, "the headlamp sensitivity " + end);
+                    device.SetValue(Modules.VehicleSettings, (int)AlleviaDevice.VehicleSettingKey.SetSetting, new AlleviaDevice.VehicleSettingsSetItem { Key = Headlamp, action = past });
+                    device.SetValue(Modules.VehicleSettings, (int)AlleviaDevice.VehicleSettingKey.SetSetting, new AlleviaDevice.VehicleSettingsSetItem { Key = Headlamp, action = back });
+                    Assert.True(sent.TryTake(out byte value, 10000), "no set frame came");
+                    Assert.Equal(expected, value);
+                }
+            }
+            finally
+            {
+                StandIn.AlleviaFrame = emulate;
+            }
+        }
+
+        private const int Headlamp = 6;
+
+        private int HeadlampSensitivity()
+        {
+            var menu = (AlleviaDevice.VehicleSettingsSubMenuItem[])device.GetValue(Modules.VehicleSettings, (int)AlleviaDevice.VehicleSettingKey.GetSubMenu, 0);
+            return menu?.Length > 0 ? menu[0].CurrentValue : -1;
         }
     }
 }
