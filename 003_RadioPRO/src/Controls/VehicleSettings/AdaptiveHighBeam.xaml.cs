@@ -38,8 +38,8 @@ namespace RadioPRO.Controls.VehicleSettings
             this.m_enabled = this.m_vehSet.AdaptiveHighBeamEnabled() && this.m_vehSet.ModuleBlockActive();
 
             // The enabled delegate is attached after initial setup, so no change is reported
-            // during construction. m_enabled starts false, so the first config event reports true
-            // if the setting is on.
+            // during construction. m_enabled starts as the state at construction, so only later
+            // changes are reported.
             if (del != null)
             {
                 this.m_enabledChanged += del;
@@ -68,8 +68,8 @@ namespace RadioPRO.Controls.VehicleSettings
                 items.Add(new KeyValuePair<int, string>((int)(VehicleSettingsEnum.STATUS_AdaptiveHighBeam.NormalSensitivity), "Normal Sensitivity"));
             }
 
-            // Assigning a new ItemsSource drops the current selection. A config change can
-            // therefore leave the combo blank until the next status event.
+            // Assigning a new ItemsSource drops the current selection. The
+            // AdaptiveHighBeamUpdate_UI call that follows SetupUI selects the status again.
             this.ui_setting.ui_combobox.ItemsSource = items;
 
             // Hidden unless the setting is enabled and the module block is active. This is the

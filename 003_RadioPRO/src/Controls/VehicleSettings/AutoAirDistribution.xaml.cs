@@ -34,7 +34,7 @@ namespace RadioPRO.Controls.VehicleSettings
             AutoAirDistributionUpdate_UI();
             m_enabled = m_vehSet.AutoAirDistributionEnabled() && m_vehSet.ModuleBlockActive();
             // The caller's delegate is attached only after the first setup, so it never hears
-            // about the initial state; m_enabled stays false until ConfigChanged_UI first runs.
+            // about the initial state; m_enabled starts as the state at construction.
             if (del != null) m_enabledChanged += del;
         }
 

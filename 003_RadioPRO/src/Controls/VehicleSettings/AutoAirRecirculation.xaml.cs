@@ -35,7 +35,7 @@ namespace RadioPRO.Controls.VehicleSettings
             AutoAirRecirculationUpdate_UI();
             m_enabled = m_vehSet.AutoAirRecirculationEnabled() && m_vehSet.ModuleBlockActive();
             // The listener is attached after initial setup and gets no call for the starting
-            // state; m_enabled begins false.
+            // state; m_enabled begins as the state at construction.
             if (del != null) m_enabledChanged += del;
         }
 

@@ -31,7 +31,7 @@ namespace RadioPRO.Controls.VehicleSettings
             AutoCooledSeatsUpdate_UI();
             m_enabled = m_vehSet.AutoCooledSeatsEnabled() && m_vehSet.ModuleBlockActive();
             // The listener is added after setup and is not told the initial state; m_enabled
-            // starts false.
+            // starts as the state at construction.
             if (del != null) m_enabledChanged += del;
         }
 

@@ -30,7 +30,8 @@ namespace RadioPRO.Controls.VehicleSettings
             SetupUI();
             AutoDoorLockUpdate_UI();
             m_enabled = m_vehSet.AutoDoorLockEnabled() && m_vehSet.ModuleBlockActive();
-            // The listener attaches after setup and gets no initial call; m_enabled starts false.
+            // The listener attaches after setup and gets no initial call; m_enabled starts as the
+            // state at construction.
             if (del != null) m_enabledChanged += del;
         }
 

@@ -39,7 +39,7 @@ namespace RadioPRO.Controls.VehicleSettings
             this.m_enabled = this.m_vehSet.AutoDoorUnlockEnabled() && this.m_vehSet.ModuleBlockActive();
 
             // The enabled delegate is attached last, so nothing during construction raises it, and
-            // m_enabled starts false even if the feature is already enabled.
+            // m_enabled starts as the state at construction.
             if (del != null)
             {
                 this.m_enabledChanged += del;

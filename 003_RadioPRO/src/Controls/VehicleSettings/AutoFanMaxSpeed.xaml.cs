@@ -35,7 +35,7 @@ namespace RadioPRO.Controls.VehicleSettings
             this.m_enabled = this.m_vehSet.AutoFanMaxSpeedEnabled() && this.m_vehSet.ModuleBlockActive();
 
             // Attached after the initial setup, so construction never raises the enabled callback
-            // and m_enabled starts false.
+            // and m_enabled starts as the state at construction.
             if (del != null)
             {
                 this.m_enabledChanged += del;

@@ -35,7 +35,7 @@ namespace RadioPRO.Controls.VehicleSettings
             this.m_enabled = this.m_vehSet.AutoHeatedSeatsEnabled() && this.m_vehSet.ModuleBlockActive();
 
             // Attached last so the initial setup never raises the enabled callback; m_enabled
-            // starts false.
+            // starts as the state at construction.
             if (del != null)
             {
                 this.m_enabledChanged += del;

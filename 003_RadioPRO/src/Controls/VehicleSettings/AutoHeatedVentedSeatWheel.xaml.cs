@@ -35,7 +35,7 @@ namespace RadioPRO.Controls.VehicleSettings
             this.m_enabled = this.m_vehSet.AutoHeatedVentedSeatWheelEnabled() && this.m_vehSet.ModuleBlockActive();
 
             // Attached after setup so construction does not raise the enabled callback; m_enabled
-            // starts false.
+            // starts as the state at construction.
             if (del != null)
             {
                 this.m_enabledChanged += del;

@@ -31,7 +31,7 @@ namespace RadioPRO.Controls.VehicleSettings
             AutoMemoryRecallUpdate_UI();
             m_enabled = (m_vehSet.AutoMemoryRecallEnabled() && m_vehSet.ModuleBlockActive());
             // The enabled-changed delegate is attached last, so building the panel never raises
-            // it; a caller learns the initial state only from later config or module changes.
+            // it; a caller is told only of later changes to the enabled state.
             if (del != null) m_enabledChanged += del;
         }
 
@@ -109,8 +109,8 @@ namespace RadioPRO.Controls.VehicleSettings
             AutoMemoryRecallUpdate_UI();
 
             bool enabled = (m_vehSet.AutoMemoryRecallEnabled() && m_vehSet.ModuleBlockActive());
-            // The delegate fires only on a real transition; m_enabled starts false, so the first
-            // change to enabled raises it once.
+            // The delegate fires only on a real transition; m_enabled starts as the state at
+            // construction, so only later changes raise it.
             if (m_enabled != enabled)
             {
                 m_enabled = enabled;

@@ -106,8 +106,8 @@ namespace RadioPRO.Controls.VehicleSettings
             AutoPowerAssistStepsUpdate_UI();
 
             bool enabled = (m_vehSet.AutoPowerAssistStepsEnabled() && m_vehSet.ModuleBlockActive());
-            // Notifies only on a transition; since m_enabled starts false, a panel that never
-            // becomes enabled never notifies.
+            // Notifies only on a transition; m_enabled starts as the state at construction, so a
+            // panel whose state never changes never notifies.
             if (m_enabled != enabled)
             {
                 m_enabled = enabled;

@@ -120,14 +120,13 @@ namespace RadioPRO.Controls.VehicleSettings
 
     private void ConfigChanged_UI()
     {
-      // Rebuilding replaces ItemsSource, so the shown selection is not reselected here; it follows
-      // from the next status update.
+      // Rebuilding replaces ItemsSource, which drops the selection; BlindSpotAlertUpdate_UI
+      // reselects the current status right after.
       SetupUI();
       BlindSpotAlertUpdate_UI();
 
       bool enabled = m_vehSet.BlindSpotAlertEnabled() && m_vehSet.ModuleBlockActive();
-      // m_enabled starts false, so the first config showing the option as enabled notifies
-      // listeners.
+      // m_enabled starts as the state at construction, so only later changes notify listeners.
       if (m_enabled != enabled)
       {
         m_enabled = enabled;

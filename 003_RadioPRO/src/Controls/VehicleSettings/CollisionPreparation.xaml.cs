@@ -128,8 +128,7 @@ namespace RadioPRO.Controls.VehicleSettings
       CollisionPreparationUpdate_UI();
 
       bool enabled = m_vehSet.CollisionPreparationEnabled() && m_vehSet.ModuleBlockActive();
-      // m_enabled starts false, so listeners hear the first transition to enabled and every later
-      // flip.
+      // m_enabled starts as the state at construction, so listeners hear every later flip.
       if (m_enabled != enabled)
       {
         m_enabled = enabled;

@@ -18,8 +18,8 @@ namespace RadioPRO.Controls.VehicleSettings
 		private Logging log = new Logging("VehSetCompassCalibration", Logging.LogLevel.ERROR);
 		private EnabledChangedDelegate m_enabledChanged;
 		/// <summary>
-		/// Last enabled state reported to the parent. It starts false, so the first config change
-		/// that finds the option enabled and the module active notifies the parent.
+		/// Last enabled state reported to the parent. It starts as the state at construction, so
+		/// only later changes notify the parent.
 		/// </summary>
 		private bool m_enabled;
 

@@ -17,8 +17,8 @@ namespace RadioPRO.Controls.VehicleSettings
 		private ClrGGPVehicleSettings m_vehSet;
 		private Logging log = new Logging("VehSetDaytimeRunningLights", Logging.LogLevel.ERROR);
 		/// <summary>
-		/// Last enabled state reported to the parent. It starts false, so the first config change
-		/// that finds the option enabled and the module active notifies the parent.
+		/// Last enabled state reported to the parent. It starts as the state at construction, so
+		/// only later changes notify the parent.
 		/// </summary>
 		private EnabledChangedDelegate m_enabledChanged;
 		private bool m_enabled;

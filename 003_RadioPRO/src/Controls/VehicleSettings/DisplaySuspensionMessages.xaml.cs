@@ -128,7 +128,8 @@ namespace RadioPRO.Controls.VehicleSettings
 
         /// <summary>
         /// Rebuilds the list before computing the enabled state. The delegate fires only on a real
-        /// transition. m_enabled starts false, so the first enabled state reported is true.
+        /// transition. m_enabled starts as the state at construction, so only later changes are
+        /// reported.
         /// </summary>
         private void ConfigChanged_UI()
         {

@@ -71,8 +71,8 @@ namespace RadioPRO.Controls.VehicleSettings
                 map.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_DistanceUnits.Km1100, "Km 1100"));
             }
 
-            // Setting a new ItemsSource drops the current selection until the next status update
-            // selects a value again.
+            // Setting a new ItemsSource drops the current selection; DistanceUnitsUpdate_UI, called
+            // right after SetupUI, selects a value again.
             ui_setting.ui_combobox.ItemsSource = map;
 
             // Hide or show entire control
@@ -130,7 +130,7 @@ namespace RadioPRO.Controls.VehicleSettings
 
         /// <summary>
         /// The list is rebuilt first. The delegate is raised only when the combined enabled/module
-        /// state flips, starting from false.
+        /// state flips, starting from the state at construction.
         /// </summary>
         private void ConfigChanged_UI()
         {

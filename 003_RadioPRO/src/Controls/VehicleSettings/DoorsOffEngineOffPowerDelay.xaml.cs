@@ -138,7 +138,7 @@ namespace RadioPRO.Controls.VehicleSettings
 
         /// <summary>
         /// SetupUI runs first so the list and visibility are current. The enabled delegate is
-        /// invoked only on change; m_enabled starts false.
+        /// invoked only on change; m_enabled starts as the state at construction.
         /// </summary>
         private void ConfigChanged_UI()
         {

@@ -110,8 +110,8 @@ namespace RadioPRO.Controls.VehicleSettings
                 map.Add(new KeyValuePair<int, string>((int)VehicleSettingsEnum.STATUS_DriveModes.TowHaul, "Tow Haul"));
             }
 
-            // A new source resets the selection. Callers follow SetupUI with an update, or rely on
-            // the next status event, to select the active mode again.
+            // A new source resets the selection. Callers follow SetupUI with an update to select
+            // the active mode again.
             ui_setting.ui_combobox.ItemsSource = map;
 
             // Hide or show entire control
@@ -169,7 +169,7 @@ namespace RadioPRO.Controls.VehicleSettings
 
         /// <summary>
         /// Order: rebuild the list and visibility, then compare the enabled state. The delegate
-        /// fires only when the state flips; m_enabled starts false.
+        /// fires only when the state flips; m_enabled starts as the state at construction.
         /// </summary>
         private void ConfigChanged_UI()
         {

@@ -50,8 +50,7 @@ namespace RadioPRO.Controls.VehicleSettings
             m_enabled = (m_vehSet.EasyExitOptionsEnabled() && m_vehSet.ModuleBlockActive());
 
             // The enabled delegate is attached last, so the constructor itself never notifies it;
-            // m_enabled starts false, so the first call to ConfigChanged_UI that finds the option
-            // on fires it.
+            // m_enabled starts as the state at construction, so only a later change fires it.
             if (del != null)
             {
                 m_enabledChanged += del;

@@ -49,8 +49,8 @@ namespace RadioPRO.Controls.VehicleSettings
             EasyExitSeatsUpdate_UI();
             m_enabled = (m_vehSet.EasyExitSeatsEnabled() && m_vehSet.ModuleBlockActive());
 
-            // Added after SetupUI, so the constructor never notifies; with m_enabled starting
-            // false, the first ConfigChanged_UI that finds the option on fires it.
+            // Added after SetupUI, so the constructor never notifies; with m_enabled seeded above,
+            // ConfigChanged_UI fires it only when the state later changes.
             if (del != null)
             {
                 m_enabledChanged += del;

@@ -49,8 +49,8 @@ namespace RadioPRO.Controls.VehicleSettings
             EasyExitSteeringColumnUpdate_UI();
             m_enabled = (m_vehSet.EasyExitSteeringColumnEnabled() && m_vehSet.ModuleBlockActive());
 
-            // Attached after setup so the constructor does not notify; the first ConfigChanged_UI
-            // that sees the option enabled fires, because m_enabled starts false.
+            // Attached after setup so the constructor does not notify; ConfigChanged_UI fires only
+            // when the state differs from the m_enabled seeded above.
             if (del != null)
             {
                 m_enabledChanged += del;

@@ -48,8 +48,8 @@ namespace RadioPRO.Controls.VehicleSettings
             EasyExitSuspensionUpdate_UI();
             m_enabled = (m_vehSet.EasyExitSuspensionEnabled() && m_vehSet.ModuleBlockActive());
 
-            // Added after setup so the constructor never notifies; since m_enabled starts false,
-            // the first enabled ConfigChanged_UI does.
+            // Added after setup so the constructor never notifies; since m_enabled is seeded above,
+            // ConfigChanged_UI does only on a later change.
             if (del != null)
             {
                 m_enabledChanged += del;

@@ -47,8 +47,8 @@ namespace RadioPRO.Controls.VehicleSettings
             EngineOffPowerDelayUpdate_UI();
             m_enabled = (m_vehSet.EngineOffPowerDelayEnabled() && m_vehSet.ModuleBlockActive());
 
-            // Attached last so construction does not notify; with m_enabled starting false, the
-            // first enabled ConfigChanged_UI fires it.
+            // Attached last so construction does not notify; with m_enabled seeded above, only a
+            // later change seen by ConfigChanged_UI fires it.
             if (del != null)
             {
                 m_enabledChanged += del;

@@ -41,8 +41,7 @@ namespace RadioPRO.Controls.VehicleSettings
             m_enabled = m_vehSet.ForwardCollisionWarningActiveBrakingEnabled() && m_vehSet.ModuleBlockActive();
 
             // Added after the initial setup, so nothing is reported from the constructor.
-            // m_enabled starts false, so the first ConfigChanged_UI that finds the feature enabled
-            // raises true.
+            // m_enabled starts as the state above, so ConfigChanged_UI raises only later changes.
             if (del != null)
                 m_enabledChanged += del;
 

@@ -38,7 +38,7 @@ namespace RadioPRO.Controls.VehicleSettings
             m_enabled = m_vehSet.ForwardCollisionWarningSensitivityEnabled() && m_vehSet.ModuleBlockActive();
 
             // Subscribed after the initial setup, so the constructor reports nothing. m_enabled
-            // starts false until ConfigChanged_UI runs.
+            // starts as the state at construction.
             if (del != null)
                 m_enabledChanged += del;
 

@@ -37,8 +37,8 @@ namespace RadioPRO.Controls.VehicleSettings
             FrontCameraActiveGuidelinesUpdate_UI();
             m_enabled = m_vehSet.FrontCameraActiveGuidelinesEnabled() && m_vehSet.ModuleBlockActive();
 
-            // No enabled notification is raised here. m_enabled starts false until the first
-            // config or module change.
+            // No enabled notification is raised here. m_enabled starts as the state at
+            // construction.
             if (del != null)
                 m_enabledChanged += del;
 

@@ -37,8 +37,8 @@ namespace RadioPRO.Controls.VehicleSettings
             FrontCameraFixedGuidelinesUpdate_UI();
             m_enabled = m_vehSet.FrontCameraFixedGuidelinesEnabled() && m_vehSet.ModuleBlockActive();
 
-            // Nothing is reported from the constructor. m_enabled starts false until the first
-            // config or module change.
+            // Nothing is reported from the constructor. m_enabled starts as the state at
+            // construction.
             if (del != null)
                 m_enabledChanged += del;
 

@@ -28,8 +28,8 @@ namespace RadioPRO.Controls.VehicleSettings
       GoNotifierUpdate_UI();
       m_enabled = m_vehSet.GoNotifierEnabled() && m_vehSet.ModuleBlockActive();
 
-      // m_enabled starts false, so the first time the panel is found enabled, the delegate fires
-      // even if the panel was already enabled at construction.
+      // m_enabled starts as the state at construction, so the delegate fires only when that state
+      // later changes.
       if (del != null)
       {
         m_enabledChanged += del;

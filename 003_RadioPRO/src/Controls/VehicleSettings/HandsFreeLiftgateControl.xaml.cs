@@ -34,7 +34,7 @@ namespace RadioPRO.Controls.VehicleSettings
       m_enabled = m_vehSet.HandsFreeLiftgateControlEnabled() && m_vehSet.ModuleBlockActive();
 
       // Subscribed after the initial setup, so the caller is not told the starting state;
-      // m_enabled stays false until ConfigChanged_UI runs.
+      // m_enabled starts as that state, so only later changes are reported.
       if (del != null)
       {
         m_enabledChanged += del;

@@ -33,8 +33,8 @@ namespace RadioPRO.Controls.VehicleSettings
       HeadlightIlluminationOnApproachUpdate_UI();
       m_enabled = m_vehSet.HeadlightIlluminationOnApproachEnabled() && m_vehSet.ModuleBlockActive();
 
-      // Because m_enabled starts false, an enabled panel reports true on its first configuration
-      // or module event, not at construction.
+      // Because m_enabled starts as the current state, the panel reports only later
+      // changes on configuration or module events, not at construction.
       if (del != null)
       {
         m_enabledChanged += del;

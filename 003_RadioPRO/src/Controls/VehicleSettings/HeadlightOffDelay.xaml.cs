@@ -48,8 +48,8 @@ namespace RadioPRO.Controls.VehicleSettings
             if (del != null)
             {
                 // Attached only after the initial setup, so the caller gets no callback for the
-                // starting state. m_enabled stays false until a config or module change reaches
-                // ConfigChanged_UI.
+                // starting state. m_enabled starts as that state, so only a later change reaching
+                // ConfigChanged_UI is reported.
                 m_enabledChanged += del;
             }
         }
@@ -131,8 +131,8 @@ namespace RadioPRO.Controls.VehicleSettings
         }
 
         /// <summary>
-        /// Rebuilding the list replaces ItemsSource with a new list. The current selection is not
-        /// restored here; it is reapplied on the next status change.
+        /// Rebuilding the list replaces ItemsSource with a new list. The current selection is then
+        /// restored by HeadlightOffDelayUpdate_UI.
         /// </summary>
         private void ConfigChanged_UI()
         {

@@ -46,7 +46,7 @@ namespace RadioPRO.Controls.VehicleSettings
             if (del != null)
             {
                 // Joins after setup, so there is no callback for the initial state. m_enabled
-                // starts false.
+                // starts as that state.
                 m_enabledChanged += del;
             }
         }

@@ -46,7 +46,7 @@ namespace RadioPRO.Controls.VehicleSettings
             if (del != null)
             {
                 // Added after initialization, so there is no callback for the starting state.
-                // m_enabled starts false.
+                // m_enabled starts as that state.
                 m_enabledChanged += del;
             }
         }

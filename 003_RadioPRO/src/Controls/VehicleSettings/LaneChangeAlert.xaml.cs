@@ -108,14 +108,13 @@ namespace RadioPRO.Controls.VehicleSettings
         private void ConfigChanged_UI()
         {
             // Rebuilding replaces ItemsSource with only the choices available now. The current
-            // status is not reselected here; that only happens in LaneChangeAlertUpdate_UI.
+            // status is then reselected by LaneChangeAlertUpdate_UI.
             SetupUI();
             LaneChangeAlertUpdate_UI();
 
             // Visibility and enabled share one rule: the feature must be enabled and the module
-            // block active. m_enabled starts false and the constructor never sets it, so the first
-            // config or module change that finds both true reports true once, even if it was
-            // already visible.
+            // block active. The constructor seeds m_enabled with this state, so only a later
+            // config or module change that flips it is reported.
             var enabled = (m_vehSet.LaneChangeAlertEnabled() && m_vehSet.ModuleBlockActive());
             if (m_enabled != enabled)
             {

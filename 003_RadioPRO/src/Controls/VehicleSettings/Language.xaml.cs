@@ -36,7 +36,7 @@ namespace RadioPRO.Controls.VehicleSettings
             this.m_enabled = this.m_vehSet.LanguageEnabled() && this.m_vehSet.ModuleBlockActive();
 
             // Attached after setup, so construction fires no enabled notification. m_enabled
-            // starts false.
+            // starts as the state at construction.
             if(del != null)
             {
                 this.m_enabledChanged += del;
@@ -85,8 +85,8 @@ namespace RadioPRO.Controls.VehicleSettings
                 items.Add(new KeyValuePair<int, string>((int)(VehicleSettingsEnum.STATUS_Language.Japanese), "Japanese"));
             }
 
-            // Replacing ItemsSource clears the selection until the next status update reselects
-            // it.
+            // Replacing ItemsSource clears the selection; the status update that follows SetupUI
+            // reselects it.
             this.ui_setting.ui_combobox.ItemsSource = items;
 
             this.Visibility = (this.m_vehSet.LanguageEnabled() && this.m_vehSet.ModuleBlockActive()) ? Visibility.Visible : Visibility.Collapsed;

@@ -35,8 +35,7 @@ namespace RadioPRO.Controls.VehicleSettings
             LightingLhdRhdUpdate_UI();
             this.m_enabled = this.m_vehSet.LightingLhdRhdEnabled() && this.m_vehSet.ModuleBlockActive();
 
-            // Attached after setup, so construction fires no enabled notification. m_enabled
-            // starts false.
+            // Attached after setup, so construction fires no enabled notification.
             if(del != null)
             {
                 this.m_enabledChanged += del;
@@ -61,7 +60,7 @@ namespace RadioPRO.Controls.VehicleSettings
                 items.Add(new KeyValuePair<int, string>((int)(VehicleSettingsEnum.STATUS_LightingLhdRhd.AutoGps), "Auto GPS"));
             }
 
-            // Replacing ItemsSource clears the selection until the next status update reselects
+            // Replacing ItemsSource clears the selection until LightingLhdRhdUpdate_UI reselects
             // it.
             this.ui_setting.ui_combobox.ItemsSource = items;
 

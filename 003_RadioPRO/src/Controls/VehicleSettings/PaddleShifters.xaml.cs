@@ -22,9 +22,8 @@ namespace RadioPRO.Controls.VehicleSettings
         private Logging log = new Logging("VehSetPaddleShifters", Logging.LogLevel.ERROR);
         private EnabledChangedDelegate m_enabledChanged;
         /// <summary>
-        /// Starts false and is not set in the constructor. The first config or module change that
-        /// finds the panel showing therefore reports true, even if the panel was already visible
-        /// when built.
+        /// Set in the constructor from the current state, so only a later config or module change
+        /// that flips whether the panel shows is reported.
         /// </summary>
         private bool m_enabled;
 

@@ -17,8 +17,8 @@ namespace RadioPRO.Controls.VehicleSettings
         private ClrGGPVehicleSettings m_vehSet;
         private Logging log = new Logging("VehSetParkAssist", Logging.LogLevel.ERROR);
         /// <summary>
-        /// Starts false and is not set in the constructor. The first config or module change that
-        /// finds the panel showing reports true, even if the panel was visible from the start.
+        /// m_enabled is set in the constructor from the current state, so only a later config or
+        /// module change that flips whether the panel shows is reported.
         /// </summary>
         private EnabledChangedDelegate m_enabledChanged;
         private bool m_enabled;

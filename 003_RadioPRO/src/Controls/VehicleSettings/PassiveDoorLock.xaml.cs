@@ -121,8 +121,7 @@ namespace RadioPRO.Controls.VehicleSettings
         {
             SetupUI();
             PassiveDoorLockUpdate_UI();
-            // Listeners hear only real transitions; m_enabled starts false, so a panel enabled
-            // from the start is reported on its first config change.
+            // Listeners hear only real transitions.
             Boolean newEnabled = (m_vehSet.PassiveDoorLockEnabled() && m_vehSet.ModuleBlockActive());
             if (m_enabled != newEnabled)
             {

@@ -113,8 +113,8 @@ namespace RadioPRO.Controls.VehicleSettings
             });
         }
         /// <summary>
-        /// SetupUI rebuilds the list, which drops the current selection, and the status is not
-        /// reselected here.
+        /// SetupUI rebuilds the list, which drops the current selection, and
+        /// PassiveEntryUpdate_UI then reselects the status.
         /// </summary>
         private void ConfigChanged_UI()
         {

@@ -36,7 +36,7 @@ namespace RadioPRO.Controls.VehicleSettings
             PersonalSettingsLinkedToKeyFobUpdate_UI();
             m_enabled = m_vehSet.PersonalSettingsLinkedToKeyFobEnabled() && m_vehSet.ModuleBlockActive();
             // The enabled callback is attached only after the first SetupUI, so it is not called
-            // during construction; m_enabled starts false even when the panel is already visible.
+            // during construction.
             if (del != null)
             {
                 m_enabledChanged += del;

@@ -35,7 +35,7 @@ namespace RadioPRO.Controls.VehicleSettings
             PowerSteeringModeUpdate_UI();
             m_enabled = m_vehSet.PowerSteeringModeEnabled() && m_vehSet.ModuleBlockActive();
             // The enabled callback sees only changes after construction; the initial state is
-            // applied to Visibility alone.
+            // applied to Visibility and m_enabled alone.
             if (del != null)
             {
                 m_enabledChanged += del;

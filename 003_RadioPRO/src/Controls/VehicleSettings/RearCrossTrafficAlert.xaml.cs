@@ -35,8 +35,7 @@ namespace RadioPRO.Controls.VehicleSettings
             RearCrossTrafficAlertUpdate_UI();
             this.m_enabled = this.m_vehSet.RearCrossTrafficAlertEnabled() && this.m_vehSet.ModuleBlockActive();
 
-            // Attached after setup, so construction fires no enabled notification. m_enabled
-            // starts false.
+            // Attached after setup, so construction fires no enabled notification.
             if(del != null)
             {
                 this.m_enabledChanged += del;
@@ -57,8 +56,8 @@ namespace RadioPRO.Controls.VehicleSettings
                 items.Add(new KeyValuePair<int, string>((int)(VehicleSettingsEnum.STATUS_RearCrossTrafficAlert.On), "On"));
             }
 
-            // Replacing ItemsSource clears the selection until the next status update reselects
-            // it.
+            // Replacing ItemsSource clears the selection until
+            // RearCrossTrafficAlertUpdate_UI reselects it.
             this.ui_setting.ui_combobox.ItemsSource = items;
 
             this.Visibility = (this.m_vehSet.RearCrossTrafficAlertEnabled() && this.m_vehSet.ModuleBlockActive()) ? Visibility.Visible : Visibility.Collapsed;

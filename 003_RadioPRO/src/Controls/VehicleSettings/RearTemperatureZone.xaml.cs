@@ -172,7 +172,6 @@ namespace RadioPRO.Controls.VehicleSettings
 
         /// <summary>
         /// Rebuilds the options and visibility, then reports the enabled state only when it flips.
-        /// m_enabled starts false, so the first true result is reported.
         /// </summary>
         private void ConfigChanged_UI()
         {

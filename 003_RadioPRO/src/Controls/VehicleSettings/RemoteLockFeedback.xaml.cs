@@ -25,8 +25,8 @@ namespace RadioPRO.Controls.VehicleSettings
         /// </summary>
         private EnabledChangedDelegate m_enabledChanged;
         /// <summary>
-        /// Starts false, so a panel that is already active at construction does not raise the
-        /// delegate until a later config or module change.
+        /// Seeded from the state at construction, so an already active panel does not raise the
+        /// delegate unless a later config or module change flips it.
         /// </summary>
         private bool m_enabled = false;
 

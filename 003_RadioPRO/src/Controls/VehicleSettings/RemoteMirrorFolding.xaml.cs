@@ -24,8 +24,8 @@ namespace RadioPRO.Controls.VehicleSettings
         /// </summary>
         private EnabledChangedDelegate m_enabledChanged;
         /// <summary>
-        /// Starts false; an already active panel is not reported until a later config or module
-        /// change.
+        /// Seeded from the state at construction; an already active panel is reported only if a
+        /// later config or module change flips it.
         /// </summary>
         private bool m_enabled = false;
 

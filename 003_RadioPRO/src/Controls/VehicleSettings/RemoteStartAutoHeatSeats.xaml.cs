@@ -24,7 +24,7 @@ namespace RadioPRO.Controls.VehicleSettings
         /// </summary>
         private EnabledChangedDelegate m_enabledChanged;
         /// <summary>
-        /// Initial false means an already active panel is not announced at construction.
+        /// Seeded from the state at construction, so an already active panel is never announced.
         /// </summary>
         private bool m_enabled = false;
 

@@ -124,8 +124,8 @@ namespace RadioPRO.Controls.VehicleSettings
             RemoteUnlockLightFeedbackUpdate_UI();
             // Uses the same condition as SetupUI, so m_enabled follows the panel's visibility.
             bool newEnabled = m_vehSet.RemoteUnlockLightFeedbackEnabled() && m_vehSet.ModuleBlockActive();
-            // m_enabled starts false, so the first callback after construction reports true if the
-            // option is already on.
+            // m_enabled starts as the state at construction, so an option that is already on is
+            // not reported.
             if (m_enabled != newEnabled)
             {
                 m_enabled = newEnabled;

@@ -118,7 +118,7 @@ namespace RadioPRO.Controls.VehicleSettings
             RemoteWindowOperationUpdate_UI();
             // Same condition as in SetupUI, so the enabled notification follows visibility.
             bool newEnabled = m_vehSet.RemoteWindowOperationEnabled() && m_vehSet.ModuleBlockActive();
-            // Notifies only on a real change; m_enabled starts false.
+            // Notifies only on a real change; m_enabled starts as the state at construction.
             if (m_enabled != newEnabled)
             {
                 m_enabled = newEnabled;

@@ -79,8 +79,7 @@ namespace RadioPRO.Controls.VehicleSettings
         {
             SetupUI();
             RestoreFactoryDefaultsUpdate_UI();
-            // Same condition as in SetupUI; the notification fires only when it flips, from an
-            // initial false.
+            // Same condition as in SetupUI; the notification fires only when it flips.
             bool newEnabled = m_vehSet.RestoreFactoryDefaultsEnabled() && m_vehSet.ModuleBlockActive();
             if (m_enabled != newEnabled)
             {

@@ -116,7 +116,7 @@ namespace RadioPRO.Controls.VehicleSettings
             ReverseCameraActiveGuidelinesUpdate_UI();
             // Mirrors the visibility condition in SetupUI.
             bool newEnabled = m_vehSet.ReverseCameraActiveGuidelinesEnabled() && m_vehSet.ModuleBlockActive();
-            // Fires only on a transition; the first one can be false to true.
+            // Fires only on a transition; the first one can go either way, e.g. true to false.
             if (m_enabled != newEnabled)
             {
                 m_enabled = newEnabled;

@@ -115,7 +115,7 @@ namespace RadioPRO.Controls.VehicleSettings
             ReverseCameraDelayUpdate_UI();
             // Same condition as the visibility in SetupUI.
             bool newEnabled = m_vehSet.ReverseCameraDelayEnabled() && m_vehSet.ModuleBlockActive();
-            // Notifies only on a change from the previous value, which starts false.
+            // Notifies only on a change from the previous value, seeded in the constructor.
             if (m_enabled != newEnabled)
             {
                 m_enabled = newEnabled;

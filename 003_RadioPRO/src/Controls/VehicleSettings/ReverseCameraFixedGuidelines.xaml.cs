@@ -109,14 +109,14 @@ namespace RadioPRO.Controls.VehicleSettings
         private void ConfigChanged_UI()
         {
             // Rebuilds the option list from the car's current availability, replacing the
-            // ItemsSource. The current status is not selected again here.
+            // ItemsSource. The current status is then selected again by the update below.
             SetupUI();
             ReverseCameraFixedGuidelinesUpdate_UI();
 
             var enabled = m_vehSet.ReverseCameraFixedGuidelinesEnabled() && m_vehSet.ModuleBlockActive();
 
-            // m_enabledChanged is raised only on a real change. m_enabled starts false, so the
-            // first config event that finds the setting enabled reports true.
+            // m_enabledChanged is raised only on a real change. m_enabled starts as the state at
+            // construction.
             if (m_enabled != enabled)
             {
                 m_enabled = enabled;

@@ -108,8 +108,7 @@ namespace RadioPRO.Controls.VehicleSettings
 
             var enabled = m_vehSet.ReverseCameraGuidelinesEnabled() && m_vehSet.ModuleBlockActive();
 
-            // Raised only on a change; m_enabled starts false, so a first enabled result fires
-            // true.
+            // Raised only on a change; m_enabled starts as the state at construction.
             if (m_enabled != enabled)
             {
                 m_enabled = enabled;

@@ -105,8 +105,7 @@ namespace RadioPRO.Controls.VehicleSettings
 
             var enabled = m_vehSet.SeatEntryMemoryEnabled() && m_vehSet.ModuleBlockActive();
 
-            // Fires only on a transition; the first enabled result reports true because m_enabled
-            // starts false.
+            // Fires only on a transition; m_enabled starts as the state at construction.
             if (m_enabled != enabled)
             {
                 m_enabled = enabled;

@@ -105,7 +105,7 @@ namespace RadioPRO.Controls.VehicleSettings
 
             var enabled = m_vehSet.SeatExitMemoryEnabled() && m_vehSet.ModuleBlockActive();
 
-            // Fires only on a transition; m_enabled starts false.
+            // Fires only on a transition; m_enabled starts as the state at construction.
             if (m_enabled != enabled)
             {
                 m_enabled = enabled;

@@ -110,7 +110,7 @@ namespace RadioPRO.Controls.VehicleSettings
 
             var enabled = m_vehSet.SeatbeltTighteningEnabled() && m_vehSet.ModuleBlockActive();
 
-            // Notifies only when the combined enabled state flips; the initial m_enabled is false.
+            // Notifies only when the combined enabled state flips.
             if (m_enabled != enabled)
             {
                 m_enabled = enabled;

@@ -42,7 +42,7 @@ namespace RadioPRO.Controls.VehicleSettings
             m_enabled = m_vehSet.SideBlindZoneAlertEnabled() && m_vehSet.ModuleBlockActive();
 
             // The delegate is attached after the initial setup, so it is not called for the first
-            // state; m_enabled starts false and is only compared on later config or module
+            // state; m_enabled starts as that state and is only compared on later config or module
             // changes.
             if (del != null)
             {

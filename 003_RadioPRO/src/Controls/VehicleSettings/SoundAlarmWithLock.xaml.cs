@@ -40,7 +40,7 @@ namespace RadioPRO.Controls.VehicleSettings
             m_enabled = m_vehSet.SoundAlarmWithLockEnabled() && m_vehSet.ModuleBlockActive();
 
             // The owner's delegate is added last and is not called for the initial state;
-            // m_enabled starts false and is compared only on later changes.
+            // m_enabled starts as that state and is compared only on later changes.
             if (del != null)
             {
                 m_enabledChanged += del;

@@ -38,8 +38,8 @@ namespace RadioPRO.Controls.VehicleSettings
             SoundHornWithLowerUpdate_UI();
             m_enabled = m_vehSet.SoundHornWithLowerEnabled() && m_vehSet.ModuleBlockActive();
 
-            // The owner is not told of the initial state; m_enabled starts false and only a later
-            // change in the combined state calls the delegate.
+            // The owner is not told of the initial state; m_enabled starts as that state and
+            // only a later change in the combined state calls the delegate.
             if (del != null)
             {
                 m_enabledChanged += del;

@@ -39,8 +39,8 @@ namespace RadioPRO.Controls.VehicleSettings
             SoundHornWithRemoteStartUpdate_UI();
             m_enabled = m_vehSet.SoundHornWithRemoteStartEnabled() && m_vehSet.ModuleBlockActive();
 
-            // The delegate misses the initial state; m_enabled begins false and is only compared
-            // when config or module state changes later.
+            // The delegate misses the initial state; m_enabled begins as that state and is only
+            // compared when config or module state changes later.
             if (del != null)
             {
                 m_enabledChanged += del;

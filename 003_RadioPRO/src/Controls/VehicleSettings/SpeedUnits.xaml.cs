@@ -39,8 +39,8 @@ namespace RadioPRO.Controls.VehicleSettings
             SpeedUnitsUpdate_UI();
             m_enabled = m_vehSet.SpeedUnitsEnabled() && m_vehSet.ModuleBlockActive();
 
-            // The owner is not notified of the initial state; m_enabled starts false and changes
-            // are reported only from ConfigChanged_UI.
+            // The owner is not notified of the initial state; m_enabled starts as that state and
+            // changes are reported only from ConfigChanged_UI.
             if (del != null)
             {
                 m_enabledChanged += del;

@@ -46,8 +46,7 @@ namespace RadioPRO.Controls.VehicleSettings
             if (del != null)
             {
                 // The delegate is attached only after the first setup, so the constructor never
-                // reports an enabled state. m_enabled stays false until the first config or
-                // module-active change runs ConfigChanged_UI.
+                // reports an enabled state. m_enabled starts as the state at construction.
                 m_enabledChanged += del;
             }
 

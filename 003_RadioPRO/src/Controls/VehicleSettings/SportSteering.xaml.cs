@@ -45,8 +45,7 @@ namespace RadioPRO.Controls.VehicleSettings
             if (del != null)
             {
                 // This is attached after the initial setup, so the constructor never raises it.
-                // m_enabled stays false until ConfigChanged_UI first runs from a config or
-                // module-active event.
+                // m_enabled starts as the state at construction.
                 m_enabledChanged += del;
             }
 

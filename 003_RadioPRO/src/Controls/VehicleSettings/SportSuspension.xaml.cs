@@ -43,8 +43,7 @@ namespace RadioPRO.Controls.VehicleSettings
             //Store delegate.
             if (del != null)
             {
-                // The caller is not notified of the initial state. m_enabled remains false until a
-                // config or module-active event runs ConfigChanged_UI.
+                // The caller is not notified of the initial state. m_enabled is seeded with it.
                 m_enabledChanged += del;
             }
 

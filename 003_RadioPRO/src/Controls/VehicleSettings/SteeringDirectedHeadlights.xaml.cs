@@ -14,8 +14,8 @@ namespace RadioPRO.Controls.VehicleSettings
         private ClrGGPVehicleSettings m_vehSet;
         private EnabledChangedDelegate m_enabledChanged;
         /// <summary>
-        /// Last enabled state reported through m_enabledChanged. It starts false, so an enabled
-        /// page is reported on its first config or module change.
+        /// Last enabled state reported through m_enabledChanged. It starts as the state at
+        /// construction.
         /// </summary>
         private bool m_enabled;
 

@@ -10,8 +10,8 @@ namespace RadioPRO.Controls.VehicleSettings
         private ClrGGPVehicleSettings m_vehSet;
         private EnabledChangedDelegate m_enabledChanged;
         /// <summary>
-        /// Last enabled state sent to the listener. It starts false, so a page that is enabled at
-        /// start is reported on the first config or module change, not at construction.
+        /// Last enabled state sent to the listener. It starts as the state at construction,
+        /// which is not reported.
         /// </summary>
         private bool m_enabled;
 

@@ -101,8 +101,8 @@ namespace RadioPRO.Controls.VehicleSettings
         }
         private void ConfigChanged_UI()
         {
-            // Replacing ItemsSource here does not reapply the current status. That happens only in
-            // the status callback.
+            // Replacing ItemsSource here does not reapply the current status. That happens in the
+            // update call that follows.
             SetupUI();
             TemperatureUnitsUpdate_UI();
             // this block active

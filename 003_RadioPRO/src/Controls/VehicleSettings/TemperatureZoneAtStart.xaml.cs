@@ -10,8 +10,7 @@ namespace RadioPRO.Controls.VehicleSettings
         private ClrGGPVehicleSettings m_vehSet;
         private EnabledChangedDelegate m_enabledChanged;
         /// <summary>
-        /// Reported enabled state. Its initial false means the first enabled evaluation fires the
-        /// listener.
+        /// Reported enabled state. It starts as the state at construction.
         /// </summary>
         private bool m_enabled;
 

@@ -10,7 +10,7 @@ namespace RadioPRO.Controls.VehicleSettings
         private ClrGGPVehicleSettings m_vehSet;
         private EnabledChangedDelegate m_enabledChanged;
         /// <summary>
-        /// Last value passed to m_enabledChanged. It starts false.
+        /// Last value passed to m_enabledChanged. It starts as the state at construction.
         /// </summary>
         private bool m_enabled;
 
@@ -110,7 +110,7 @@ namespace RadioPRO.Controls.VehicleSettings
         }
         private void ConfigChanged_UI()
         {
-            // The rebuilt list does not reselect the current status here.
+            // The rebuilt list does not reselect the current status; the update call below does.
             SetupUI();
             TiltMirrorsInReverseUpdate_UI();
             // this block active

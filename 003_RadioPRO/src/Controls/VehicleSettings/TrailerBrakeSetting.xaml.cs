@@ -143,7 +143,7 @@ namespace RadioPRO.Controls.VehicleSettings
 
         private void ConfigChanged_UI()
         {
-            // Rebuilding replaces ItemsSource, and the status is not reselected afterwards.
+            // Rebuilding replaces ItemsSource, and the status is reselected afterwards.
             SetupUI();
             TrailerBrakeSettingUpdate_UI();
 

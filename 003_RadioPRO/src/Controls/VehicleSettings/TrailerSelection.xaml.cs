@@ -137,7 +137,7 @@ namespace RadioPRO.Controls.VehicleSettings
 
         private void ConfigChanged_UI()
         {
-            // Replacing ItemsSource clears the selection, and this path does not restore it.
+            // Replacing ItemsSource clears the selection, and the update call below restores it.
             SetupUI();
             TrailerSelectionUpdate_UI();
 

@@ -139,8 +139,7 @@ namespace RadioPRO.Controls.VehicleSettings
         /// </summary>
         private void ConfigChanged_UI()
         {
-            // m_enabled starts false, so a first call that finds the option enabled always reports
-            // true.
+            // m_enabled starts as the state at construction.
             SetupUI();
             UnitsUpdate_UI();
             bool en = m_vehSet.UnitsEnabled() && m_vehSet.ModuleBlockActive();

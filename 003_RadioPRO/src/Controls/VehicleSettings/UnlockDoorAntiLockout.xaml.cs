@@ -110,7 +110,7 @@ namespace RadioPRO.Controls.VehicleSettings
 
         /// <summary>
         /// Rebuilds choices before comparing, and raises the enabled delegate only when
-        /// enabled-and-active actually flips. m_enabled starts false.
+        /// enabled-and-active actually flips. m_enabled starts as the state at construction.
         /// </summary>
         private void ConfigChanged_UI()
         {

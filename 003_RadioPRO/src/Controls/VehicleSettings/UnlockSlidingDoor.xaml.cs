@@ -110,7 +110,7 @@ namespace RadioPRO.Controls.VehicleSettings
 
         /// <summary>
         /// Rebuilds the list, then raises the enabled delegate only on a real change of
-        /// enabled-and-active. m_enabled starts false.
+        /// enabled-and-active. m_enabled starts as the state at construction.
         /// </summary>
         private void ConfigChanged_UI()
         {

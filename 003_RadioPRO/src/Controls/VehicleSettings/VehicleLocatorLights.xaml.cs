@@ -110,7 +110,7 @@ namespace RadioPRO.Controls.VehicleSettings
 
         /// <summary>
         /// Rebuilds choices, then notifies only when enabled-and-active flips. m_enabled starts
-        /// false.
+        /// as the state at construction.
         /// </summary>
         private void ConfigChanged_UI()
         {

@@ -103,8 +103,8 @@ namespace RadioPRO.Controls.VehicleSettings
             WheelAlignmentModeUpdate_UI();
 
             var enabled = m_vehSet.WheelAlignmentModeEnabled() && m_vehSet.ModuleBlockActive();
-            // m_enabled starts false, so the first ConfigChanged_UI reports true only if the entry
-            // is enabled; repeated identical states raise nothing.
+            // m_enabled starts as the state at construction; repeated identical states raise
+            // nothing.
             if (m_enabled != enabled)
             {
                 m_enabled = enabled;
