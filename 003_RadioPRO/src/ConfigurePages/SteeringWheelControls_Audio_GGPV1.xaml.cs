@@ -69,12 +69,10 @@ namespace RadioPRO.ConfigurePages
         {
             log.debug($"SetupSwcMode_UI::");
             var modeSettings = new List<KeyValuePair<int, string>>();
-            if (m_ggpDevice.m_ggpiuo.SwcModeStatusOeModeAvailable())
+            if (m_ggpDevice.m_ggpiuo.SwcModeStatusAftermarketModeAvailable())
             {
                 modeSettings.Add(new KeyValuePair<int, string>((int)IuoEnum.STATUS_SwcMode.AftermarketMode, "Siri/Google/Alexa"));
             }
-            // Both entries are gated by the same availability check, so they are either both
-            // listed or both absent.
             if (m_ggpDevice.m_ggpiuo.SwcModeStatusOeModeAvailable())
             {
                 modeSettings.Add(new KeyValuePair<int, string>((int)IuoEnum.STATUS_SwcMode.OeMode, "OnStar"));
