@@ -71,8 +71,8 @@ namespace RadioPRO
                 Count = 1;
                 customeMsgBox = new CustomeMsgBox();
                 customeMsgBox.lblMsgTitle.Content = Text;
-                customeMsgBox.btnMsg1.Content = btnCancel;
-                customeMsgBox.btnMsg2.Content = btnOK;
+                customeMsgBox.btnMsg1.Content = btnOK;
+                customeMsgBox.btnMsg2.Content = btnCancel;
                 customeMsgBox.btnMsg1.Visibility = Visibility.Visible;
                 customeMsgBox.btnMsg2.Visibility = Visibility.Visible;
                 customeMsgBox.btnMsg3.Visibility = Visibility.Collapsed;
@@ -86,8 +86,8 @@ namespace RadioPRO
                 customeMsgBox.Close();
                 customeMsgBox = new CustomeMsgBox();
                 customeMsgBox.lblMsgTitle.Content = Text;
-                customeMsgBox.btnMsg1.Content = btnCancel;
-                customeMsgBox.btnMsg2.Content = btnOK;
+                customeMsgBox.btnMsg1.Content = btnOK;
+                customeMsgBox.btnMsg2.Content = btnCancel;
                 customeMsgBox.btnMsg1.Visibility = Visibility.Visible;
                 customeMsgBox.btnMsg2.Visibility = Visibility.Visible;
                 customeMsgBox.btnMsg3.Visibility = Visibility.Collapsed;
@@ -136,8 +136,7 @@ namespace RadioPRO
         }
 
         /// <summary>
-        /// btnMsg1 carries the btnCancel caption yet yields true, so the two-button dialog returns
-        /// true for the button labelled btnCancel.
+        /// btnMsg1 carries the btnOK caption and yields true.
         /// </summary>
         private void btnMsg1_Click(object sender, RoutedEventArgs e)
         {
@@ -147,8 +146,8 @@ namespace RadioPRO
         }
 
         /// <summary>
-        /// In the two-button dialog btnMsg2 shows btnOK but yields false; btnMsg3 also routes here,
-        /// and since btnMsg1 is collapsed in the one-button dialog, that press yields true.
+        /// In the two-button dialog btnMsg2 shows btnCancel and yields false; btnMsg3 also routes
+        /// here, and since btnMsg1 is collapsed in the one-button dialog, that press yields true.
         /// </summary>
         private void btnMsg2_Click(object sender, RoutedEventArgs e)
         {
