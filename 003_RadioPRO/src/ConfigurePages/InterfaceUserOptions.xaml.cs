@@ -35,6 +35,7 @@ namespace RadioPRO.ConfigurePages
             // hidden.
             if (((AlleviaDevice.IUOProg12VOutModeValues[])Allevia.GetValue(AlleviaDevice.AlleviaModules.InterfaceUserOptions, 34)).Length > 1)
             {
+                DP_Prog12VOut.Visibility = Visibility.Visible;
                 AlleviaDevice.IUOProg12VOutModeValues prog12VOutputMode = (AlleviaDevice.IUOProg12VOutModeValues)Allevia.GetValue(AlleviaDevice.AlleviaModules.InterfaceUserOptions, 0);
                 // The list is rebuilt only while it is closed, so a refresh never swaps the items
                 // out from under an open drop-down. Setting SelectedIndex here does not raise
